@@ -1,0 +1,34 @@
+namespace Dorrinex.ModelSystem.Contracts.Elster.ESt2024_E12
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "http://finkonsens.de/elster/elstererklaerung/estbeschraenkt/e12/v2024")]
+    public partial class GanzzahlOhneFuehrNull_MaxVK4_CType_RABE : GanzzahlOhneFuehrNull_MaxVK4_CType
+    {
+
+        private string referenzIdField;
+
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public string referenzId
+        {
+            get
+            {
+                return this.referenzIdField;
+            }
+            set
+            {
+                this.referenzIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Dorrinex.ModelSystem.Contracts.Elster.LSt2026 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://finkonsens.de/elster/elsterlavendel/elevermaessigung/v2026")]
+    public class Summe_278917983_CType {
+        
+        private string dienstleistSummeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string DienstleistSumme {
+            get {
+                return this.dienstleistSummeField;
+            }
+            set {
+                this.dienstleistSummeField = value;
+            }
+        }
+    }
+}

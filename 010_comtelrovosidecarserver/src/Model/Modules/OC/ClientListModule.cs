@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+
+namespace com.telrovo.sidecar.server.Model.Modules.OC
+{
+    /// <summary>
+    /// Client list module in the OC group. It carries only its key.
+    /// </summary>
+    public class ClientListModule : IModule
+    {
+        [JsonPropertyName("key")]
+        public string Key { get => "oc_clientlist"; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+
+namespace com.telrovo.sidecar.server.Model.Modules.PAY
+{
+    /// <summary>
+    /// Configuration module in the PAY group. It shares its class name with the PUZ variant.
+    /// </summary>
+    public class ConfigurationModule : IModule
+    {
+        [JsonPropertyName("key")]
+        public string Key { get => "pay_configuration";}
+    }
+}

@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+
+namespace com.telrovo.sidecar.server.Model.Modules.PUZ
+{
+    /// <summary>
+    /// Configuration module in the PUZ group. It carries only its key.
+    /// </summary>
+    public class ConfigurationModule : IModule
+    {
+        [JsonPropertyName("key")]
+        public string Key { get => "puz_configuration"; }
+    }
+}
