@@ -10,6 +10,7 @@ namespace Dorrinex.Examples
     {
         private static readonly Dictionary<string, Action> Beispiele = new Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase)
         {
+            { "Erbschaftsteuer", ErbschaftsteuerBeispiel.Ausfuehren },
         };
 
         private static int Main(string[] args)
