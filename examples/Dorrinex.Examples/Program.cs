@@ -10,6 +10,7 @@ namespace Dorrinex.Examples
     {
         private static readonly Dictionary<string, Action> Beispiele = new Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase)
         {
+            { "E12", E12Beispiel.Ausfuehren },
             { "Erbschaftsteuer", ErbschaftsteuerBeispiel.Ausfuehren },
         };
 
