@@ -9,6 +9,7 @@ namespace WeldeVia.Definitions
         Anfangsbestand,
         Soll,
         Haben,
-        Verkehrszahl
+        Verkehrszahl,
+        Ganzjahreswert
     }
 }

@@ -32,7 +32,7 @@ namespace WeldeVia.Definitions
         /// <summary>
         /// Liefert ein Mandanten-Interface zurück
         /// </summary>
-        IMandantenDaten GetMandantenInterface(DateTime? dateTime);
+        IMandantenDaten GetMandantenInterface(DateTime? dateTime = null);
 
         /// <summary>
         /// Loads the Auswertungskreise for this Mandant

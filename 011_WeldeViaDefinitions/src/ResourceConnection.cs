@@ -91,6 +91,18 @@ namespace WeldeVia.Definitions
             /// DALTETEC Client (SYMBIOSE RECHNUNGSWESEN plus DALTETEC STEUER)
             /// </summary>
             DALTETEC,
+            /// <summary>
+            /// DORRINEX library of the calling process, loaded by name from its own folder
+            /// </summary>
+            LocalDelegate,
+            /// <summary>
+            /// Older data source, read by the office monitoring on its legacy path
+            /// </summary>
+            Legacy,
+            /// <summary>
+            /// DORRINEX together with 10IT, as the office monitoring exports plans for it
+            /// </summary>
+            Dorrinex10it,
         };
         #endregion
 
@@ -287,13 +299,14 @@ namespace WeldeVia.Definitions
             switch (type)
             {
                 case ConnectionType.DORRINEX:
+                case ConnectionType.LocalDelegate:
                     {
                         Assembly rconnect = null;
                         string rconnectDllPath = "";
-                        // Inside the host process, or a process whose name starts with "common",
-                        // the library is loaded by name from the current probing path. No registry
-                        // lookup is needed there.
-                        if (IsDorrinexProcess() || IsCommonProcess())
+                        // Inside the host process, a process whose name starts with "common", or
+                        // for a local delegate, the library is loaded by name from the current
+                        // probing path. No registry lookup is needed there.
+                        if (type == ConnectionType.LocalDelegate || IsDorrinexProcess() || IsCommonProcess())
                         {
                             rconnect = Assembly.Load("rconnect");
                         }

@@ -12,6 +12,8 @@ namespace Dorrinex.Examples
         {
             { "E12", E12Beispiel.Ausfuehren },
             { "Erbschaftsteuer", ErbschaftsteuerBeispiel.Ausfuehren },
+            { "WeldeVia", WeldeViaBeispiel.Ausfuehren },
+            { "Fibu", FibuBeispiel.Ausfuehren },
         };
 
         private static int Main(string[] args)

@@ -45,5 +45,18 @@ namespace WeldeVia.Definitions.ElsterBescheidDaten
 
    #endregion
 
+   /// <summary>
+   /// Text of an enum member's [Description], or the member name when it has none.
+   /// </summary>
+   public static class EnumExtensions
+   {
+      public static string GetDescription(this Enum value)
+      {
+         var field = value.GetType().GetField(value.ToString());
+         var attribute = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
+         return attribute?.Description ?? value.ToString();
+      }
+   }
+
    #endregion
 }
