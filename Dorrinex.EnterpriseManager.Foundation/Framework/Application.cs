@@ -208,6 +208,16 @@ namespace Dorrinex.EnterpriseManager.Foundation.Framework
         }
 
         /// <summary>
+        /// The widgets the plug-ins in the trees offer for the dashboard.
+        /// </summary>
+        public List<DashboardItem> GetDashboardItems()
+        {
+            return TreeItemPluginsCategories.Values.SelectMany(x => x)
+                                            .Where(x => _pluginTypes[x.Type].GetCustomAttribute<EnterpriseManagerPluginAttribute>().Widget)
+                                            .Select(x => new DashboardItem(x.Type, x.Title)).ToList();
+        }
+
+        /// <summary>
         /// Checks the installation path of the configuration; for the current configuration the
         /// result is kept as <see cref="MetPrerequisites"/>.
         /// </summary>

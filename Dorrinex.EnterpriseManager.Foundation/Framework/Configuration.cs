@@ -1,3 +1,6 @@
+using System.Xml.Serialization;
+using Dorrinex.EnterpriseManager.Foundation.Framework.Tools;
+
 namespace Dorrinex.EnterpriseManager.Foundation.Framework
 {
     /// <summary>
@@ -35,9 +38,20 @@ namespace Dorrinex.EnterpriseManager.Foundation.Framework
         /// </summary>
         public bool Aktiv { get; set; }
 
+        /// <summary>
+        /// The network login on the installation's share for this run; it is not saved.
+        /// </summary>
+        [XmlIgnore]
+        public UncAccess RemoteAccess { get; private set; }
+
         public void UpdateConfiguration(bool aktiv)
         {
             Aktiv = aktiv;
+        }
+
+        public void SetRemoteAccess(UncAccess access)
+        {
+            RemoteAccess = access;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security.Cryptography;
 
 namespace Dorrinex.EnterpriseManager.Foundation.Framework
 {
@@ -13,6 +14,44 @@ namespace Dorrinex.EnterpriseManager.Foundation.Framework
         public bool ShowDashboard { get; set; } = true;
 
         public List<DashboardItem> SelectedDashboardItems { get; set; } = new List<DashboardItem>();
+
+        /// <summary>
+        /// How many plug-ins the recently-used list keeps (<see cref="MostRecentlyUsedList.MaxItems"/>).
+        /// </summary>
+        public int RecentlyUsedMaxItems
+        {
+            get => MostRecentlyUsedList.MaxItems;
+            set => MostRecentlyUsedList.MaxItems = value;
+        }
+
+        /// <summary>
+        /// The expert password as "salt:hash" (PBKDF2, Base64); empty until the first expert login sets it.
+        /// </summary>
+        public string ExpertPasswort { get; set; }
+
+        public void SetExpertPasswort(string passwort)
+        {
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+            {
+                rng.GetBytes(salt);
+            }
+            ExpertPasswort = Convert.ToBase64String(salt) + ":" + HashPasswort(passwort, salt);
+        }
+
+        public bool CheckExpertPasswort(string passwort)
+        {
+            string[] teile = (ExpertPasswort ?? "").Split(':');
+            return teile.Length == 2 && HashPasswort(passwort, Convert.FromBase64String(teile[0])) == teile[1];
+        }
+
+        private static string HashPasswort(string passwort, byte[] salt)
+        {
+            using (var pbkdf2 = new Rfc2898DeriveBytes(passwort, salt, 10000))
+            {
+                return Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
+        }
     }
 
     /// <summary>

@@ -33,6 +33,11 @@ namespace Dorrinex.EnterpriseManager.Foundation.Plugin
         public PluginEnums.FeatureLevel Level { get; set; }
 
         /// <summary>
+        /// Offers a widget for the dashboard (<see cref="PluginEnums.PluginView.DashBoard"/>).
+        /// </summary>
+        public bool Widget { get; set; }
+
+        /// <summary>
         /// The internal names of the functions the function wizard offers.
         /// </summary>
         public string[] Functions { get; set; }
