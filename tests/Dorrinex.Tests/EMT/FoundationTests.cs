@@ -9,6 +9,8 @@ using Application = Dorrinex.EnterpriseManager.Foundation.Framework.Application;
 
 namespace Dorrinex.Tests.EMT
 {
+    using Configuration = Dorrinex.EnterpriseManager.Foundation.Framework.Configuration;
+
     /// <summary>
     /// A plug-in beside the program, as the EMT finds it.
     /// </summary>

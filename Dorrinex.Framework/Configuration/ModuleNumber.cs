@@ -1,0 +1,13 @@
+namespace Dorrinex.Configuration
+{
+    /// <summary>
+    /// Nummer des Moduls, unter dem ein Profil abgelegt wird.
+    /// </summary>
+    public enum ModuleNumber
+    {
+        /// <summary>Gemeinsame Einstellungen aller Module</summary>
+        Common,
+        /// <summary>Kanzleimonitoring</summary>
+        KanzleiMonitoring
+    }
+}

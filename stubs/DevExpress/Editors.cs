@@ -1,0 +1,694 @@
+// Stand-in for the DevExpress WinForms controls: the editors (DevExpress.XtraEditors and its namespaces),
+// plain WinForms-based types with only the members the project calls. An editor is a Control holding its
+// EditValue and a WinForms control that shows it; its settings (Properties) come from the editor registry.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Accessibility;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Registrator;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.ViewInfo;
+
+namespace DevExpress.XtraEditors
+{
+    public class BaseEdit : Control
+    {
+        RepositoryItem _properties;
+        object _editValue;
+
+        /// <summary>Name under which the editor is registered in EditorRegistrationInfo.</summary>
+        public virtual string EditorTypeName => "BaseEdit";
+
+        /// <summary>Settings of the editor, made by its registration on first use.</summary>
+        public RepositoryItem Properties
+        {
+            get
+            {
+                if (_properties == null) {
+                    _properties = EditorRegistrationInfo.Default.Editors[EditorTypeName].CreateRepositoryItem();
+                    _properties.OwnerEdit = this;
+                    OnPropertiesChanged();
+                }
+                return _properties;
+            }
+        }
+
+        public virtual object EditValue
+        {
+            get { return _editValue; }
+            set
+            {
+                _editValue = value;
+                OnEditValueChanged();
+            }
+        }
+
+        protected virtual void OnEditValueChanged() { }
+
+        protected override AccessibleObject CreateAccessibilityInstance()
+        {
+            return new BaseEditAccessible(this);
+        }
+
+        /// <summary>Called when a setting in Properties changes.</summary>
+        protected internal virtual void OnPropertiesChanged() { }
+    }
+
+    /// <summary>A text box inside a border; typed keys are raised by the editor itself.</summary>
+    public class TextEdit : BaseEdit
+    {
+        BaseEditViewInfo _viewInfo;
+
+        public TextEdit()
+        {
+            MaskBox = new TextBoxMaskBox { BorderStyle = BorderStyle.None };
+            MaskBox.TextChanged += (s, e) => { if (MaskBox.Text != Convert.ToString(EditValue)) EditValue = MaskBox.Text; };
+            MaskBox.KeyDown += (s, e) => OnKeyDown(e);
+            MaskBox.KeyPress += (s, e) => OnKeyPress(e);
+            Controls.Add(MaskBox);
+            UpdateMaskBoxProperties(true);
+        }
+
+        public override string EditorTypeName => "TextEdit";
+
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+
+        public TextBoxMaskBox MaskBox { get; }
+
+        public override string Text
+        {
+            get { return MaskBox.Text; }
+            set { EditValue = value; }
+        }
+
+        protected virtual bool AcceptsReturn => false;
+
+        protected virtual bool AcceptsTab => false;
+
+        /// <summary>Hands the settings on to the text box.</summary>
+        protected virtual void UpdateMaskBoxProperties(bool always)
+        {
+            MaskBox.ReadOnly = Properties.ReadOnly;
+            MaskBox.PasswordChar = Properties.PasswordChar;
+            MaskBox.AcceptsReturn = AcceptsReturn;
+            MaskBox.AcceptsTab = AcceptsTab;
+        }
+
+        protected override void OnEditValueChanged()
+        {
+            MaskBox.Text = Convert.ToString(EditValue);
+        }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            UpdateMaskBoxProperties(false);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (_viewInfo == null) {
+                _viewInfo = EditorRegistrationInfo.Default.Editors[EditorTypeName].CreateViewInfo(Properties);
+            }
+            _viewInfo.CalcViewInfo(ClientRectangle);
+            MaskBox.Bounds = _viewInfo.MaskBoxRect;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!(_viewInfo?.BorderPainter is EmptyBorderPainter)) {
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            }
+        }
+    }
+
+    /// <summary>A text edit with one WinForms button per editor button at its right; a click raises ButtonClick.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        public override string EditorTypeName => "ButtonEdit";
+
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            foreach (var old in Controls.OfType<Button>().ToList()) {
+                Controls.Remove(old);
+            }
+            foreach (EditorButton button in Properties.Buttons) {
+                var control = new Button { Text = "…", Dock = DockStyle.Right, Width = ButtonEditViewInfo.ButtonWidth };
+                control.Click += (s, e) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
+                Controls.Add(control);
+            }
+        }
+    }
+
+    public class CheckedComboBoxEdit : ButtonEdit
+    {
+        public override string EditorTypeName => "CheckedComboBoxEdit";
+
+        public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
+    }
+
+    /// <summary>A check box; EditValue is its checked state.</summary>
+    public class CheckEdit : BaseEdit
+    {
+        readonly CheckBox _box = new CheckBox { Dock = DockStyle.Fill };
+
+        public CheckEdit()
+        {
+            _box.CheckedChanged += (s, e) => {
+                EditValue = _box.Checked;
+                CheckedChanged?.Invoke(this, e);
+            };
+            Controls.Add(_box);
+        }
+
+        public override string EditorTypeName => "CheckEdit";
+
+        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
+
+        public bool Checked
+        {
+            get { return _box.Checked; }
+            set { _box.Checked = value; }
+        }
+
+        public event EventHandler CheckedChanged;
+
+        protected override void OnEditValueChanged()
+        {
+            _box.Checked = EditValue is bool && (bool)EditValue;
+        }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            _box.Text = Properties.Caption;
+        }
+    }
+
+    /// <summary>One radio button per item, one below the other; EditValue is the value of the checked item.</summary>
+    public class RadioGroup : BaseEdit
+    {
+        int _selectedIndex = -1;
+
+        public override string EditorTypeName => "RadioGroup";
+
+        public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
+
+        public event EventHandler SelectedIndexChanged;
+
+        protected override void OnEditValueChanged()
+        {
+            int index = Properties.Items.FindIndex(item => Equals(item.Value, EditValue));
+            bool changed = index != _selectedIndex;
+            _selectedIndex = index;
+            for (int i = 0; i < Properties.Items.Count; i++) {
+                Properties.Items[i].Button.Checked = i == index;
+            }
+            if (changed) {
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            int top = 0;
+            foreach (RadioGroupItem item in Properties.Items) {
+                if (item.Button.Parent != this) {
+                    item.Button.CheckedChanged += (s, e) => {
+                        if (item.Button.Checked) {
+                            EditValue = item.Value;
+                        }
+                    };
+                    Controls.Add(item.Button);
+                }
+                item.Button.Location = new Point(2, top);
+                top += item.Button.Height;
+            }
+            OnEditValueChanged();
+        }
+    }
+
+    public class LabelControl : Label { }
+
+    public class SimpleButton : Button { }
+
+    public class PanelControl : Panel { }
+
+    public class XtraForm : Form { }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of an editor, shared by the editors and grid cells that use it.</summary>
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        bool _readOnly;
+        internal BaseEdit OwnerEdit;
+
+        public bool ReadOnly
+        {
+            get { return _readOnly; }
+            set
+            {
+                _readOnly = value;
+                OnPropertiesChanged();
+            }
+        }
+
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+
+        public event CustomDisplayTextEventHandler CustomDisplayText;
+
+        /// <summary>Text shown for a value: formatted by DisplayFormat, then offered to CustomDisplayText.</summary>
+        public string GetDisplayText(object value)
+        {
+            var e = new CustomDisplayTextEventArgs(value, DisplayFormat.GetDisplayText(value));
+            CustomDisplayText?.Invoke(this, e);
+            return e.DisplayText;
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit()
+        {
+            OnPropertiesChanged();
+        }
+
+        protected void OnPropertiesChanged()
+        {
+            OwnerEdit?.OnPropertiesChanged();
+        }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public char PasswordChar { get; set; }
+        public MaskProperties Mask { get; } = new MaskProperties();
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemButtonEdit()
+        {
+            Buttons = new EditorButtonCollection(OnPropertiesChanged) { new EditorButton() };
+        }
+
+        public EditorButtonCollection Buttons { get; }
+
+        public TextEditStyles TextEditStyle { get; set; }
+
+        public event ButtonPressedEventHandler ButtonClick;
+
+        internal void RaiseButtonClick(BaseEdit editor, ButtonPressedEventArgs e)
+        {
+            ButtonClick?.Invoke(editor, e);
+        }
+    }
+
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public bool PopupSizeable { get; set; }
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public DefaultBoolean AllowNullInput { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; }
+        public DefaultBoolean VistaEditTime { get; set; }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public List<object> Items { get; } = new List<object>();
+
+        public event CloseUpEventHandler CloseUp;
+        public event EventHandler BeforePopup;
+        public event ListBoxDrawItemEventHandler DrawItem;
+    }
+
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    {
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+
+        public string SelectAllItemCaption { get; set; }
+
+        public char SeparatorChar { get; set; } = ',';
+
+        public bool ShowPopupCloseButton { get; set; }
+
+        public CheckedListBoxItemCollection GetItems()
+        {
+            return Items;
+        }
+
+        /// <summary>Values of the checked items as edit text, e.g. "a, b" for the separator ','.</summary>
+        public object GetCheckedItems()
+        {
+            return string.Join(SeparatorChar + " ", Items.Where(item => item.CheckState == CheckState.Checked).Select(item => item.Value));
+        }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        string _caption;
+
+        public string Caption
+        {
+            get { return _caption; }
+            set
+            {
+                _caption = value;
+                OnPropertiesChanged();
+            }
+        }
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup()
+        {
+            Items = new RadioGroupItemCollection(OnPropertiesChanged);
+        }
+
+        public RadioGroupItemCollection Items { get; }
+    }
+
+    public class RepositoryItemCollection : Collection<RepositoryItem>
+    {
+        /// <summary>Adds the item and returns its index.</summary>
+        public new int Add(RepositoryItem item)
+        {
+            base.Add(item);
+            return Count - 1;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum TextEditStyles { Standard, DisableTextEditor }
+
+    public class EditorButton
+    {
+        public string ToolTip { get; set; }
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        readonly Action _changed;
+
+        internal EditorButtonCollection(Action changed)
+        {
+            _changed = changed;
+        }
+
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            base.InsertItem(index, item);
+            _changed();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            _changed();
+        }
+    }
+
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem(object value, string description, CheckState checkState)
+        {
+            Value = value;
+            Description = description;
+            CheckState = checkState;
+        }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+
+        public override string ToString()
+        {
+            return Description ?? Convert.ToString(Value);
+        }
+    }
+
+    public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
+    {
+        public void Add(object value, string description)
+        {
+            Add(new CheckedListBoxItem(value, description, CheckState.Unchecked));
+        }
+
+        public void Add(object value, bool isChecked)
+        {
+            Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked));
+        }
+    }
+
+    /// <summary>An item of a radio group, shown by its own radio button.</summary>
+    public class RadioGroupItem
+    {
+        internal readonly RadioButton Button = new RadioButton { AutoSize = true };
+
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Button.Text = description;
+        }
+
+        public object Value { get; }
+
+        public bool Enabled
+        {
+            get { return Button.Enabled; }
+            set { Button.Enabled = value; }
+        }
+    }
+
+    public class RadioGroupItemCollection : List<RadioGroupItem>
+    {
+        readonly Action _changed;
+
+        internal RadioGroupItemCollection(Action changed)
+        {
+            _changed = changed;
+        }
+
+        public new void AddRange(IEnumerable<RadioGroupItem> items)
+        {
+            base.AddRange(items);
+            _changed();
+        }
+    }
+
+    public class CloseUpEventArgs : EventArgs { }
+
+    public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        public EditorButton Button { get; }
+    }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class CustomDisplayTextEventArgs : EventArgs
+    {
+        public CustomDisplayTextEventArgs(object value, string displayText)
+        {
+            Value = value;
+            DisplayText = displayText;
+        }
+
+        public object Value { get; }
+        public string DisplayText { get; set; }
+    }
+
+    public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
+}
+
+namespace DevExpress.XtraEditors.Drawing
+{
+    public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
+
+    /// <summary>Drawing of one list entry; Handled set by a handler skips the default drawing.</summary>
+    public class ListBoxDrawItemEventArgs : EventArgs
+    {
+        public ListBoxDrawItemEventArgs(GraphicsCache cache, AppearanceObject appearance, Rectangle bounds, object item, DrawItemState state)
+        {
+            Cache = cache;
+            Appearance = appearance;
+            Bounds = bounds;
+            Item = item;
+            State = state;
+        }
+
+        public GraphicsCache Cache { get; }
+        public AppearanceObject Appearance { get; }
+        public Rectangle Bounds { get; }
+        public object Item { get; }
+        public DrawItemState State { get; }
+        public bool Handled { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, DateTime }
+
+    public class MaskProperties
+    {
+        public MaskType MaskType { get; set; }
+        public string EditMask { get; set; }
+    }
+
+    public class TextBoxMaskBox : TextBox { }
+}
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    /// <summary>Places the parts of an editor within its bounds.</summary>
+    public class BaseEditViewInfo
+    {
+        protected Rectangle fMaskBoxRect;
+
+        public BaseEditViewInfo(RepositoryItem item)
+        {
+            Item = item;
+        }
+
+        public RepositoryItem Item { get; }
+
+        public BorderPainter BorderPainter { get; } = new BorderPainter();
+
+        public Rectangle ContentRect { get; protected set; }
+
+        /// <summary>Where the text box goes.</summary>
+        public Rectangle MaskBoxRect => fMaskBoxRect;
+
+        public void CalcViewInfo(Rectangle bounds)
+        {
+            CalcContentRect(bounds);
+        }
+
+        /// <summary>The content fills the bounds; the text box sits inside the border, if one is drawn.</summary>
+        protected virtual void CalcContentRect(Rectangle bounds)
+        {
+            ContentRect = bounds;
+            fMaskBoxRect = ContentRect;
+            if (!(BorderPainter is EmptyBorderPainter)) {
+                fMaskBoxRect.Inflate(-2, -2);
+            }
+        }
+    }
+
+    public class ButtonEditViewInfo : BaseEditViewInfo
+    {
+        internal const int ButtonWidth = 20;
+
+        public ButtonEditViewInfo(RepositoryItem item) : base(item) { }
+
+        /// <summary>Leaves room for the buttons at the right.</summary>
+        protected override void CalcContentRect(Rectangle bounds)
+        {
+            int buttons = ((RepositoryItemButtonEdit)Item).Buttons.Count * ButtonWidth;
+            base.CalcContentRect(new Rectangle(bounds.X, bounds.Y, Math.Max(0, bounds.Width - buttons), bounds.Height));
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Registrator
+{
+    /// <summary>How an editor is made: its settings and its view info.</summary>
+    public class EditorClassInfo
+    {
+        readonly Type _propertiesType;
+        readonly Type _viewInfoType;
+
+        public EditorClassInfo(string name, Type propertiesType, Type viewInfoType)
+        {
+            Name = name;
+            _propertiesType = propertiesType;
+            _viewInfoType = viewInfoType;
+        }
+
+        public string Name { get; }
+
+        internal RepositoryItem CreateRepositoryItem()
+        {
+            return (RepositoryItem)Activator.CreateInstance(_propertiesType);
+        }
+
+        internal BaseEditViewInfo CreateViewInfo(RepositoryItem item)
+        {
+            return (BaseEditViewInfo)Activator.CreateInstance(_viewInfoType, item);
+        }
+    }
+
+    public class EditorClassInfoCollection : Dictionary<string, EditorClassInfo>
+    {
+        /// <summary>Registers an editor; a later one of the same name replaces the earlier.</summary>
+        public void Add(EditorClassInfo info)
+        {
+            this[info.Name] = info;
+        }
+    }
+
+    public class EditorRegistrationInfo
+    {
+        public static EditorRegistrationInfo Default { get; } = new EditorRegistrationInfo();
+
+        public EditorClassInfoCollection Editors { get; } = new EditorClassInfoCollection {
+            new EditorClassInfo("TextEdit", typeof(RepositoryItemTextEdit), typeof(BaseEditViewInfo)),
+            new EditorClassInfo("ButtonEdit", typeof(RepositoryItemButtonEdit), typeof(ButtonEditViewInfo)),
+            new EditorClassInfo("CheckedComboBoxEdit", typeof(RepositoryItemCheckedComboBoxEdit), typeof(ButtonEditViewInfo)),
+            new EditorClassInfo("CheckEdit", typeof(RepositoryItemCheckEdit), typeof(BaseEditViewInfo)),
+            new EditorClassInfo("RadioGroup", typeof(RepositoryItemRadioGroup), typeof(BaseEditViewInfo))
+        };
+    }
+}
+
+namespace DevExpress.Accessibility
+{
+    using DevExpress.XtraEditors;
+
+    /// <summary>Gives accessibility clients the editor's value.</summary>
+    internal class BaseEditAccessible : Control.ControlAccessibleObject
+    {
+        readonly BaseEdit _edit;
+
+        public BaseEditAccessible(BaseEdit edit) : base(edit)
+        {
+            _edit = edit;
+        }
+
+        public override string Value => Convert.ToString(_edit.EditValue);
+    }
+}
