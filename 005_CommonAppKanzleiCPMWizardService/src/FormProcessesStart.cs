@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Dorrinex.Business.Global.PortalApi.Sdn.Contracts.Order;
-using Common.Foundation.SDNOrderMessages;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -80,7 +78,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                 hyperlinkVorgangsmanager.Visible = false;
             }
 
-            _framesCheck = new FramesCheck(serviceAgreementFunctionsData.MandantNummer);
+            _framesCheck = new FramesCheck(serviceAgreementFunctionsData.MandantNummer, null, null);
 
             // Check if application frames exist for process startperiods
             _framesCheck.ProcessStartFramesExistsForStartperiode(vorgaenge, serviceAgreementFunctionsData.StartPeriode);
@@ -89,7 +87,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
             GetStartperiodenAndSetDefault(vorgaenge, serviceAgreementFunctionsData.StartPeriode, serviceAgreementFunctionsData.GuidServiceVereinbarung, accessToken);
 
             // Initializes the grid with all available data to be imported from "Vorgangsmanager"
-            Functions.InitGrid(gridViewVorgaenge);
+            Functions.InitGrid(gridViewVorgaenge, false);
             gridViewVorgaenge.OptionsSelection.EnableAppearanceFocusedRow = false;
 
             // Remove all existing columns, because exceptions within the drawing process could happen

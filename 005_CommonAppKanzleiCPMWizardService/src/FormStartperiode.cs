@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Dorrinex.Business.Global.PortalApi.Apikeys;
-using Common.Business.Global.CPM2.Messages.Responses.Managementapi.Project;
 
 namespace Common.App.Kanzlei.CPMWizardServiceAgreements
 {

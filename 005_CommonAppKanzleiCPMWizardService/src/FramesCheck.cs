@@ -1,4 +1,4 @@
-using Common.App.Kanzlei.CPMWizardServiceAgreements.EnumsWizard;
+using static Common.App.Kanzlei.CPMWizardServiceAgreements.EnumsWizard;
 using WeldeVia.Definitions;
 using WeldeVia.Definitions.Enums;
 using System;

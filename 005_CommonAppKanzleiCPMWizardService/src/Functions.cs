@@ -1,4 +1,4 @@
-using Common.App.Kanzlei.CPMWizardServiceAgreements.EnumsWizard;
+using static Common.App.Kanzlei.CPMWizardServiceAgreements.EnumsWizard;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.Extensions.Logging;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
-using ServiceAgreementWizard;
+using static Common.App.Kanzlei.CPMWizardServiceAgreements.ServiceAgreementWizard;
 
 
 namespace Common.App.Kanzlei.CPMWizardServiceAgreements

@@ -18,7 +18,6 @@ using DevExpress.XtraTreeList;
 
 using Dorrinex.Business.Kanzlei.Base;
 using SDN.Resources.RConnect;
-using Dorrinex.Business.Kanzlei.Data;
 using Dorrinex.Framework.Base;
 using WeldeVia.Definitions;
 

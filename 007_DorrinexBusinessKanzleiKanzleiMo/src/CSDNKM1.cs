@@ -1,5 +1,5 @@
 using WeldeVia.Definitions;
-using XMLConnect = Dorrinex.Data.VistaDBX.XMLConnect;
+using XMLConnect = Dorrinex.Business.Kanzlei.KanzleiMonitoring.XMLConnect;
 
 namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 {

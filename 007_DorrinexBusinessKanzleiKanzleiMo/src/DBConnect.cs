@@ -1747,9 +1747,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          values.gAddValue("kanzname", KanzName);
          values.gAddValue("beginn", dtAWBeginn);
          values.gAddValue("ende", dtAWEnde);
-         // Name and data are masked here before they are handed to DBValuesList.
-         values.gAddValue("name", XMLConnect.gsMaskSQL(sXMLName));
-         values.gAddValue("daten", XMLConnect.gsMaskSQL(sXMLData));
+         values.gAddValue("name", sXMLName);
+         values.gAddValue("daten", sXMLData);
 
          if (Id != 0) {
             if (sXMLData.Length > 0) {

@@ -902,7 +902,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private void barButtonItemSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Konsolidierung.KM1_Konsolidierung_Open dlg = new Konsolidierung.KM1_Konsolidierung_Open(mb10it, 0, true, true);
+            KM1_Konsolidierung_Open dlg = new KM1_Konsolidierung_Open(mb10it, 0, true, true);
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 this.checkCheckboxColumn();
@@ -924,7 +924,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
         private void barButtonItemOpen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Konsolidierung.KM1_Konsolidierung_Open dlg = new Konsolidierung.KM1_Konsolidierung_Open(mb10it, 0, false, true);
+            KM1_Konsolidierung_Open dlg = new KM1_Konsolidierung_Open(mb10it, 0, false, true);
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 this.loadKonsolidierung(dlg.plIdKonsolidierung, dlg.psName);

@@ -8,13 +8,8 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;
 
 using Dorrinex.Data;
-using Dorrinex.Data.MDS;
-using Dorrinex.Data.UI;
-using Dorrinex.Common;
-using Dorrinex.Common.MessageBox;
 using VistaDB.Provider;
 
-using KaMonMABasics;
 
 
 namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using Dorrinex.Business.Kanzlei.Beratung;
 using Dorrinex.Business.Kanzlei.Base;
 
 namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring

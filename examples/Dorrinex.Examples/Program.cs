@@ -14,6 +14,7 @@ namespace Dorrinex.Examples
             { "Erbschaftsteuer", ErbschaftsteuerBeispiel.Ausfuehren },
             { "WeldeVia", WeldeViaBeispiel.Ausfuehren },
             { "Fibu", FibuBeispiel.Ausfuehren },
+            { "KanzleiMonitoring", KanzleiMonitoringBeispiel.Ausfuehren },
         };
 
         private static int Main(string[] args)

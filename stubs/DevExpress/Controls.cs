@@ -16,25 +16,25 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component
+    public partial class BarManager : Component
     {
         /// <summary>A bar links its items as soon as they are added, so no link is left to create.</summary>
         public void ForceLinkCreate() { }
     }
 
-    public class Bar
+    public partial class Bar
     {
         public Bar(BarManager manager)
         {
             Manager = manager;
         }
 
-        public BarManager Manager { get; }
+        public BarManager Manager { get; internal set; }
 
-        public List<BarItemLink> ItemLinks { get; } = new List<BarItemLink>();
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
-    public class BarItemLink
+    public partial class BarItemLink
     {
         internal BarItemLink(BarItem item)
         {
@@ -44,16 +44,19 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
     }
 
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         public SuperToolTip SuperTip { get; set; }
-        public int ImageIndex { get; set; } = -1;
+
+        public int ImageIndex
+        {
+            get { return ImageOptions.ImageIndex; }
+            set { ImageOptions.ImageIndex = value; }
+        }
     }
 
-    public class BarEditItem : BarItem
+    public partial class BarEditItem : BarItem
     {
-        public RepositoryItem Edit { get; set; }
-        public object EditValue { get; set; }
     }
 }
 
@@ -188,7 +191,7 @@ namespace DevExpress.XtraTreeList
 {
     using DevExpress.XtraTreeList.Nodes;
 
-    public class TreeList : TreeView
+    public partial class TreeList : TreeView
     {
         public TreeListNode FocusedNode
         {
@@ -200,7 +203,7 @@ namespace DevExpress.XtraTreeList
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNode : TreeNode
+    public partial class TreeListNode : TreeNode
     {
         public bool HasChildren => Nodes.Count > 0;
 

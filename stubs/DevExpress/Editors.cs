@@ -20,7 +20,7 @@ using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : Control
+    public partial class BaseEdit : Control
     {
         RepositoryItem _properties;
         object _editValue;
@@ -49,8 +49,12 @@ namespace DevExpress.XtraEditors
             {
                 _editValue = value;
                 OnEditValueChanged();
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
+
+        /// <summary>Value the editor had when editing began.</summary>
+        public object OldEditValue { get; internal set; }
 
         protected virtual void OnEditValueChanged() { }
 
@@ -83,6 +87,12 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
 
         public TextBoxMaskBox MaskBox { get; }
+
+        public bool ReadOnly
+        {
+            get { return Properties.ReadOnly; }
+            set { Properties.ReadOnly = value; }
+        }
 
         public override string Text
         {
@@ -133,7 +143,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A text edit with one WinForms button per editor button at its right; a click raises ButtonClick.</summary>
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         public override string EditorTypeName => "ButtonEdit";
 
@@ -240,13 +250,54 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class LabelControl : Label { }
+    public enum LabelAutoSizeMode { Default, None, Horizontal }
 
-    public class SimpleButton : Button { }
+    public class LabelControl : Label
+    {
+        LabelAutoSizeMode _autoSizeMode;
 
-    public class PanelControl : Panel { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-    public class XtraForm : Form { }
+        /// <summary>None keeps the size given; the other modes size the label to its text.</summary>
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return _autoSizeMode; }
+            set
+            {
+                _autoSizeMode = value;
+                AutoSize = value != LabelAutoSizeMode.None;
+            }
+        }
+    }
+
+    public partial class SimpleButton : Button { }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public new BorderStyles BorderStyle
+        {
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : base.BorderStyle == System.Windows.Forms.BorderStyle.Fixed3D ? BorderStyles.Style3D : BorderStyles.Simple; }
+            set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public class XtraForm : Form
+    {
+        public XtraForm()
+        {
+            IconOptions = new FormIconOptions(this);
+        }
+
+        public FormIconOptions IconOptions { get; }
+
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
 
     public static class XtraMessageBox
     {
@@ -264,6 +315,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         bool _readOnly;
         internal BaseEdit OwnerEdit;
+
+        public string Name { get; set; }
+
+        public bool AutoHeight { get; set; } = true;
 
         public bool ReadOnly
         {
@@ -300,7 +355,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         public char PasswordChar { get; set; }
         public MaskProperties Mask { get; } = new MaskProperties();
@@ -335,11 +390,19 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
+        public CalendarView CalendarView { get; set; }
+        public bool ShowToday { get; set; } = true;
+        public bool ShowClear { get; set; }
+
+        /// <summary>Settings of the time part of the calendar.</summary>
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 
-    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    public partial class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public List<object> Items { get; } = new List<object>();
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+
+        public int DropDownRows { get; set; } = 7;
 
         public event CloseUpEventHandler CloseUp;
         public event EventHandler BeforePopup;
@@ -395,6 +458,13 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCollection : Collection<RepositoryItem>
     {
+        public void AddRange(RepositoryItem[] items)
+        {
+            foreach (RepositoryItem item in items) {
+                Add(item);
+            }
+        }
+
         /// <summary>Adds the item and returns its index.</summary>
         public new int Add(RepositoryItem item)
         {
@@ -406,11 +476,22 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public class EditorButton
     {
+        public EditorButton() { }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
         public string ToolTip { get; set; }
+        public ButtonPredefines Kind { get; set; }
+        public string Caption { get; set; }
+        public Image Image { get; set; }
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -420,6 +501,13 @@ namespace DevExpress.XtraEditors.Controls
         internal EditorButtonCollection(Action changed)
         {
             _changed = changed;
+        }
+
+        public void AddRange(EditorButton[] buttons)
+        {
+            foreach (EditorButton button in buttons) {
+                Add(button);
+            }
         }
 
         protected override void InsertItem(int index, EditorButton item)
@@ -459,6 +547,11 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, string description)
         {
             Add(new CheckedListBoxItem(value, description, CheckState.Unchecked));
+        }
+
+        public void Add(string value)
+        {
+            base.Add(new CheckedListBoxItem(value, null, CheckState.Unchecked));
         }
 
         public void Add(object value, bool isChecked)
@@ -561,7 +654,7 @@ namespace DevExpress.XtraEditors.Drawing
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime }
+    public enum MaskType { None, DateTime, Numeric }
 
     public class MaskProperties
     {
@@ -569,7 +662,16 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; }
     }
 
-    public class TextBoxMaskBox : TextBox { }
+    public class TextBoxMaskBox : TextBox
+    {
+        /// <summary>Steps a date shown in the box by one day up or down.</summary>
+        public void MaskBoxSpin(bool up)
+        {
+            if (DateTime.TryParse(Text, out DateTime datum)) {
+                Text = datum.AddDays(up ? 1 : -1).ToShortDateString();
+            }
+        }
+    }
 }
 
 namespace DevExpress.XtraEditors.ViewInfo
@@ -670,7 +772,9 @@ namespace DevExpress.XtraEditors.Registrator
             new EditorClassInfo("ButtonEdit", typeof(RepositoryItemButtonEdit), typeof(ButtonEditViewInfo)),
             new EditorClassInfo("CheckedComboBoxEdit", typeof(RepositoryItemCheckedComboBoxEdit), typeof(ButtonEditViewInfo)),
             new EditorClassInfo("CheckEdit", typeof(RepositoryItemCheckEdit), typeof(BaseEditViewInfo)),
-            new EditorClassInfo("RadioGroup", typeof(RepositoryItemRadioGroup), typeof(BaseEditViewInfo))
+            new EditorClassInfo("RadioGroup", typeof(RepositoryItemRadioGroup), typeof(BaseEditViewInfo)),
+            new EditorClassInfo("ComboBoxEdit", typeof(RepositoryItemComboBox), typeof(BaseEditViewInfo)),
+            new EditorClassInfo("DateEdit", typeof(RepositoryItemDateEdit), typeof(BaseEditViewInfo))
         };
     }
 }

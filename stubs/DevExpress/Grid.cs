@@ -48,7 +48,7 @@ namespace DevExpress.Data
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public partial class GridControl : DataGridView
     {
         ColumnView _mainView;
 
@@ -60,7 +60,7 @@ namespace DevExpress.XtraGrid
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         }
 
-        public List<ColumnView> ViewCollection { get; } = new List<ColumnView>();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
 
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
@@ -109,7 +109,7 @@ namespace DevExpress.XtraGrid.Columns
     public enum FixedStyle { None, Left }
 
     /// <summary>A column of a view, shown as a column of the grid.</summary>
-    public class GridColumn
+    public partial class GridColumn
     {
         internal readonly DataGridViewTextBoxColumn Column = new DataGridViewTextBoxColumn();
 
@@ -148,7 +148,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public partial class GridColumnCollection : Collection<GridColumn>
     {
         readonly ColumnView _view;
 
@@ -168,7 +168,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class ColumnView : Component
+    public class ColumnView : BaseView
     {
         GridControl _gridControl;
 
@@ -186,7 +186,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridControl GridControl
         {
             get { return _gridControl; }
-            internal set
+            set
             {
                 if (value == _gridControl) {
                     return;
@@ -328,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         public bool RowAutoHeight { get; set; }
     }
@@ -352,7 +352,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void RowHeightEventHandler(object sender, RowHeightEventArgs e);
 
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
@@ -363,7 +363,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            return new GridHitInfo(GridControl.HitTest(pt.X, pt.Y).RowIndex >= 0);
+            DataGridView.HitTestInfo hit = GridControl.HitTest(pt.X, pt.Y);
+            return new GridHitInfo(hit.RowIndex >= 0) { RowHandle = hit.RowIndex, Column = Columns.FirstOrDefault(c => c.Column.Index == hit.ColumnIndex) };
         }
 
         /// <summary>The stand-in does not group rows, so no handle is a group row and none has child rows.</summary>
@@ -397,7 +398,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         public GridHitInfo(bool inRow)
         {

@@ -9,33 +9,89 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { Default, True, False }
-    public enum FormatType { None, DateTime }
+    public enum FormatType { None, DateTime, Numeric }
     public enum Trimming { Default, EllipsisCharacter }
-    public enum WordWrap { Default, Wrap }
-    public enum VertAlignment { Default, Center }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum VertAlignment { Default, Center, Top }
+    public enum HorzAlignment { Default, Near, Center, Far }
 
     /// <summary>Images taken by index.</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
-        public List<Image> Images { get; } = new List<Image>();
+        public ImageCollection() { }
+
+        public ImageCollection(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        ImageCollectionStreamer _imageStream;
+
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
+
+        public Size ImageSize { get; set; } = new Size(16, 16);
+
+        /// <summary>Puts an image of the gallery at the index, under its name.</summary>
+        public void InsertGalleryImage(string name, string resourcePath, Image image, int index)
+        {
+            Images.Insert(index, image);
+            Images.SetKeyName(index, name);
+        }
+
+        /// <summary>Images from a form's resources; they take the first places.</summary>
+        public ImageCollectionStreamer ImageStream
+        {
+            get { return _imageStream; }
+            set
+            {
+                _imageStream = value;
+                if (value != null) {
+                    Images.InsertRange(0, value.Images);
+                }
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class SuperToolTip
     {
-        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
+    }
+
+    public class ToolTipItemCollection : List<ToolTipItem>
+    {
+        public void Add(string text)
+        {
+            Add(new ToolTipItem { Text = text });
+        }
+
+        public void AddTitle(string text)
+        {
+            Add(new ToolTipTitleItem { Text = text });
+        }
     }
 
     public class ToolTipItem
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string Text { get; set; }
+        public Image Image { get; set; }
+        public int LeftIndent { get; set; }
     }
+
+    public class ToolTipTitleItem : ToolTipItem { }
 
     public class AppearanceOptions
     {
         public bool UseTextOptions { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseBorderColor { get; set; }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public Trimming Trimming { get; set; }
         public WordWrap WordWrap { get; set; }
@@ -47,6 +103,9 @@ namespace DevExpress.Utils
     {
         public Font Font { get; set; } = Control.DefaultFont;
         public Image Image { get; set; }
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public Color BorderColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
@@ -106,6 +165,18 @@ namespace DevExpress.Utils.Drawing
             _graphics.FillRectangle(brush, rect);
         }
 
+        public void FillRectangle(Color color, Rectangle rect)
+        {
+            using (var brush = new SolidBrush(color)) {
+                _graphics.FillRectangle(brush, rect);
+            }
+        }
+
+        public void DrawRectangle(Pen pen, Rectangle rect)
+        {
+            _graphics.DrawRectangle(pen, rect);
+        }
+
         public void DrawString(string text, Font font, Brush foreBrush, Rectangle bounds, StringFormat format)
         {
             _graphics.DrawString(text, font, foreBrush, bounds, format);
@@ -119,6 +190,10 @@ namespace DevExpress.LookAndFeel
     {
         /// <summary>The look and feel in effect; the stand-in has no parent looks, so it is this one.</summary>
         public UserLookAndFeel ActiveLookAndFeel => this;
+
+        public string SkinName { get; set; }
+        public LookAndFeelStyle Style { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 }
 

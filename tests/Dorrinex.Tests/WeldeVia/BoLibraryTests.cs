@@ -11,6 +11,7 @@ namespace Dorrinex.Tests.WeldeVia
     /// Opens the rconnect stand-in beside the test assembly the way a host with a local delegate
     /// does; its data file is named by RCONNECT_DATEN.
     /// </summary>
+    [Collection("rconnect")]
     public class BoLibraryTests : IDisposable
     {
         private readonly string _datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");

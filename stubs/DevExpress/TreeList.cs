@@ -1,0 +1,307 @@
+// Stand-in for the DevExpress WinForms controls: the tree list bound to a data source, its columns, options, hit info and
+// events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
+// A node shows the value of the first column for its record. FilterNodes shows the nodes that FilterNode leaves visible;
+// Refresh gives each node the colours that CustomDrawNodeCell sets.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    public enum HitInfoType { None, Cell }
+    public enum DrawFocusRectStyle { None, RowFocus }
+
+    public class TreeListOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool PopulateServiceColumns { get; set; }
+        public bool EnableFiltering { get; set; }
+    }
+
+    public class TreeListOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+    }
+
+    public partial class TreeListOptionsView
+    {
+        public bool ShowColumns { get; set; } = true;
+        public bool ShowHorzLines { get; set; } = true;
+        public bool ShowVertLines { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+    }
+
+    public class TreeListOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool MultiSelect { get; set; }
+    }
+
+    public class TreeListOptionsPrint
+    {
+        public bool PrintPageHeader { get; set; } = true;
+        public bool PrintReportFooter { get; set; } = true;
+        public bool PrintVertLines { get; set; } = true;
+    }
+
+    public class TreeListHitInfo
+    {
+        public TreeListHitInfo(HitInfoType hitInfoType, TreeListNode node, TreeListColumn column)
+        {
+            HitInfoType = hitInfoType;
+            Node = node;
+            Column = column;
+        }
+
+        public HitInfoType HitInfoType { get; }
+        public TreeListNode Node { get; }
+        public TreeListColumn Column { get; }
+    }
+
+    public class GetSelectImageEventArgs : EventArgs
+    {
+        public GetSelectImageEventArgs(TreeListNode node)
+        {
+            Node = node;
+            NodeImageIndex = node.ImageIndex;
+        }
+
+        public TreeListNode Node { get; }
+        public int NodeImageIndex { get; set; }
+    }
+
+    public class CustomDrawNodeCellEventArgs : EventArgs
+    {
+        public CustomDrawNodeCellEventArgs(TreeListNode node)
+        {
+            Node = node;
+        }
+
+        public TreeListNode Node { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class FilterNodeEventArgs : EventArgs
+    {
+        public FilterNodeEventArgs(TreeListNode node)
+        {
+            Node = node;
+        }
+
+        public TreeListNode Node { get; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void GetSelectImageEventHandler(object sender, GetSelectImageEventArgs e);
+    public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
+    public delegate void FilterNodeEventHandler(object sender, FilterNodeEventArgs e);
+
+    public partial class TreeList : ISupportInitialize
+    {
+        readonly List<TreeListNode> _allNodes = new List<TreeListNode>();
+        object _dataSource;
+        ToolTipController _toolTipController;
+
+        public TreeListColumnCollection Columns { get; } = new TreeListColumnCollection();
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
+        public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+        public TreeListOptionsPrint OptionsPrint { get; } = new TreeListOptionsPrint();
+        public object SelectImageList { get; set; }
+
+        public ToolTipController ToolTipController
+        {
+            get { return _toolTipController; }
+            set
+            {
+                _toolTipController = value;
+                value?.Attach(this);
+            }
+        }
+
+        /// <summary>A list whose records become the root nodes.</summary>
+        public object DataSource
+        {
+            get { return _dataSource; }
+            set
+            {
+                _dataSource = value;
+                _allNodes.Clear();
+                foreach (object record in (IEnumerable)ListBindingHelper.GetList(value)) {
+                    object[] values = Columns.Select(c => TypeDescriptor.GetProperties(record)[c.FieldName]?.GetValue(record)).ToArray();
+                    _allNodes.Add(new TreeListNode(values, record));
+                }
+                ShowNodes();
+            }
+        }
+
+        public event GetSelectImageEventHandler GetSelectImage;
+        public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
+        public event FilterNodeEventHandler FilterNode;
+        public event EventHandler SelectionChanged;
+
+        public object GetDataRecordByNode(TreeListNode node)
+        {
+            return node?.Record;
+        }
+
+        public TreeListHitInfo CalcHitInfo(Point point)
+        {
+            var node = GetNodeAt(point) as TreeListNode;
+            return new TreeListHitInfo(node == null ? HitInfoType.None : HitInfoType.Cell, node, node == null ? null : Columns.FirstOrDefault());
+        }
+
+        public void SetFocusedNode(TreeListNode node)
+        {
+            FocusedNode = node;
+        }
+
+        /// <summary>Shows again the nodes that FilterNode leaves visible.</summary>
+        public void FilterNodes()
+        {
+            foreach (TreeListNode node in _allNodes) {
+                node.Visible = true;
+                FilterNode?.Invoke(this, new FilterNodeEventArgs(node));
+            }
+            ShowNodes();
+        }
+
+        public void BeginUnboundLoad()
+        {
+            BeginUpdate();
+        }
+
+        public void EndUnboundLoad()
+        {
+            EndUpdate();
+        }
+
+        /// <summary>Adds a root node (parent -1) with the values of the columns.</summary>
+        public TreeListNode AppendNode(object nodeData, int parentNodeId, int imageIndex, int selectImageIndex, int stateImageIndex)
+        {
+            var node = new TreeListNode((object[])nodeData, null) { ImageIndex = imageIndex, SelectedImageIndex = selectImageIndex };
+            _allNodes.Add(node);
+            Nodes.Add(node);
+            return node;
+        }
+
+        /// <summary>Gives each node the colours that CustomDrawNodeCell sets, then repaints.</summary>
+        public override void Refresh()
+        {
+            foreach (TreeListNode node in _allNodes) {
+                var e = new CustomDrawNodeCellEventArgs(node);
+                CustomDrawNodeCell?.Invoke(this, e);
+                node.ForeColor = e.Appearance.ForeColor;
+                node.BackColor = e.Appearance.Options.UseBackColor ? e.Appearance.BackColor : Color.Empty;
+            }
+            base.Refresh();
+        }
+
+        void ShowNodes()
+        {
+            BeginUpdate();
+            Nodes.Clear();
+            foreach (TreeListNode node in _allNodes.Where(n => n.Visible)) {
+                var e = new GetSelectImageEventArgs(node);
+                GetSelectImage?.Invoke(this, e);
+                node.ImageIndex = node.SelectedImageIndex = e.NodeImageIndex;
+                Nodes.Add(node);
+            }
+            EndUpdate();
+        }
+
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Nodes
+{
+    public partial class TreeListNode
+    {
+        readonly object[] _values;
+
+        public TreeListNode() { }
+
+        internal TreeListNode(object[] values, object record)
+        {
+            _values = values;
+            Record = record;
+            Text = GetDisplayText(0);
+        }
+
+        internal object Record { get; }
+
+        /// <summary>False hides the node at the next FilterNodes.</summary>
+        public bool Visible { get; set; } = true;
+
+        public TreeList TreeList => (TreeList)TreeView;
+
+        public string GetDisplayText(int columnIndex)
+        {
+            return _values != null && columnIndex < _values.Length ? Convert.ToString(_values[columnIndex]) : Text;
+        }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Columns
+{
+    public partial class TreeListColumn
+    {
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public string FieldName { get; set; }
+        public bool Visible { get; set; }
+        public int VisibleIndex { get; set; }
+        public int MinWidth { get; set; }
+    }
+
+    public partial class TreeListColumnCollection : List<TreeListColumn>
+    {
+        public TreeListColumn Add()
+        {
+            var column = new TreeListColumn();
+            Add(column);
+            return column;
+        }
+    }
+}
+
+namespace DevExpress.XtraTreeList.ViewInfo
+{
+    using DevExpress.XtraTreeList.Columns;
+    using DevExpress.XtraTreeList.Nodes;
+
+    /// <summary>The cell a tool tip is shown for.</summary>
+    public class TreeListCellToolTipInfo
+    {
+        public TreeListCellToolTipInfo(TreeListNode node, TreeListColumn column, object obj)
+        {
+            Node = node;
+            Column = column;
+            Object = obj;
+        }
+
+        public TreeListNode Node { get; }
+        public TreeListColumn Column { get; }
+        public object Object { get; }
+    }
+}
