@@ -85,12 +85,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         }
 
         /// <summary>
-        /// Werte der Ergebnisplanung je Eingabefeld (dataErgPlanung)
+        /// Werte der Ergebnisplanung je Eingabefeld (dataErgPlanung); gSave der Vorjahresvergleiche füllt die ersten fünf Spalten nach Position
         /// </summary>
         public class ErgebnisplanungDataTable : KaMonDataTable<ErgebnisplanungRow>
         {
             public ErgebnisplanungDataTable() : base("Ergebnisplanung", b => new ErgebnisplanungRow(b),
-                ("Id", typeof(int)), ("ControlType", typeof(int)), ("ControlIndex", typeof(int)), ("Key", typeof(string)), ("ValueVJ", typeof(decimal)), ("ValuePlanjahr", typeof(decimal)))
+                ("ControlType", typeof(int)), ("ControlIndex", typeof(int)), ("Key", typeof(string)), ("ValueVJ", typeof(decimal)), ("ValuePlanjahr", typeof(decimal)), ("Id", typeof(int)))
             {
             }
         }

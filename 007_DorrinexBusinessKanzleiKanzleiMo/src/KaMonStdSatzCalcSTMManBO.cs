@@ -320,13 +320,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 				// must stay keyed to that flag.
 				if(mbKP12_103_MonateSaved == false)
 				{
-					// The stored plan bounds are used here, not the properties. Read
-					// pdtKP12_101_Planung_Beginn or pdtKP12_102_Planung_Ende first, or the values
-					// may be stale from an earlier period.
 					DateTime dtPlanungBeginn = mdtKP12_101_Eintritt;
 					DateTime dtPlanungEnde = mdtKP12_102_Austritt;
-					if(dtPlanungBeginn < mdtKP12_101_Planung_Beginn) dtPlanungBeginn = mdtKP12_101_Planung_Beginn;
-					if(dtPlanungEnde > mdtKP12_102_Planung_Ende) dtPlanungEnde = mdtKP12_102_Planung_Ende;
+					if(dtPlanungBeginn < pdtKP12_101_Planung_Beginn) dtPlanungBeginn = pdtKP12_101_Planung_Beginn;
+					if(dtPlanungEnde > pdtKP12_102_Planung_Ende) dtPlanungEnde = pdtKP12_102_Planung_Ende;
 					
 					mdKP12_103_Monate = KanMonStaticBasics.gdGetMonths(dtPlanungBeginn, dtPlanungEnde);
 						// Any result below one month or above twelve is forced to 12. A zero never

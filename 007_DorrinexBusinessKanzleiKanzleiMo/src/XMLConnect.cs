@@ -535,9 +535,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 		}
 
 		/// <summary>
-		/// Füllt die monatlichen Wochenstunden eines Mitarbeiters: aus der Datenbank, wenn jeder Monat seiner Planung
-		/// dort steht, sonst neu berechnet (die bezahlten und anwesenden Stunden des Jahres nach den Arbeitstagen der
-		/// Monate verteilt) und mit bWriteToDB gespeichert. Mit
+		/// Berechnet die monatlichen Wochenstunden eines Mitarbeiters neu und speichert sie mit bWriteToDB: die
+		/// bezahlten Stunden nach den Arbeitstagen der Monate (mit Wochenstunden je Wochentag nach den Stunden, die an
+		/// jedem Arbeitstag gelten), die anwesenden im Verhältnis der Anwesenheitstage zu den Arbeitstagen. Mit
 		/// bCheckMonatsAuswertungen werden auch die monatlichen Auswertungen gefüllt. Liefert die ausgeführten Befehle.
 		/// </summary>
 		public static string gCheckMAMonatsStunden(string sDBFileName, bool b10it, long lKanzID, long lPlanungID, DateTime dtAWBeginn, DateTime dtAWEnde,
@@ -550,22 +550,23 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 			DateTime dtBeginn = oMA.pdtKP12_101_Planung_Beginn;
 			DateTime dtEnde = oMA.pdtKP12_102_Planung_Ende;
 			List<DateTime> adtMonate = maoMonate(dtBeginn, dtEnde);
-			moDB(sDBFileName, b10it).gbReadSTMWochenstunden2(lKanzID, lPlanungID, oMA.plKP11_101_Nummer, new DateTime(dtBeginn.Year, dtBeginn.Month, 1), dtEnde, oWochenstunden);
-			if (oWochenstunden.Rows.Count != adtMonate.Count)
+			// lädt auch die Wochenstunden je Wochentag; mit ihnen summiert pdKP12_106_BezahlteStunden diese Monate
+			decimal dWochenStunden = oMA.pdKP12_105_WochenStunden;
+			KaMonDataSet.plan_ma_wochenstundenDataTable oDetails = oMA.poWochenstundenDetails;
+			decimal[] adTage = adtMonate.Select(dtMonat => (decimal)KanMonStaticBasics.glGetWorkDays(mdtMax(dtMonat, dtBeginn), mdtMin(dtMonat.AddMonths(1).AddDays(-1), dtEnde), oMA.plBundesLandIndex)).ToArray();
+			decimal[] adBezahlt = oDetails == null ? madVerteilen(oMA.pdKP12_106_BezahlteStunden, adTage)
+				: adtMonate.Select(dtMonat => mdStundenAusDetails(oDetails, mdtMax(dtMonat, dtBeginn), mdtMin(dtMonat.AddMonths(1).AddDays(-1), dtEnde), oMA.plBundesLandIndex,
+					dWochenStunden / oMA.pdKP12_108_ArbeitstageJeWoche)).ToArray();
+			decimal dAnwesend = oMA.pdKP12_104_Arbeitstage != 0 ? oMA.pdKP13_106_Anwesenheit_Tage / oMA.pdKP12_104_Arbeitstage : 0;
+			oWochenstunden.Rows.Clear();
+			for (int i = 0; i < adtMonate.Count; i++)
 			{
-				oWochenstunden.Rows.Clear();
-				decimal[] adTage = adtMonate.Select(dtMonat => (decimal)KanMonStaticBasics.glGetWorkDays(mdtMax(dtMonat, dtBeginn), mdtMin(dtMonat.AddMonths(1).AddDays(-1), dtEnde), oMA.plBundesLandIndex)).ToArray();
-				decimal[] adBezahlt = madVerteilen(oMA.pdKP12_106_BezahlteStunden, adTage);
-				decimal[] adAnwesend = madVerteilen(oMA.pdKP13_206_Anwesenheit_Stunden, adTage);
-				for (int i = 0; i < adtMonate.Count; i++)
-				{
-					DateTime dtMonat = adtMonate[i];
-					oWochenstunden.LoadDataRow(new object[] { i + 1, oMA.plKP11_101_Nummer, mdtMax(dtMonat, dtBeginn), mdtMin(dtMonat.AddMonths(1).AddDays(-1), dtEnde),
-						dtMonat.Month, dtMonat.Year, oMA.pdKP12_105_WochenStunden, adTage[i], adBezahlt[i], adAnwesend[i] }, true);
-				}
-				if (bWriteToDB)
-					sResult += gSaveMAMonatsStunden(b10it, lKanzID, lPlanungID, oMA.plKP11_101_Nummer, dtBeginn.Year, oWochenstunden, true);
+				DateTime dtMonat = adtMonate[i];
+				oWochenstunden.LoadDataRow(new object[] { i + 1, oMA.plKP11_101_Nummer, mdtMax(dtMonat, dtBeginn), mdtMin(dtMonat.AddMonths(1).AddDays(-1), dtEnde),
+					dtMonat.Month, dtMonat.Year, dWochenStunden, adTage[i], adBezahlt[i], adBezahlt[i] * dAnwesend }, true);
 			}
+			if (bWriteToDB)
+				sResult += gSaveMAMonatsStunden(b10it, lKanzID, lPlanungID, oMA.plKP11_101_Nummer, dtBeginn.Year, oWochenstunden, true);
 			if (bCheckMonatsAuswertungen && oAuswertungen != null)
 			{
 				sResult += gCheckMAMonatsAuswertungen(sDBFileName, b10it, lKanzID, lPlanungID, dtAWBeginn, dtAWEnde, oMA, null, oAuswertungen, oStdSaetze, oWochenstunden);
@@ -659,6 +660,24 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 		{
 			decimal dGesamt = adGewichte.Sum();
 			return adGewichte.Select(d => dGesamt != 0 ? dSumme * d / dGesamt : dSumme / adGewichte.Length).ToArray();
+		}
+
+		/// <summary>
+		/// Stunden der Arbeitstage von dtVon bis dtBis nach den Stunden des Wochentags in der Zeile, die am Tag gilt;
+		/// vor der ersten Zeile dStundenJeTag.
+		/// </summary>
+		private static decimal mdStundenAusDetails(KaMonDataSet.plan_ma_wochenstundenDataTable oDetails, DateTime dtVon, DateTime dtBis, int lLand, decimal dStundenJeTag)
+		{
+			decimal dStunden = 0;
+			for (DateTime dtTag = dtVon.Date; dtTag <= dtBis.Date; dtTag = dtTag.AddDays(1))
+			{
+				if (KanMonStaticBasics.glGetWorkDays(dtTag, dtTag, lLand) == 0)
+					continue;
+				KaMonDataSet.plan_ma_wochenstundenRow oRow = oDetails.Where(o => o.GueltigAb <= dtTag).OrderBy(o => o.GueltigAb).LastOrDefault();
+				dStunden += oRow == null ? dStundenJeTag
+					: new[] { oRow.StundenSo, oRow.StundenMo, oRow.StundenDi, oRow.StundenMi, oRow.StundenDo, oRow.StundenFr, oRow.StundenSa }[(int)dtTag.DayOfWeek];
+			}
+			return dStunden;
 		}
 
 		private static DateTime mdtMax(DateTime dt1, DateTime dt2) { return dt1 > dt2 ? dt1 : dt2; }
