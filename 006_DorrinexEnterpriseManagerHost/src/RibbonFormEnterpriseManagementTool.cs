@@ -1393,7 +1393,7 @@ namespace Dorrinex.EnterpriseManager.Host
 
         private void RefreshTreeLists()
         {
-            if (_containerPanel.Count > 0)
+            if (_containerPanel?.Count > 0)
             {
                 for (int i = 0; i < _containerPanel.Count; i++)
                 {
@@ -1623,6 +1623,7 @@ namespace Dorrinex.EnterpriseManager.Host
             using (ConfigurationEigenschaften form = new ConfigurationEigenschaften(Framework.CurrentConfiguration))
             {
                 form.ShowDialog(this);
+                SetActiveConfigurationToToolbar();
             }
         }
 

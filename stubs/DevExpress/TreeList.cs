@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms controls: the tree list bound to a data source, its columns, options, hit info and
 // events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
-// A node shows the value of the first column for its record. FilterNodes shows the nodes that FilterNode leaves visible;
-// Refresh gives each node the colours that CustomDrawNodeCell sets.
+// A node shows the value of the first column for its record. FilterNodes, and with EnableFiltering each reading of the
+// data source, shows the nodes that FilterNode leaves visible; Refresh gives each node the colours that CustomDrawNodeCell
+// sets.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,9 +21,29 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsBehavior
     {
+        readonly TreeList _treeList;
+        bool _enableFiltering;
+
+        internal TreeListOptionsBehavior(TreeList treeList)
+        {
+            _treeList = treeList;
+        }
+
         public bool Editable { get; set; } = true;
         public bool PopulateServiceColumns { get; set; }
-        public bool EnableFiltering { get; set; }
+
+        /// <summary>Filters the nodes at once and whenever the data source is read.</summary>
+        public bool EnableFiltering
+        {
+            get { return _enableFiltering; }
+            set
+            {
+                _enableFiltering = value;
+                if (value) {
+                    _treeList.FilterNodes();
+                }
+            }
+        }
     }
 
     public class TreeListOptionsMenu
@@ -111,9 +132,10 @@ namespace DevExpress.XtraTreeList
         readonly List<TreeListNode> _allNodes = new List<TreeListNode>();
         object _dataSource;
         ToolTipController _toolTipController;
+        TreeListOptionsBehavior _optionsBehavior;
 
         public TreeListColumnCollection Columns { get; } = new TreeListColumnCollection();
-        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsBehavior OptionsBehavior => _optionsBehavior ?? (_optionsBehavior = new TreeListOptionsBehavior(this));
         public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
@@ -142,7 +164,12 @@ namespace DevExpress.XtraTreeList
                     object[] values = Columns.Select(c => TypeDescriptor.GetProperties(record)[c.FieldName]?.GetValue(record)).ToArray();
                     _allNodes.Add(new TreeListNode(values, record));
                 }
-                ShowNodes();
+                if (OptionsBehavior.EnableFiltering) {
+                    FilterNodes();
+                }
+                else {
+                    ShowNodes();
+                }
             }
         }
 
