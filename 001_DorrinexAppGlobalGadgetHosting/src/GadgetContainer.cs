@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using Dorrinex.Dorrinex;
 using Dorrinex.Business.Global.OfficeManager.Base;
 using Dorrinex.Configuration;
 using Dorrinex.Framework.Base;
@@ -18,7 +17,7 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 
-using static Static;
+using static Dorrinex.App.Global.GadgetHosting.Static;
 
 namespace Dorrinex.App.Global.GadgetHosting
 {

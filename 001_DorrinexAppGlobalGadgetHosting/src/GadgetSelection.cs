@@ -407,6 +407,7 @@ namespace Dorrinex.App.Global.GadgetHosting
             this.chkCaption.Properties.Caption = "mit Überschrift";
             this.chkCaption.Size = new System.Drawing.Size(222, 19);
             this.chkCaption.TabIndex = 2;
+            this.chkCaption.CheckedChanged += new EventHandler(this.chkCaption_CheckedChanged);
             // 
             // GadgetSelection
             // 

@@ -71,6 +71,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             this.lstProperties.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.lstProperties_FocusedNodeChanged);
             this.lstProperties.CellValueChanged += new DevExpress.XtraTreeList.CellValueChangedEventHandler(this.lstProperties_CellValueChanged);
             this.lstProperties.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.lstProperties_ShowingEditor);
+            this.lstProperties.DoubleClick += new System.EventHandler(this.lstProperties_DoubleClick);
             // 
             // groupMATaetigkeiten
             // 

@@ -2684,6 +2684,11 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 e.Cancel = true;
             }
         }
+        private void lstProperties_DoubleClick(object sender, EventArgs e)
+        {
+            mEditSelectedMA();
+        }
+
         private void mEditSelectedMA()
         {
             KaMonDataSet.Taetigkeiten_MitarbeiterRow oRow = null;

@@ -8,6 +8,8 @@ namespace Dorrinex.Configuration
         /// <summary>Gemeinsame Einstellungen aller Module</summary>
         Common,
         /// <summary>Kanzleimonitoring</summary>
-        KanzleiMonitoring
+        KanzleiMonitoring,
+        /// <summary>Programmweite Daten, die kein Modul allein hat</summary>
+        Global
     }
 }

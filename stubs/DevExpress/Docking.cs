@@ -31,7 +31,7 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockPanelEventArgs : EventArgs { }
 
-    public class DockPanelOptions
+    public partial class DockPanelOptions
     {
         public bool AllowFloating { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
@@ -49,7 +49,7 @@ namespace DevExpress.XtraBars.Docking
         }
     }
 
-    public class DockManager : Component, ISupportInitialize
+    public partial class DockManager : Component, ISupportInitialize
     {
         public DockManager(IContainer container)
         {
@@ -101,7 +101,7 @@ namespace DevExpress.XtraBars.Docking
         void ISupportInitialize.EndInit() { }
     }
 
-    public class DockPanel : Panel
+    public partial class DockPanel : Panel
     {
         TabControl _tabs;
         DockVisibility _visibility;
@@ -165,9 +165,13 @@ namespace DevExpress.XtraBars.Docking
             get { return _visibility; }
             set
             {
+                bool closed = value == DockVisibility.Hidden && _visibility != DockVisibility.Hidden;
                 _visibility = value;
                 Visible = value != DockVisibility.Hidden;
                 VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(value));
+                if (closed) {
+                    OnClosedPanel();
+                }
             }
         }
 

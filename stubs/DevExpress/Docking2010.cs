@@ -1,8 +1,8 @@
 // Stand-in for the DevExpress WinForms controls: the document manager with its widget view (DevExpress.XtraBars.Docking2010
 // and its namespaces), plain WinForms-based types with only the members the project calls. The view shows its documents
 // side by side in their order, each as a frame with its caption, header buttons and close button around its control; the
-// control of a document is asked for through QueryControl once the view is on screen. A layout is the order of the
-// documents, by ControlName.
+// control of a document is asked for through QueryControl once the view is on screen; a document whose control is
+// disposed leaves the view. A layout is the order of the documents, by ControlName.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -396,6 +396,11 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
                 var e = new QueryControlEventArgs(document);
                 QueryControl?.Invoke(this, e);
                 document.Control = e.Control;
+                e.Control.Disposed += (s, a) => {
+                    if (!document.Frame.Disposing && Documents.Contains(document)) {
+                        Documents.Remove(document);
+                    }
+                };
                 e.Control.Dock = DockStyle.Fill;
                 document.Frame.Controls.Add(e.Control);
                 e.Control.BringToFront();

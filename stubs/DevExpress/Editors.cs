@@ -170,15 +170,16 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
     }
 
-    /// <summary>A check box; EditValue is its checked state.</summary>
+    /// <summary>A check box; EditValue is its checked state. With AllowGrayed it has a third, grayed state, which a null
+    /// EditValue shows; each change of state raises CheckedChanged.</summary>
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox _box = new CheckBox { Dock = DockStyle.Fill };
 
         public CheckEdit()
         {
-            _box.CheckedChanged += (s, e) => {
-                EditValue = _box.Checked;
+            _box.CheckStateChanged += (s, e) => {
+                EditValue = _box.CheckState == CheckState.Indeterminate ? null : (object)_box.Checked;
                 CheckedChanged?.Invoke(this, e);
             };
             Controls.Add(_box);
@@ -190,20 +191,29 @@ namespace DevExpress.XtraEditors
 
         public bool Checked
         {
-            get { return _box.Checked; }
+            get { return _box.CheckState == CheckState.Checked; }
             set { _box.Checked = value; }
+        }
+
+        public CheckState CheckState
+        {
+            get { return _box.CheckState; }
+            set { _box.CheckState = value; }
         }
 
         public event EventHandler CheckedChanged;
 
         protected override void OnEditValueChanged()
         {
-            _box.Checked = EditValue is bool && (bool)EditValue;
+            _box.CheckState = EditValue is bool && (bool)EditValue ? CheckState.Checked
+                : EditValue == null && _box.ThreeState ? CheckState.Indeterminate : CheckState.Unchecked;
         }
 
         protected internal override void OnPropertiesChanged()
         {
             _box.Text = Properties.Caption;
+            _box.ThreeState = Properties.AllowGrayed;
+            OnEditValueChanged();
         }
     }
 
@@ -434,6 +444,18 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         string _caption;
+        bool _allowGrayed;
+
+        /// <summary>The check box has a third, grayed state.</summary>
+        public bool AllowGrayed
+        {
+            get { return _allowGrayed; }
+            set
+            {
+                _allowGrayed = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public string Caption
         {

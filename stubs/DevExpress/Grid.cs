@@ -240,10 +240,14 @@ namespace DevExpress.XtraGrid.Views.Base
             return DataController.GetRowHandle(GridControl, listSourceRowIndex);
         }
 
-        /// <summary>Handles of the selected rows in ascending order.</summary>
+        /// <summary>Handles of the selected data rows in ascending order; with none selected, the focused row.</summary>
         public int[] GetSelectedRows()
         {
-            return GridControl.SelectedRows.Cast<DataGridViewRow>().Select(row => row.Index).OrderBy(index => index).ToArray();
+            int[] rows = GridControl.SelectedRows.Cast<DataGridViewRow>().Select(row => row.Index).OrderBy(index => index).ToArray();
+            if (rows.Length == 0 && GridControl.CurrentRow != null) {
+                rows = new[] { GridControl.CurrentRow.Index };
+            }
+            return rows.Where(index => GetRow(index) != null).ToArray();
         }
 
         public void ClearSelection()

@@ -18,6 +18,9 @@ namespace DevExpress.XtraLayout.Localization
 
     public class LayoutLocalizer
     {
+        /// <summary>The localizer whose texts the layout controls show.</summary>
+        public static LayoutLocalizer Active { get; set; } = new LayoutLocalizer();
+
         public virtual string GetLocalizedString(LayoutStringId id)
         {
             return id.ToString();

@@ -143,7 +143,9 @@ namespace DevExpress.XtraBars
 
         protected virtual void UpdateView(ToolStripItem view)
         {
-            view.Text = Caption;
+            if (!(view is ToolStripControlHost)) {
+                view.Text = Caption;   // an editor's text is its value
+            }
             view.Enabled = Enabled;
             view.Available = Visibility != BarItemVisibility.Never;
             if (view is ToolStripControlHost host) {
@@ -156,9 +158,13 @@ namespace DevExpress.XtraBars
             }
         }
 
+        /// <summary>Raises ItemClick; an item of a manager has the manager raise it, with the link as its PressedLink.</summary>
         protected virtual void OnClick(BarItemLink link)
         {
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+            if (Manager != null) {
+                Manager.PressedLink = link;
+            }
+            ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
         }
 
         protected static void SetChecked(ToolStripItem view, bool value)
@@ -172,7 +178,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarButtonItem : BarItem
+    public partial class BarButtonItem : BarItem
     {
         bool _down;
 
@@ -184,8 +190,12 @@ namespace DevExpress.XtraBars
             get { return _down; }
             set
             {
+                bool changed = value != _down;
                 _down = value;
                 Refresh();
+                if (changed) {
+                    OnDownChanged();
+                }
             }
         }
 
@@ -305,8 +315,12 @@ namespace DevExpress.XtraBars
             get { return _editValue; }
             set
             {
+                bool changed = !Equals(value, _editValue);
                 _editValue = value;
                 Refresh();
+                if (changed) {
+                    EditValueChanged?.Invoke(this, EventArgs.Empty);
+                }
             }
         }
 
@@ -327,7 +341,8 @@ namespace DevExpress.XtraBars
 
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
-            return Edit is RepositoryItemProgressBar || Edit is RepositoryItemMarqueeProgressBar ? new ToolStripProgressBar() : (ToolStripItem)new ToolStripTextBox();
+            return Edit is RepositoryItemProgressBar || Edit is RepositoryItemMarqueeProgressBar ? new ToolStripProgressBar()
+                : Edit is RepositoryItemTextEdit text ? CreateTextEditView(text) : (ToolStripItem)new ToolStripTextBox();
         }
 
         protected override void UpdateView(ToolStripItem view)
@@ -350,6 +365,12 @@ namespace DevExpress.XtraBars
             else if (view is ToolStripTextBox box) {
                 box.Text = Convert.ToString(EditValue);
                 box.ReadOnly = Edit != null && Edit.ReadOnly;
+            }
+            else if (((ToolStripControlHost)view).Control is TextEdit edit) {
+                edit.MinimumSize = new Size(EditWidth, 21);   // shown again after hiding, the host leaves it no height
+                if (!Equals(edit.EditValue, EditValue)) {
+                    edit.EditValue = EditValue;
+                }
             }
         }
     }
@@ -475,6 +496,7 @@ namespace DevExpress.XtraBars
     public class BarOptions
     {
         public bool AllowQuickCustomization { get; set; }
+        public bool DisableClose { get; set; }
         public bool DisableCustomization { get; set; }
         public bool DrawDragBorder { get; set; }
         public bool MultiLine { get; set; }
@@ -511,7 +533,7 @@ namespace DevExpress.XtraBars
         }
 
         public List<Bar> Bars { get; } = new List<Bar>();
-        public List<BarItem> Items { get; } = new List<BarItem>();
+        public BarItemCollection Items => _items ?? (_items = new BarItemCollection(this));
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }
         public object Images { get; set; }
@@ -522,9 +544,16 @@ namespace DevExpress.XtraBars
 
         public void BeginInit() { }
 
-        /// <summary>Shows each bar as a tool strip in the dock control of its side.</summary>
+        /// <summary>Shows each bar as a tool strip in the dock control of its side. A dock control that nobody placed gets
+        /// its side by its place in DockControls (top, bottom, left, right) and the size of its bars.</summary>
         public void EndInit()
         {
+            DockStyle[] sides = { DockStyle.Top, DockStyle.Bottom, DockStyle.Left, DockStyle.Right };
+            List<BarDockControl> placed = DockControls.Where(c => c.Dock == DockStyle.None).ToList();
+            foreach (BarDockControl control in placed) {
+                control.Dock = sides[DockControls.IndexOf(control) % 4];
+                control.Size = Size.Empty;
+            }
             foreach (Bar bar in Bars) {
                 bar.Manager = this;
                 BarDockControl dockControl = DockControls.FirstOrDefault(c => c.Dock == (DockStyle)bar.DockStyle);
@@ -532,6 +561,10 @@ namespace DevExpress.XtraBars
                     var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
                     BarItemLinkCollection.ShowViews(strip.Items, bar.ItemLinks.GetViews(false));
                     dockControl.Controls.Add(strip);
+                    bar.Strip = strip;
+                    if (placed.Contains(dockControl)) {
+                        dockControl.Size = strip.PreferredSize;
+                    }
                 }
             }
         }

@@ -30,6 +30,7 @@ namespace DevExpress.XtraTreeList
         }
 
         public bool Editable { get; set; } = true;
+        public bool AllowIncrementalSearch { get; set; }
         public bool PopulateServiceColumns { get; set; }
 
         /// <summary>Filters the nodes at once and whenever the data source is read.</summary>
@@ -160,7 +161,7 @@ namespace DevExpress.XtraTreeList
             {
                 _dataSource = value;
                 _allNodes.Clear();
-                foreach (object record in (IEnumerable)ListBindingHelper.GetList(value)) {
+                foreach (object record in (IEnumerable)ListBindingHelper.GetList(value) ?? new object[0]) {
                     object[] values = Columns.Select(c => TypeDescriptor.GetProperties(record)[c.FieldName]?.GetValue(record)).ToArray();
                     _allNodes.Add(new TreeListNode(values, record));
                 }
@@ -221,6 +222,26 @@ namespace DevExpress.XtraTreeList
             _allNodes.Add(node);
             Nodes.Add(node);
             return node;
+        }
+
+        /// <summary>Adds a node with the values of the columns under the parent node, or at the root for null.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+        {
+            var node = new TreeListNode((object[])nodeData, null);
+            if (parentNode == null) {
+                _allNodes.Add(node);
+                Nodes.Add(node);
+            }
+            else {
+                parentNode.Nodes.Add(node);
+            }
+            return node;
+        }
+
+        public void ClearNodes()
+        {
+            _allNodes.Clear();
+            Nodes.Clear();
         }
 
         /// <summary>Gives each node the colours that CustomDrawNodeCell sets, then repaints.</summary>

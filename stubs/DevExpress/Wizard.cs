@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress WinForms controls: the wizard (DevExpress.XtraWizard), plain WinForms-based types
 // with only the members the project calls. The WizardControl shows its selected page between a header with the
-// page's texts and a row of buttons: Back, Next (Finish on the last page) and Cancel.
+// page's texts and a row of buttons: Back, Next (Finish on the last page) and Cancel. Finish closes the form with OK
+// unless a FinishClick handler cancels.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -103,7 +104,11 @@ namespace DevExpress.XtraWizard
             _back.Click += (s, e) => Blaettern(PrevClick, -1);
             _next.Click += (s, e) => {
                 if (Pages.IndexOf(SelectedPage) == Pages.Count - 1) {
-                    FinishClick?.Invoke(this, new CancelEventArgs());
+                    var finish = new CancelEventArgs();
+                    FinishClick?.Invoke(this, finish);
+                    if (!finish.Cancel && FindForm() is Form form) {
+                        form.DialogResult = DialogResult.OK;
+                    }
                 } else {
                     Blaettern(NextClick, 1);
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Dorrinex.Configuration;
 using Dorrinex.IO;
 
 namespace Dorrinex.Framework.Base
@@ -51,6 +52,31 @@ namespace Dorrinex.Framework.Base
         }
 
         /// <summary>
+        /// Liefert den Profilordner für ein Objekt, nach dem Kontext aus <see cref="FindProfileContext"/>.
+        /// </summary>
+        public static string GetProfileLocation(object caller)
+        {
+            return _DefaultProvider.GetProfileLocation(FindProfileContext(caller));
+        }
+
+        /// <summary>
+        /// Liefert den Profilkontext eines Objekts: den, den das nächste Steuerelement ab ihm aufwärts gibt, das
+        /// <see cref="IProfileContextProvider"/> ist; sonst einen Kontext des Benutzers, benannt nach dem Typ.
+        /// </summary>
+        public static ProfileContext FindProfileContext(object caller)
+        {
+            for (Control control = caller as Control; control != null; control = control.Parent)
+            {
+                IProfileContextProvider provider = control as IProfileContextProvider;
+                if (provider != null)
+                {
+                    return provider.GetProfileContext(caller);
+                }
+            }
+            return new ProfileContext(ProfileType.UserProfile, ModuleNumber.Common, caller.GetType());
+        }
+
+        /// <summary>
         /// Liest eine als XML abgelegte Ressource; fehlt sie, kommt default(T) zurück.
         /// </summary>
         public static T DeserializeXmlResource<T>(ProfileContext context, string resource)
@@ -68,11 +94,24 @@ namespace Dorrinex.Framework.Base
 
         private class ApplicationDataProfileProvider : IProfileProvider
         {
+            /// <summary>
+            /// Der Ordner ist Wurzel\Art\Modul\Nummer\Kontext\Name, ohne leere Teile. Unter der Wurzel des Programms
+            /// liegt das Standardprofil für alle Benutzer: ohne Kontext, und es wird dort nichts angelegt.
+            /// </summary>
             public string GetProfileLocation(ProfileContext context)
             {
-                string ordner = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Dorrinex", "Profile",
-                    context.ProfileType.ToString(), context.ModuleNumber.ToString(), context.Nummer.ToString(), context.ContextName);
-                return Directory.CreateDirectory(ordner).FullName;
+                string wurzel = context.ProfileRoot == ProfileRoot.ApplicationRoot ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Profile")
+                    : Path.Combine(Environment.GetFolderPath(context.ProfileRoot == ProfileRoot.VendorApplicationData
+                        ? Environment.SpecialFolder.LocalApplicationData : Environment.SpecialFolder.ApplicationData), "Dorrinex", "Profile");
+                string ordner = Path.Combine(wurzel, context.ProfileType.ToString(), context.ModuleNumber.ToString(), context.Nummer.ToString());
+                foreach (string teil in new[] { context.ProfileRoot == ProfileRoot.ApplicationRoot ? null : context.ContextName, context.Name })
+                {
+                    if (!string.IsNullOrEmpty(teil))
+                    {
+                        ordner = Path.Combine(ordner, teil);
+                    }
+                }
+                return context.ProfileRoot == ProfileRoot.ApplicationRoot ? ordner : Directory.CreateDirectory(ordner).FullName;
             }
 
             public void DeleteResource(ProfileContext context, string resource)

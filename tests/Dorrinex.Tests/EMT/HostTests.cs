@@ -28,7 +28,7 @@ namespace Dorrinex.Tests.EMT
             Assert.Contains("SplashForm", GeseheneFenster);
             Assert.StartsWith("DORRINEX Enterprise Management Tool", Fenster.Text);
             Assert.Equal("Standard", KonfigurationImTitel);
-            Assert.Equal(new[] { "Testwidget" }, Baeume["Analyse"]);
+            Assert.Equal(new[] { "Kanzleimonitoring", "Mein DORRINEX", "Testwidget" }, Baeume["Analyse"]);
             Assert.Equal(new[] { "Testprotokoll" }, Baeume["Protokoll"]);
             Assert.False(Baeume.ContainsKey("Datenbank"));
             // The program's folder is no DORRINEX installation.
