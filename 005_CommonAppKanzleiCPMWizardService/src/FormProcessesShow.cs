@@ -224,7 +224,6 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
       this.hyperLinkVorgangsmanager.Size = new Size(209, 20);
       this.hyperLinkVorgangsmanager.TabIndex = 3;
       this.hyperLinkVorgangsmanager.Text = "Vorgangsmanager im Browser anzeigen";
-      this.hyperLinkVorgangsmanager.Visible = false;
       this.hyperLinkVorgangsmanager.Click += new EventHandler(this.hyperLinkVorgangsmanager_Click);
       // 
       // FormProcessesShow

@@ -854,7 +854,6 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
             hyperlinkVorgangsmanager.Size = new Size(209, 20);
             hyperlinkVorgangsmanager.TabIndex = 12;
             hyperlinkVorgangsmanager.Text = "Vorgangsmanager im Browser anzeigen";
-            hyperlinkVorgangsmanager.Visible = false;
             hyperlinkVorgangsmanager.Click += hyperlinkVorgangsmanager_Click;
             // 
             // FormProcessesStart

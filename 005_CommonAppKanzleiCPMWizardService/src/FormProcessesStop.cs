@@ -383,7 +383,6 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
 			hyperlinkVorgangsmanager.Size = new Size(209, 20);
 			hyperlinkVorgangsmanager.TabIndex = 13;
 			hyperlinkVorgangsmanager.Text = "Vorgangsmanager im Browser anzeigen";
-			hyperlinkVorgangsmanager.Visible = false;
 			hyperlinkVorgangsmanager.Click += hyperlinkVorgangsmanager_Click;
 			//
 			// FormProcessesStop

@@ -12,7 +12,7 @@ using WeldeVia.Definitions.Enums;
 namespace rconnect
 {
     /// <summary>
-    /// Data library over an XML file: &lt;Daten&gt;&lt;Mandant Nr="1" Kanzlei="false"&gt;… with
+    /// Data library over an XML file: &lt;Daten&gt;&lt;Mandant Nr="1" Kanzlei="false" Kurzname="…" Portal="guid"&gt;… with
     /// Kalenderjahr (LStA, UStVA) and Wirtschaftsjahr elements.
     /// </summary>
     public class BOLibrary : IBOLibrary
@@ -83,6 +83,17 @@ namespace rconnect
             return mandant == null ? null : new Mandant(mandant);
         }
 
+        /// <summary>
+        /// The clients, or with kanzlei the offices, of the data file in its order.
+        /// </summary>
+        public IMandanten GetMandanten(bool kanzlei)
+        {
+            if (_daten == null)
+                throw new InvalidOperationException("Die Bibliothek ist nicht geöffnet.");
+            return new Mandanten(_daten.Root.Elements("Mandant").Where(m => ((bool?)m.Attribute("Kanzlei") ?? false) == kanzlei)
+                .Select(m => (IMandant)new Mandant(m)).ToList(), kanzlei);
+        }
+
         public IContext ReLock(IContext context) => throw new NotImplementedException();
         public bool IsEmbedded() => throw new NotImplementedException();
         public bool Open(string user, string passwort) => throw new NotImplementedException();
@@ -92,7 +103,6 @@ namespace rconnect
         public string CMSPath => throw new NotImplementedException();
         public IMandant GetMandant(uint mandnr, MandantLoadContext context) => throw new NotImplementedException();
         public IMandant GetMandant(Guid organizationId) => throw new NotImplementedException();
-        public IMandanten GetMandanten(bool kanzlei) => throw new NotImplementedException();
         public IMandant GetMandantById(int id) => throw new NotImplementedException();
         public IGlobalProjectDataFactory GetGlobalProjectData(ProjektSachgebiet projekt, int veranlagungsjahr) => throw new NotImplementedException();
         public IGlobalDataFactory GetGlobalDataFactory() => throw new NotImplementedException();

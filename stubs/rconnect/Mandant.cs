@@ -28,9 +28,15 @@ namespace rconnect
         /// </summary>
         public IMandantenDaten GetMandantenInterface(DateTime? dateTime = null) => new MandantenDaten(_mandant);
 
+        public string GetKurzbezeichnung() => (string)_mandant.Attribute("Kurzname") ?? "";
+
+        /// <summary>
+        /// The organisation of the client in the portal, null when it has none.
+        /// </summary>
+        public Guid? GetPortalOrganizationId() => (Guid?)_mandant.Attribute("Portal");
+
         public void Dispose() { }
 
-        public string GetKurzbezeichnung() => throw new NotImplementedException();
         public IWuerfel GetWuerfel() => throw new NotImplementedException();
         public int MandantId => throw new NotImplementedException();
         public List<Auswertungskreis> LoadAuswertungskreise() => throw new NotImplementedException();
@@ -46,7 +52,6 @@ namespace rconnect
         public uint? Kundenkonto() => throw new NotImplementedException();
         public Guid? GetSDNMandantId() => throw new NotImplementedException();
         public bool GenerateSDNMandantId() => throw new NotImplementedException();
-        public Guid? GetPortalOrganizationId() => throw new NotImplementedException();
         public Guid? GetPortalOrganizationId(bool bIncludeHiddenPortal) => throw new NotImplementedException();
         public string GetAbcKlasse() => throw new NotImplementedException();
         public MandantenPortalStatus GetPortalStatus() => throw new NotImplementedException();

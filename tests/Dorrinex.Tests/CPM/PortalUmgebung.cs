@@ -15,13 +15,14 @@ namespace Dorrinex.Tests.CPM
 {
     /// <summary>
     /// The portal stand-in on a free port of 127.0.0.1, the office signed on to it, and the rconnect
-    /// stand-in with client 4711.
+    /// stand-in with the clients 4711 and 4712.
     /// </summary>
     public class PortalUmgebung : IDisposable
     {
         public const string Token = "test-token";
         public const string Tenant = "0f0e0d0c-0b0a-4908-8706-050403020100";
         public const string Mandant = "11111111-2222-4333-8444-555555555555";
+        public const string Mandant2 = "22222222-2222-4333-8444-555555555555";
         public const string Vereinbarung = "aaaaaaaa-0000-4000-8000-000000000001";
 
         private const string Gebiet = "\"serviceAreaId\":\"{0}\",\"serviceAreaName\":\"{1}\",\"serviceAreaDefault\":{2}";
@@ -40,7 +41,7 @@ namespace Dorrinex.Tests.CPM
             frei.Stop();
             _adresse = $"http://127.0.0.1:{port}/";
 
-            _portal = new CpmPortal(("{'token':'" + Token + "','clients':['" + Mandant + "'],'serviceAgreementTemplates':[" +
+            _portal = new CpmPortal(("{'token':'" + Token + "','clients':['" + Mandant + "','" + Mandant2 + "'],'serviceAgreementTemplates':[" +
                 Vorlage("t-a", "A Lohn", "p-a", "b8b0c235-9e2f-48bd-b9f4-5b5ef59f6109", string.Format(Gebiet, Lohn, "Lohn", "true")) + "," +
                 Vorlage("t-b", "B Fibu allgemein", "p-b", "827b80e8-b8d8-4052-be81-1bc64854e6a1", string.Format(Gebiet, Fibu, "Fibu", "false")) + "," +
                 Vorlage("t-c", "C Fibu Standard", "p-c", "827b80e8-b8d8-4052-be81-1bc64854e6a1", string.Format(Gebiet, Fibu, "Fibu", "true")) + "]," +
@@ -48,13 +49,14 @@ namespace Dorrinex.Tests.CPM
                 "{'periodId':'1','periodName':'Jan 2024','periodStart':'2024-01-01','periodEnd':'2024-01-31','periodicity':'Monthly'}," +
                 "{'periodId':'2','periodName':'Feb 2024','periodStart':'2024-02-01','periodEnd':'2024-02-29','periodicity':'Monthly'}]}]}]}," +
                 "{'processMasterId':'p4','status':500}]," +
-                "'serviceAgreements':[{'id':'" + Vereinbarung + "','clientId':'" + Mandant + "','processes':[{'id':'p1','state':'NOT_STARTED'}," +
+                "'serviceAgreements':[{'id':'" + Vereinbarung + "','clientId':'" + Mandant + "','processes':[{'id':'p1','state':'NOT_STARTED','processInstances':[]}," +
                 "{'id':'p2','state':'NOT_STARTED'},{'id':'p3','state':'OPEN'},{'id':'p4','state':'NOT_STARTED'}]}]}").Replace('\'', '"'), port);
             _portal.Start();
 
-            File.WriteAllText(_rconnect, "<Daten><Mandant Nr=\"4711\">" +
+            File.WriteAllText(_rconnect, "<Daten><Mandant Nr=\"4711\" Kurzname=\"Muster GmbH\" Portal=\"" + Mandant + "\">" +
                 "<Kalenderjahr Beginn=\"2024-01-01\" Ende=\"2024-12-31\"/><Kalenderjahr Beginn=\"2025-01-01\" Ende=\"2025-12-31\" Pseudojahr=\"true\"/>" +
-                "<Wirtschaftsjahr Beginn=\"2023-07-01\" Ende=\"2024-06-30\" Abschluss=\"IFRS\"/></Mandant></Daten>");
+                "<Wirtschaftsjahr Beginn=\"2023-07-01\" Ende=\"2024-06-30\" Abschluss=\"IFRS\"/></Mandant>" +
+                "<Mandant Nr=\"4712\" Kurzname=\"Beispiel KG\" Portal=\"" + Mandant2 + "\"><Kalenderjahr Beginn=\"2024-01-01\" Ende=\"2024-12-31\"/></Mandant></Daten>");
             Environment.SetEnvironmentVariable("RCONNECT_DATEN", _rconnect);
             ResourceConnection.CurrentConnectionType = ResourceConnection.ConnectionType.LocalDelegate;
 
