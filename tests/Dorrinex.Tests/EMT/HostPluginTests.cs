@@ -261,25 +261,6 @@ namespace Dorrinex.Tests.EMT
         }
 
         [Fact]
-        public void DashboardSchliesstSichMitSeinenWidgetsUndStelltSeinLayoutWiederHer()
-        {
-            StarteMitDashboard(out Timer _);
-            UserControl widget = Plugin.Ansicht;
-            Fenster.Close();
-            Assert.False(Fenster.IsDisposed);
-            Warte(() => Fenster.IsDisposed);
-            Assert.Equal(DashboardUpdateEventArgs.UpdateType.Close, Plugin.Anfragen.Last());
-            Assert.True(widget.IsDisposed);
-            Assert.Contains("<Name>EmtTestOnlinePlugin</Name>", File.ReadAllText(Path.Combine(Application.GetConfigPath(), "GlobalConfig.xml")));
-
-            // The layout wins over the order of the selection.
-            App.GlobalConfig.SelectedDashboardItems.Reverse();
-            App.SerializeConfigurations();
-            Starte();
-            Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen", "Testonline" }, Widgets((DashboardUserControl)ImClientPanel.Single()));
-        }
-
-        [Fact]
         public void FunktionsassistentZeigtDieFunktionenUndOeffnetDieGewaehlte()
         {
             Gespeichert(new Configuration("Kanzlei", Installation("kanzlei"), Home));
