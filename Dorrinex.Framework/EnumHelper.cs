@@ -1,5 +1,5 @@
 using System;
-using System.ComponentModel;
+using WeldeVia.Definitions.ElsterBescheidDaten;
 
 namespace Dorrinex
 {
@@ -8,11 +8,6 @@ namespace Dorrinex
         /// <summary>
         /// Liefert den Anzeigetext eines Enum-Werts: die Description seines Members, sonst seinen Namen.
         /// </summary>
-        public static string GetEnumText(this Enum value)
-        {
-            var field = value.GetType().GetField(value.ToString());
-            var description = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
-            return description != null ? description.Description : value.ToString();
-        }
+        public static string GetEnumText(this Enum value) => value.GetDescription();
     }
 }
