@@ -11,10 +11,12 @@ namespace Dorrinex.Examples
         private static readonly Dictionary<string, Action> Beispiele = new Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase)
         {
             { "E12", E12Beispiel.Ausfuehren },
+            { "LSt2026", LSt2026Beispiel.Ausfuehren },
             { "Erbschaftsteuer", ErbschaftsteuerBeispiel.Ausfuehren },
             { "WeldeVia", WeldeViaBeispiel.Ausfuehren },
             { "Fibu", FibuBeispiel.Ausfuehren },
             { "KanzleiMonitoring", KanzleiMonitoringBeispiel.Ausfuehren },
+            { "WindowsDX", WindowsDXBeispiel.Ausfuehren },
         };
 
         private static int Main(string[] args)
