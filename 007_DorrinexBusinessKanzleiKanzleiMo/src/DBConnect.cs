@@ -1866,6 +1866,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          }
          return bResult;
       }
+      /// <summary>
+      /// The firm's name as its KM1 data hold it; empty when none names it.
+      /// </summary>
+      private string msKM1KanzName(long KanzID) {
+         return Convert.ToString(_dataAccess.ExecuteScalar("Select kanzname From dataKM1Values where kanzid = @p0 AND kanzname <> '';", KanzID));
+      }
       private List<long> malGetDBKanzIDs(DateTime dtAWBeginn, DateTime dtAWEnde) {
          List<long> result = new List<long>();
          string command = "Select Distinct kanzid From dataKM1Values where dataKM1Values.beginn = '" + XMLConnect.gsMaskSQL(dtAWBeginn.ToString()) +
@@ -2902,6 +2908,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       #endregion Löschen_Von_KM1_Jahren
 
 
+      public string gsKM1KanzName(long KanzID) {
+         return this.msKM1KanzName(KanzID);
+      }
       public List<long> galGetDBKanzIDs(DateTime dtAWBeginn, DateTime dtAWEnde) {
          return this.malGetDBKanzIDs(dtAWBeginn, dtAWEnde);
       }

@@ -57,9 +57,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 // Buffering is switched on only for the hours calculation and switched off right
                 // after it.
                 oCalcBO.pbGemeinkosten_StdSatz_Puffern = true;
-                // Fills both dictionaries keyed by employee number: attendance hours and paid
+                // Fills both dictionaries keyed by employee number: paid hours and attendance
                 // hours per month.
-                oCalcBO.gaoGetMtlStunden(dicStdwerteAnw, dicStdwerteBez, true);
+                oCalcBO.gaoGetMtlStunden(dicStdwerteBez, dicStdwerteAnw, true);
                 oCalcBO.pbGemeinkosten_StdSatz_Puffern = false;
 
                 dicMtlGesamt = oCalcBO.gaoGetMtlAuswertungen();

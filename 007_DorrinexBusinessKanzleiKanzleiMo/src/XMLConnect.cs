@@ -142,7 +142,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 		#region Kanzlei
 
 		/// <summary>
-		/// Name und Anschrift der Kanzlei aus den Einstellungen ihrer ersten Planung in der Standarddatenbank.
+		/// Name und Anschrift der Kanzlei aus den Einstellungen ihrer ersten Planung in der Standarddatenbank,
+		/// ohne Planung ihr Name aus ihren KM1-Daten.
 		/// </summary>
 		public static void gGetKanzleiSTMData(bool b10it, long lKanzID, ref string sKanzName, ref string sDBKanzName,
 			ref string sStrasse, ref string sPLZ, ref string sOrt)
@@ -166,6 +167,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
 		private static void mGetKanzleiDaten(string sDBFileName, bool b10it, long lKanzID, ref string sKanzName, ref string sStrasse, ref string sPLZ, ref string sOrt)
 		{
+			sKanzName = sStrasse = sPLZ = sOrt = "";
 			DataTable dtPlanungen = new DataTable();
 			formatPlanungsListDataTable(ref dtPlanungen);
 			DBConnect oDB = moDB(sDBFileName, b10it);
@@ -183,9 +185,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 					int iLeer = sPLZOrt.IndexOf(' ');
 					sPLZ = iLeer < 0 ? sPLZOrt : sPLZOrt.Substring(0, iLeer);
 					sOrt = iLeer < 0 ? "" : sPLZOrt.Substring(iLeer + 1);
-					break;
+					return;
 				}
 			}
+			sKanzName = oDB.gsKM1KanzName(lKanzID);
 		}
 
 		#endregion

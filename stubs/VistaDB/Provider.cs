@@ -46,6 +46,14 @@ namespace VistaDB.Provider
     }
 
     /// <summary>
+    /// The values of a command's named parameters, handed on to each of its statements.
+    /// </summary>
+    public class VistaDBParameterCollection : System.Collections.Generic.Dictionary<string, object>
+    {
+        public void AddWithValue(string parameterName, object value) => this[parameterName] = value;
+    }
+
+    /// <summary>
     /// A statement or a batch of statements separated by semicolons.
     /// </summary>
     public class VistaDBCommand : IDisposable
@@ -59,6 +67,8 @@ namespace VistaDB.Provider
         public string CommandText { get; set; }
 
         public VistaDBConnection Connection { get; set; }
+
+        public VistaDBParameterCollection Parameters { get; } = new VistaDBParameterCollection();
 
         public int ExecuteNonQuery()
         {
@@ -130,7 +140,11 @@ namespace VistaDB.Provider
         void Sqlite(string sql, Action<SqliteCommand> ausfuehren)
         {
             using (var befehl = new SqliteCommand(sql, Connection.Sqlite))
+            {
+                foreach (var parameter in Parameters)
+                    befehl.Parameters.AddWithValue(parameter.Key, parameter.Value);
                 ausfuehren(befehl);
+            }
         }
 
         /// <summary>

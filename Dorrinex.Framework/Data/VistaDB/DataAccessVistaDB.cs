@@ -64,13 +64,18 @@ namespace Dorrinex.Data.VistaDB
         }
 
         /// <summary>
-        /// Führt den Befehl aus und liefert den ersten Wert des ersten Ergebnisses, null ohne Zeile.
+        /// Führt den Befehl aus und liefert den ersten Wert des ersten Ergebnisses, null ohne Zeile;
+        /// werte füllen der Reihe nach die Parameter @p0, @p1, ...
         /// </summary>
-        public object ExecuteScalar(string sql)
+        public object ExecuteScalar(string sql, params object[] werte)
         {
             using (var verbindung = Connect())
             using (var befehl = new VistaDBCommand(sql, verbindung))
+            {
+                for (int i = 0; i < werte.Length; i++)
+                    befehl.Parameters.AddWithValue("@p" + i, werte[i]);
                 return befehl.ExecuteScalar();
+            }
         }
 
         private VistaDBConnection Connect()

@@ -89,6 +89,18 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         [Fact]
+        public void Konsolidierung_nennt_jede_Kanzlei_der_Datenbank_mit_ihrem_eigenen_Namen()
+        {
+            Einstellungen("Kanzleiname", "Kanzlei Alster");
+            _db.gSaveKM1Data(Kanzlei, "", "werte.xml", "<w />", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            _db.gSaveKM1Data(12, "Kanzlei Elbe", "werte.xml", "<w />", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            Zeitraum(_db, 2024);
+
+            KaMonKonsolidierung maske = Oeffne(KanzleiMonitoringPlugin.psFUNKTION_KONSOLIDIERUNG).Controls.OfType<KaMonKonsolidierung>().Single();
+            Assert.Equal(new[] { "Kanzlei Alster", "Kanzlei Elbe" }, Tabelle(maske).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["colKanzName"])));
+        }
+
+        [Fact]
         public void Konsolidierung_wird_unter_einem_Namen_gespeichert_geoeffnet_und_geloescht()
         {
             _db.gSaveKM1Data(5, "Kanzlei 5", "werte.xml", "<w />", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
@@ -193,11 +205,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void SDN_Export_liefert_je_Mitarbeiter_und_Monat_die_Plandaten_ueber_RConnect()
         {
-            var settings = new KaMonDataSet.SettingsDataTable();
-            Zeile(settings, "Kanzleiname", "Kanzlei Nord", "Planjahr", 2024, "Bundesland", "Berlin", "Wochenstunden", 40m, "SV_AG_MA", 20m);
-            var xml = new StringWriter();
-            settings.WriteXml(xml, XmlWriteMode.WriteSchema);
-            _db.SetXMLString(Kanzlei, Planung, 2024, "settings.xml", xml.ToString());
+            Einstellungen("Kanzleiname", "Kanzlei Nord", "Planjahr", 2024, "Bundesland", "Berlin", "Wochenstunden", 40m, "SV_AG_MA", 20m);
             var stammdaten = new KaMonDataSet.plan_ma_stammdatenDataTable();
             Zeile(stammdaten, "Nummer", 1, "Bezeichnung", "Anna", "Urlaubstage", 30m, "Wochenstunden", 40m, "TageJeWoche", 5m, "Austritt", new DateTime(2030, 12, 31), "Planbar", true);
             var stm = new KaMonDataSet.Plan_MA_STMDataTable();
@@ -212,6 +220,8 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.Equal(Enumerable.Range(1, 12).Cast<int?>(), daten.Select(d => d.PlanMonat));
             Assert.All(daten, d => Assert.Equal((Planung, 7, 1, "Anna"), (d.PlanungName, d.KanzleiNr, d.MitarbeiterNr, d.MitarbeiterName)));
             Assert.Equal(4000d, daten[0].Gehalt);
+            // February 2024: 21 working days of 8 hours paid, present less 30 of the year's 252 days as leave.
+            Assert.Equal((168d, 148d), (daten[1].BezahlteStunden, Math.Round(daten[1].AnwesenheitsStunden, 9)));
 
             // The plug-in's function exports the plan chosen in its dialog into the stand-in's file.
             string datei = Path.Combine(_ordner, "plandaten.xml");
@@ -288,6 +298,15 @@ namespace Dorrinex.Tests.KanzleiMonitoring
                 if (zeile.IsNull(spalte))
                     zeile[spalte] = spalte.DataType == typeof(string) ? "" : spalte.DataType == typeof(DateTime) ? new DateTime(2024, 1, 1) : Convert.ChangeType(0, spalte.DataType);
             tabelle.Rows.Add(zeile);
+        }
+
+        private void Einstellungen(params object[] werte)
+        {
+            var settings = new KaMonDataSet.SettingsDataTable();
+            Zeile(settings, werte);
+            var xml = new StringWriter();
+            settings.WriteXml(xml, XmlWriteMode.WriteSchema);
+            _db.SetXMLString(Kanzlei, Planung, 2024, "settings.xml", xml.ToString());
         }
 
         private static DBConnect Datenbank(string datei)
