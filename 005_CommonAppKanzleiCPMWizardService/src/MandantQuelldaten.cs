@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
 using Dorrinex.Business.Global.PortalApi;
+using Dorrinex.EnterpriseManager.Foundation.Framework;
 using WeldeVia.Definitions;
 
 namespace Common.App.Kanzlei.CPMWizardServiceAgreements
@@ -136,7 +138,14 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
 
         public override void OpenStableLink(string link)
         {
-            System.Diagnostics.Process.Start(SdnApiHelper.GetDomainNameSdn() + link);
+            try
+            {
+                System.Diagnostics.Process.Start(SdnApiHelper.GetDomainNameSdn() + link);
+            }
+            catch (Exception ex)
+            {
+                StandardMessageBox.Show(null, "Link kann nicht geöffnet werden: " + ex.Message, "EMT: Fehler", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
     }
 }

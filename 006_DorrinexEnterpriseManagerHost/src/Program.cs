@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
 
 namespace Dorrinex.EnterpriseManager.Host
 {
@@ -7,6 +10,10 @@ namespace Dorrinex.EnterpriseManager.Host
     /// </summary>
     internal static class Program
     {
+        private const string LinkNet = "https://dotnet.microsoft.com/download/dotnet-framework/net48";
+        private const string LinkMfc = "https://aka.ms/vs/17/release/vc_redist.x86.exe";
+        private const string LinkMfc64 = "https://aka.ms/vs/17/release/vc_redist.x64.exe";
+
         /// <summary>
         /// True when the tool serves the Akte mode: the database plug-ins only, no dashboard.
         /// </summary>
@@ -16,7 +23,32 @@ namespace Dorrinex.EnterpriseManager.Host
         private static void Main()
         {
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(new RibbonFormEnterpriseManagementTool());
+            System.Windows.Forms.Application.Run(Hauptfenster());
+        }
+
+        /// <summary>
+        /// The main window; where an assembly or native library that it needs is missing or can't be loaded,
+        /// InstallErrorForm with that message and the download links.
+        /// </summary>
+        private static Form Hauptfenster()
+        {
+            try
+            {
+                return NeuesHauptfenster();
+            }
+            catch (Exception ex) when (ex is FileNotFoundException || ex is FileLoadException || ex is BadImageFormatException || ex is DllNotFoundException || ex is TypeLoadException)
+            {
+                return new InstallErrorForm("Eine benötigte Installation fehlt oder lädt nicht:\n" + ex.Message, LinkNet, LinkMfc, LinkMfc64);
+            }
+        }
+
+        /// <summary>
+        /// Kept apart so that a library missing for the window fails at this call, where Hauptfenster catches it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Form NeuesHauptfenster()
+        {
+            return new RibbonFormEnterpriseManagementTool();
         }
     }
 }

@@ -23,6 +23,18 @@ namespace Dorrinex.Tests.EMT
     using Configuration = Dorrinex.EnterpriseManager.Foundation.Framework.Configuration;
 
     /// <summary>
+    /// Creates the window that Program.Main would run and keeps its caption and text in the domain's data "Fenster".
+    /// </summary>
+    public static class ProgrammStart
+    {
+        public static void Hauptfenster()
+        {
+            var form = (Form)Type.GetType("Dorrinex.EnterpriseManager.Host.Program, Dorrinex.EnterpriseManager.Host").GetMethod("Hauptfenster", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            AppDomain.CurrentDomain.SetData("Fenster", form.Text + " | " + form.Controls["labelText"].Text);
+        }
+    }
+
+    /// <summary>
     /// A plug-in with functions that keeps what the host hands it. On the dashboard it answers as a widget does: later, from
     /// the message loop, a refresh with Warning and a close with Delete; a widget gone answers no more.
     /// </summary>
@@ -303,6 +315,26 @@ namespace Dorrinex.Tests.EMT
                 Assert.Equal(link, File.ReadAllText(geoeffnet).Trim());
                 klick.Invoke(links[1], new object[] { new LinkLabelLinkClickedEventArgs(links[1].Links[0]) });
                 Assert.Contains(Meldungen, x => x.StartsWith("EMT: Fehler: Link kann nicht geöffnet werden: "));
+            }
+        }
+
+        [Fact]
+        public void StartOhneEineBibliothekDesFenstersZeigtDieFehlendenInstallationen()
+        {
+            // The program's files without the DevExpress stand-in, in an application domain of their own.
+            string programm = Path.Combine(Home, "programm");
+            Directory.CreateDirectory(programm);
+            foreach (string datei in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(x => Path.GetFileName(x) != "DevExpress.dll"))
+                File.Copy(datei, Path.Combine(programm, Path.GetFileName(datei)));
+            AppDomain domain = AppDomain.CreateDomain("Programm", null, new AppDomainSetup { ApplicationBase = programm });
+            try
+            {
+                domain.DoCallBack(ProgrammStart.Hauptfenster);
+                Assert.StartsWith("EMT: Fehlende Installationen | Eine benötigte Installation fehlt oder lädt nicht:\nCould not load file or assembly 'DevExpress", (string)domain.GetData("Fenster"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
             }
         }
     }
