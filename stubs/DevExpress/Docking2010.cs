@@ -1,8 +1,9 @@
 // Stand-in for the DevExpress WinForms controls: the document manager with its widget view (DevExpress.XtraBars.Docking2010
 // and its namespaces), plain WinForms-based types with only the members the project calls. The view shows its documents
 // side by side in their order, each as a frame with its caption, header buttons and close button around its control; the
-// control of a document is asked for through QueryControl once the view is on screen; a document whose control is
-// disposed leaves the view. A layout is the order of the documents, by ControlName.
+// control of a document is asked for through QueryControl once the view is on screen, for a document added later once
+// the code that added it has run; a document given no control stays empty; a document whose control is disposed leaves
+// the view. A layout is the order of the documents, by ControlName.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -380,7 +381,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             _host.Controls.Add(document.Frame);
             _host.Controls.SetChildIndex(document.Frame, index);
             if (_host.IsHandleCreated) {
-                QueryDocumentControl(document);
+                _host.BeginInvoke((Action)(() => QueryDocumentControl(document)));
             }
         }
 
@@ -396,6 +397,9 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
                 var e = new QueryControlEventArgs(document);
                 QueryControl?.Invoke(this, e);
                 document.Control = e.Control;
+                if (e.Control == null) {
+                    return;
+                }
                 e.Control.Disposed += (s, a) => {
                     if (!document.Frame.Disposing && Documents.Contains(document)) {
                         Documents.Remove(document);

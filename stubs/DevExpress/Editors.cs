@@ -1,11 +1,13 @@
 // Stand-in for the DevExpress WinForms controls: the editors (DevExpress.XtraEditors and its namespaces),
 // plain WinForms-based types with only the members the project calls. An editor is a Control holding its
-// EditValue and a WinForms control that shows it; its settings (Properties) come from the editor registry.
+// EditValue and a WinForms control that shows it; its settings (Properties) come from the editor registry. A text
+// edit with a numeric mask keeps the number of a text it is given.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Accessibility;
@@ -94,10 +96,19 @@ namespace DevExpress.XtraEditors
             set { Properties.ReadOnly = value; }
         }
 
+        /// <summary>With a numeric mask the text given is kept as its number, shown in the current culture.</summary>
         public override string Text
         {
             get { return MaskBox.Text; }
-            set { EditValue = value; }
+            set { EditValue = Properties.Mask.MaskType == MaskType.Numeric ? Number(value) : value; }
+        }
+
+        /// <summary>The number a text shows in the current culture ("3.500,00 €" is 3500,00); else the text.</summary>
+        static object Number(string text)
+        {
+            NumberFormatInfo format = NumberFormatInfo.CurrentInfo;
+            string number = new string(text.Where(c => char.IsDigit(c) || (format.NegativeSign + format.NumberGroupSeparator + format.NumberDecimalSeparator).IndexOf(c) >= 0).ToArray());
+            return decimal.TryParse(number, NumberStyles.Number, format, out decimal value) ? (object)value : text;
         }
 
         protected virtual bool AcceptsReturn => false;

@@ -28,10 +28,12 @@ namespace DevExpress.XtraTreeList
     /// <summary>The root nodes of a tree list.</summary>
     public class TreeListNodes : IEnumerable<TreeListNode>
     {
+        readonly TreeList _treeList;
         readonly TreeNodeCollection _nodes;
 
-        internal TreeListNodes(TreeNodeCollection nodes)
+        internal TreeListNodes(TreeList treeList, TreeNodeCollection nodes)
         {
+            _treeList = treeList;
             _nodes = nodes;
         }
 
@@ -41,7 +43,13 @@ namespace DevExpress.XtraTreeList
 
         public int Add(TreeNode node) => _nodes.Add(node);
 
-        public void Clear() => _nodes.Clear();
+        /// <summary>Removes the nodes; none is focused or selected afterwards.</summary>
+        public void Clear()
+        {
+            _treeList.FocusedNode = null;
+            _treeList.Selection.Clear();
+            _nodes.Clear();
+        }
 
         public IEnumerator<TreeListNode> GetEnumerator() => _nodes.Cast<TreeListNode>().GetEnumerator();
 
@@ -96,7 +104,7 @@ namespace DevExpress.XtraTreeList
         TreeListNodes _nodes;
         TreeListMultiSelection _selection;
 
-        public new TreeListNodes Nodes => _nodes ?? (_nodes = new TreeListNodes(base.Nodes));
+        public new TreeListNodes Nodes => _nodes ?? (_nodes = new TreeListNodes(this, base.Nodes));
 
         public TreeListMultiSelection Selection => _selection ?? (_selection = new TreeListMultiSelection(this));
 

@@ -9,7 +9,7 @@ using Application = Dorrinex.EnterpriseManager.Foundation.Framework.Application;
 namespace Dorrinex.Tests.EMT
 {
     [EnterpriseManagerPlugin(PluginEnums.Categories.Analyse, "Testwidget", Widget = true)]
-    public class EmtTestWidgetPlugin : EmtTestProtokollPlugin
+    public class EmtTestWidgetPlugin : EmtTestOnlinePlugin
     {
     }
 

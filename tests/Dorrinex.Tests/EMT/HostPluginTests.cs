@@ -106,6 +106,8 @@ namespace Dorrinex.Tests.EMT
     {
         private EmtTestOnlinePlugin Plugin => (EmtTestOnlinePlugin)App.SelectPluginByType(nameof(EmtTestOnlinePlugin));
 
+        private EmtTestOnlinePlugin WidgetPlugin => (EmtTestOnlinePlugin)App.SelectPluginByType(nameof(EmtTestWidgetPlugin));
+
         private Control[] ImClientPanel => Feld<PanelControl>(Fenster, "clientPanel").Controls.Cast<Control>().ToArray();
 
         private string Item(string name) => Fenster.Ribbon.Items.First(x => x.Name == name).Caption;
@@ -215,46 +217,56 @@ namespace Dorrinex.Tests.EMT
         }
 
         /// <summary>
-        /// Starts with the dashboard of the recently used and the widget of the plug-in, once its first refresh is over.
+        /// Starts on a fresh dashboard and chooses the recently used and the widget of the plug-in, once its first refresh is over.
         /// </summary>
         private DashboardUserControl StarteMitDashboard(out Timer aktualisierung)
         {
-            App.GlobalConfig.SelectedDashboardItems.Add(new DashboardItem("MRUList", "Zuletzt aufgerufene Funktionen"));
-            App.GlobalConfig.SelectedDashboardItems.Add(new DashboardItem(nameof(EmtTestOnlinePlugin), "Testonline"));
             App.GlobalConfig.RecentlyUsedPlugins.AddItem("Protokoll\\Testprotokoll", "Fehler");
             Gespeichert(new Configuration("Kanzlei", Installation("kanzlei"), Home));
             Starte();
             var dashboard = (DashboardUserControl)ImClientPanel.Single();
             Timer timer = aktualisierung = (Timer)typeof(DashboardUserControl).GetField("timerRefresh", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dashboard);
+            WaehleWidgets(dashboard, true, true);
             Warte(() => timer.Enabled);
             return dashboard;
+        }
+
+        /// <summary>
+        /// Checks the widgets in "Widgets auswählen" as given: the recently used, then the widget of the plug-in.
+        /// </summary>
+        private void WaehleWidgets(DashboardUserControl dashboard, params bool[] gewaehlt)
+        {
+            Antworte("Dashboard: Widgets auswählen", form =>
+            {
+                for (int i = 0; i < gewaehlt.Length; i++)
+                {
+                    Feld<CheckedListBox>(form, "checkedListBoxItems").SetItemChecked(i, gewaehlt[i]);
+                }
+                Feld<Button>(form, "buttonOk").PerformClick();
+            });
+            Alle<ToolStrip>(dashboard).SelectMany(x => x.Items.Cast<ToolStripItem>()).Single(x => x.Text == "Widgets auswählen").PerformClick();
         }
 
         private static string[] Widgets(DashboardUserControl dashboard) => Alle<Label>(dashboard).Where(x => !(x is LabelControl)).Select(x => x.Text).ToArray();
 
         [Fact]
-        public void DashboardZeigtDieWidgetsAktualisiertSieJedeMinuteUndNimmtAbgewaehlteHeraus()
+        public void DashboardZeigtDieGewaehltenWidgetsAktualisiertSieJedeMinuteUndNimmtAbgewaehlteHeraus()
         {
             DashboardUserControl dashboard = StarteMitDashboard(out Timer timer);
-            Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen", "Testonline" }, Widgets(dashboard));
+            Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen", "Testwidget" }, Widgets(dashboard));
             Assert.Contains(Alle<LabelControl>(dashboard), x => x.Text == "Protokoll - Testprotokoll : Fehler");
-            Assert.Equal(PluginEnums.PluginView.DashBoard, Plugin.StartData.View);
-            Assert.Equal(DashboardUpdateEventArgs.UpdateType.Refresh, Assert.Single(Plugin.Anfragen));
+            Assert.Equal(PluginEnums.PluginView.DashBoard, WidgetPlugin.StartData.View);
+            Assert.Equal(DashboardUpdateEventArgs.UpdateType.Refresh, Assert.Single(WidgetPlugin.Anfragen));
             Assert.Equal(60000, timer.Interval);
 
             typeof(Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(timer, new object[] { EventArgs.Empty });
             Warte(() => timer.Enabled);
-            Assert.Equal(2, Plugin.Anfragen.Count);
+            Assert.Equal(2, WidgetPlugin.Anfragen.Count);
 
-            UserControl widget = Plugin.Ansicht;
-            Antworte("Dashboard: Widgets auswählen", form =>
-            {
-                Feld<CheckedListBox>(form, "checkedListBoxItems").SetItemChecked(1, false);
-                Feld<Button>(form, "buttonOk").PerformClick();
-            });
-            Alle<ToolStrip>(dashboard).SelectMany(x => x.Items.Cast<ToolStripItem>()).Single(x => x.Text == "Widgets auswählen").PerformClick();
+            UserControl widget = WidgetPlugin.Ansicht;
+            WaehleWidgets(dashboard, true, false);
             Warte(() => timer.Enabled);
-            Assert.Equal(DashboardUpdateEventArgs.UpdateType.Close, Plugin.Anfragen.Last());
+            Assert.Equal(DashboardUpdateEventArgs.UpdateType.Close, WidgetPlugin.Anfragen.Last());
             Assert.True(widget.IsDisposed);
             Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen" }, Widgets(dashboard));
             Assert.Equal(new[] { "MRUList" }, App.GlobalConfig.SelectedDashboardItems.Select(x => x.Name));

@@ -18,7 +18,8 @@ namespace Dorrinex.Tests.KanzleiMonitoring
 {
     /// <summary>
     /// The screens as the EMT opens them through the plug-in, on the planning database in the profile of the program's office (0) with a plan of office 7; the
-    /// dialogs they open get the answer given for their caption ("? caption" for a message box), any other is noted as "caption: text" and closed.
+    /// dialogs they open get the answer given for their caption ("? caption" for a message box), any other is noted as "caption: text" and closed;
+    /// an exception that the message loop catches is noted too.
     /// </summary>
     [Collection("KanzleiMonitoring")]
     public class ScreensTests : IDisposable
@@ -50,10 +51,12 @@ namespace Dorrinex.Tests.KanzleiMonitoring
                 }
             };
             _timer.Start();
+            System.Windows.Forms.Application.ThreadException += Fehler;
         }
 
         public void Dispose()
         {
+            System.Windows.Forms.Application.ThreadException -= Fehler;
             _plugin.TryDestroyUserControl();
             _fenster.Dispose();
             _timer.Dispose();
@@ -122,12 +125,13 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Stundensaetze_je_Taetigkeit_zeigen_die_Mitarbeiter_nehmen_eine_Aenderung_an_und_speichern_sie()
         {
-            Mitarbeiter(11, "Anna Adler");
+            Mitarbeiter();
             var maske = (KaMonMATaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_STUNDENSAETZE);
             TreeList liste = Feld<TreeList>(maske, "lstProperties");
             TreeListNode anna = Knoten(liste).First(n => Convert.ToString(n.GetValue("MitarbeiterNummer")) == "11");
             Assert.Equal("Anna Adler", anna.GetValue("MitarbeiterName"));
 
+            liste.Selection.Set(anna);
             Handler(maske, "lstProperties_CellValueChanged", liste, new DevExpress.XtraTreeList.CellValueChangedEventArgs(anna, liste.Columns["Umsatzfaktor_Ziel"], 2.5m));
             maske.gShowListe(true);
             _plugin.TryDestroyUserControl();
@@ -140,7 +144,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Personalstammblatt_rechnet_Gehalt_Abwesenheit_und_Arbeitgeberanteil()
         {
-            Mitarbeiter(11, "Anna Adler");
+            Mitarbeiter();
             var gespeichert = new KaMonDataSet.Taetigkeiten_MitarbeiterDataTable();
             gespeichert.LoadDataRow(new object[] { -1, -1, false, 11, "Anna Adler" }, true);
             gespeichert[0].Monatsgehalt = 3000m;
@@ -156,7 +160,9 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Antworte("Bearbeiten der Personalstammdaten", f => {
                 foreach (string feld in new[] { "txtBruttoJahresgehalt", "txtAGNebenkostenProzent", "txtPersonalkosten", "txtAnwesenheitstage" })
                     blatt[feld] = Feld<Control>(f, feld).Text;
+                // Closed as by its close box; disposed, so that a sheet that fails to close ends.
                 f.Close();
+                f.Dispose();
             });
             Handler(maske, "lstProperties_DoubleClick", liste, EventArgs.Empty);
 
@@ -165,6 +171,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.Equal("23", blatt["txtAGNebenkostenProzent"]);
             Assert.Equal((38480m * 1.23m).ToString("#,##0 €"), blatt["txtPersonalkosten"]);
             Assert.Equal("211", blatt["txtAnwesenheitstage"]);
+            Assert.Empty(_meldungen);
         }
 
         [Fact]
@@ -255,6 +262,14 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             _inArbeit.Remove(form);
         }
 
+        /// <summary>
+        /// Notes an exception that the message loop caught.
+        /// </summary>
+        private void Fehler(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            _meldungen.Add(e.Exception.GetType().Name + ": " + e.Exception.Message);
+        }
+
         private void Antworte(string titel, Action<Form> antwort)
         {
             if (!_antworten.TryGetValue(titel, out Queue<Action<Form>> queue))
@@ -262,10 +277,14 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             queue.Enqueue(antwort);
         }
 
-        private void Mitarbeiter(int nummer, string name)
+        /// <summary>
+        /// The hourly-rate master data of Anna Adler (11) and Bernd Berg (12).
+        /// </summary>
+        private void Mitarbeiter()
         {
             var mitarbeiter = new KaMonDataSet.MitarbeiterstundensaetzeDataTable();
-            mitarbeiter.LoadDataRow(new object[] { nummer, name, "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
+            mitarbeiter.LoadDataRow(new object[] { 11, "Anna Adler", "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
+            mitarbeiter.LoadDataRow(new object[] { 12, "Bernd Berg", "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
             mitarbeiter.WriteXml(Path.Combine(_ordner, "Mitarbeiterstundensaetze.xml"), XmlWriteMode.WriteSchema);
         }
 
