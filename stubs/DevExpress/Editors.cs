@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms controls: the editors (DevExpress.XtraEditors and its namespaces),
 // plain WinForms-based types with only the members the project calls. An editor is a Control holding its
 // EditValue and a WinForms control that shows it; its settings (Properties) come from the editor registry. A text
-// edit with a numeric mask keeps the number of a text it is given.
+// edit with a numeric mask keeps the number of a text it is given; a form shown as a dialog ends when it is hidden.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -318,6 +318,15 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
 
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        /// <summary>Hiding a form shown as a dialog ends the dialog as closing does, so the windows it disabled are enabled again.</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Modal && DialogResult == DialogResult.None) {
+                DialogResult = DialogResult.Cancel;
+            }
+            base.SetVisibleCore(value);
+        }
     }
 
     public static class XtraMessageBox

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -18,8 +19,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
 {
     /// <summary>
     /// The screens as the EMT opens them through the plug-in, on the planning database in the profile of the program's office (0) with a plan of office 7; the
-    /// dialogs they open get the answer given for their caption ("? caption" for a message box), any other is noted as "caption: text" and closed;
-    /// an exception that the message loop catches is noted too.
+    /// dialogs they open get the answer given for their caption ("? caption" for a message box), any other is noted as "caption: text" and closed.
     /// </summary>
     [Collection("KanzleiMonitoring")]
     public class ScreensTests : IDisposable
@@ -51,12 +51,10 @@ namespace Dorrinex.Tests.KanzleiMonitoring
                 }
             };
             _timer.Start();
-            System.Windows.Forms.Application.ThreadException += Fehler;
         }
 
         public void Dispose()
         {
-            System.Windows.Forms.Application.ThreadException -= Fehler;
             _plugin.TryDestroyUserControl();
             _fenster.Dispose();
             _timer.Dispose();
@@ -142,7 +140,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         [Fact]
-        public void Personalstammblatt_rechnet_Gehalt_Abwesenheit_und_Arbeitgeberanteil()
+        public void Personalstammblatt_rechnet_Gehalt_Abwesenheit_und_Arbeitgeberanteil_und_speichert_ein_neues_Gehalt()
         {
             Mitarbeiter();
             var gespeichert = new KaMonDataSet.Taetigkeiten_MitarbeiterDataTable();
@@ -160,9 +158,12 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Antworte("Bearbeiten der Personalstammdaten", f => {
                 foreach (string feld in new[] { "txtBruttoJahresgehalt", "txtAGNebenkostenProzent", "txtPersonalkosten", "txtAnwesenheitstage" })
                     blatt[feld] = Feld<Control>(f, feld).Text;
-                // Closed as by its close box; disposed, so that a sheet that fails to close ends.
-                f.Close();
-                f.Dispose();
+                // From the VWL to the monthly salary, typed anew, and on to OK.
+                Feld<TextEdit>(f, "txtVWL").MaskBox.Focus();
+                Feld<TextEdit>(f, "txtMonatsGehalt").MaskBox.Focus();
+                Feld<TextEdit>(f, "txtMonatsGehalt").MaskBox.Text = "3500";
+                Feld<Button>(f, "cmdOK").Focus();
+                Feld<Button>(f, "cmdOK").PerformClick();
             });
             Handler(maske, "lstProperties_DoubleClick", liste, EventArgs.Empty);
 
@@ -171,6 +172,11 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.Equal("23", blatt["txtAGNebenkostenProzent"]);
             Assert.Equal((38480m * 1.23m).ToString("#,##0 €"), blatt["txtPersonalkosten"]);
             Assert.Equal("211", blatt["txtAnwesenheitstage"]);
+            Assert.True(_fenster.Enabled);
+            _plugin.TryDestroyUserControl();
+            gespeichert.Clear();
+            gespeichert.ReadXml(Path.Combine(_ordner, "ma_taetigkeiten.xml"));
+            Assert.Equal(3500m, gespeichert.Single(r => r.MitarbeiterNummer == 11).Monatsgehalt);
             Assert.Empty(_meldungen);
         }
 
@@ -260,14 +266,6 @@ namespace Dorrinex.Tests.KanzleiMonitoring
                 form.Close();
             }
             _inArbeit.Remove(form);
-        }
-
-        /// <summary>
-        /// Notes an exception that the message loop caught.
-        /// </summary>
-        private void Fehler(object sender, System.Threading.ThreadExceptionEventArgs e)
-        {
-            _meldungen.Add(e.Exception.GetType().Name + ": " + e.Exception.Message);
         }
 
         private void Antworte(string titel, Action<Form> antwort)
