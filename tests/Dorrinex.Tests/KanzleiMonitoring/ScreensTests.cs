@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -134,12 +135,13 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Stundensaetze_je_Taetigkeit_zeigen_die_Mitarbeiter_nehmen_eine_Aenderung_an_und_speichern_sie()
         {
-            Mitarbeiter(11, "Anna Adler");
+            Mitarbeiter();
             var maske = (KaMonMATaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_STUNDENSAETZE);
             TreeList liste = Feld<TreeList>(maske, "lstProperties");
             TreeListNode anna = Knoten(liste).First(n => Convert.ToString(n.GetValue("MitarbeiterNummer")) == "11");
             Assert.Equal("Anna Adler", anna.GetValue("MitarbeiterName"));
 
+            liste.Selection.Set(anna);
             Handler(maske, "lstProperties_CellValueChanged", liste, new DevExpress.XtraTreeList.CellValueChangedEventArgs(anna, liste.Columns["Umsatzfaktor_Ziel"], 2.5m));
             maske.gShowListe(true);
             _plugin.TryDestroyUserControl();
@@ -150,9 +152,9 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         [Fact]
-        public void Personalstammblatt_rechnet_Gehalt_Abwesenheit_und_Arbeitgeberanteil()
+        public void Personalstammblatt_rechnet_Gehalt_Abwesenheit_und_Arbeitgeberanteil_und_speichert_ein_neues_Gehalt()
         {
-            Mitarbeiter(11, "Anna Adler");
+            Mitarbeiter();
             var gespeichert = new KaMonDataSet.Taetigkeiten_MitarbeiterDataTable();
             gespeichert.LoadDataRow(new object[] { -1, -1, false, 11, "Anna Adler" }, true);
             gespeichert[0].Monatsgehalt = 3000m;
@@ -168,7 +170,12 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Antworte("Bearbeiten der Personalstammdaten", f => {
                 foreach (string feld in new[] { "txtBruttoJahresgehalt", "txtAGNebenkostenProzent", "txtPersonalkosten", "txtAnwesenheitstage" })
                     blatt[feld] = Feld<Control>(f, feld).Text;
-                f.Close();
+                // From the VWL to the monthly salary, typed anew, and on to OK.
+                Feld<TextEdit>(f, "txtVWL").MaskBox.Focus();
+                Feld<TextEdit>(f, "txtMonatsGehalt").MaskBox.Focus();
+                Feld<TextEdit>(f, "txtMonatsGehalt").MaskBox.Text = "3500";
+                Feld<Button>(f, "cmdOK").Focus();
+                Feld<Button>(f, "cmdOK").PerformClick();
             });
             Handler(maske, "lstProperties_DoubleClick", liste, EventArgs.Empty);
 
@@ -177,6 +184,12 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.Equal("23", blatt["txtAGNebenkostenProzent"]);
             Assert.Equal((38480m * 1.23m).ToString("#,##0 €"), blatt["txtPersonalkosten"]);
             Assert.Equal("211", blatt["txtAnwesenheitstage"]);
+            Assert.True(_fenster.Enabled);
+            _plugin.TryDestroyUserControl();
+            gespeichert.Clear();
+            gespeichert.ReadXml(Path.Combine(_ordner, "ma_taetigkeiten.xml"));
+            Assert.Equal(3500m, gespeichert.Single(r => r.MitarbeiterNummer == 11).Monatsgehalt);
+            Assert.Empty(_meldungen);
         }
 
         [Fact]
@@ -272,10 +285,14 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             queue.Enqueue(antwort);
         }
 
-        private void Mitarbeiter(int nummer, string name)
+        /// <summary>
+        /// The hourly-rate master data of Anna Adler (11) and Bernd Berg (12).
+        /// </summary>
+        private void Mitarbeiter()
         {
             var mitarbeiter = new KaMonDataSet.MitarbeiterstundensaetzeDataTable();
-            mitarbeiter.LoadDataRow(new object[] { nummer, name, "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
+            mitarbeiter.LoadDataRow(new object[] { 11, "Anna Adler", "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
+            mitarbeiter.LoadDataRow(new object[] { 12, "Bernd Berg", "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
             mitarbeiter.WriteXml(Path.Combine(_ordner, "Mitarbeiterstundensaetze.xml"), XmlWriteMode.WriteSchema);
         }
 
