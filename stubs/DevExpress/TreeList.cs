@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms controls: the tree list bound to a data source, its columns, options, hit info and
 // events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
-// A node shows the value of the first column for its record. FilterNodes, and with EnableFiltering each reading of the
+// A node shows the texts of the visible columns for its record, else its first value. FilterNodes, and with EnableFiltering each reading of the
 // data source, shows the nodes that FilterNode leaves visible; Refresh gives each node the colours that CustomDrawNodeCell
 // sets.
 using System;
@@ -165,6 +165,8 @@ namespace DevExpress.XtraTreeList
                     object[] values = Columns.Select(c => TypeDescriptor.GetProperties(record)[c.FieldName]?.GetValue(record)).ToArray();
                     _allNodes.Add(new TreeListNode(values, record));
                 }
+                Columns.ForEach(c => c.TreeList = this);
+                ShowTexts();
                 if (OptionsBehavior.EnableFiltering) {
                     FilterNodes();
                 }
@@ -256,6 +258,15 @@ namespace DevExpress.XtraTreeList
             base.Refresh();
         }
 
+        /// <summary>Each node shows the texts of the visible columns in their order, or its first value when none is visible.</summary>
+        internal void ShowTexts()
+        {
+            TreeListColumn[] visible = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+            foreach (TreeListNode node in _allNodes) {
+                node.Text = visible.Length == 0 ? node.GetDisplayText(0) : string.Join(" | ", visible.Select(c => node.GetDisplayText(Columns.IndexOf(c))));
+            }
+        }
+
         void ShowNodes()
         {
             BeginUpdate();
@@ -314,10 +325,23 @@ namespace DevExpress.XtraTreeList.Columns
 {
     public partial class TreeListColumn
     {
+        bool _visible;
+
         public string Name { get; set; }
         public string Caption { get; set; }
         public string FieldName { get; set; }
-        public bool Visible { get; set; }
+        internal TreeList TreeList { get; set; }
+
+        /// <summary>Shows or hides the column's text in the nodes of its tree list.</summary>
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                _visible = value;
+                TreeList?.ShowTexts();
+            }
+        }
         public int VisibleIndex { get; set; }
         public int MinWidth { get; set; }
     }

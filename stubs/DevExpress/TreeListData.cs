@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms controls: the tree list's columns made from its data source, its nodes and
 // selection, the editing of the node text, and the cell styles (DevExpress.XtraTreeList and its namespaces),
-// plain members that the project calls. A node's text is its first column; editing it raises ShowingEditor,
-// ValidatingEditor and CellValueChanged for that column; NodeCellStyle colours the node after the data is read.
+// plain members that the project calls. Editing a node's text raises ShowingEditor,
+// ValidatingEditor and CellValueChanged for the first column; NodeCellStyle colours the node after the data is read.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -139,7 +139,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             var maske = (KaMonMATaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_STUNDENSAETZE);
             TreeList liste = Feld<TreeList>(maske, "lstProperties");
             TreeListNode anna = Knoten(liste).First(n => Convert.ToString(n.GetValue("MitarbeiterNummer")) == "11");
-            Assert.Equal("Anna Adler", anna.GetValue("MitarbeiterName"));
+            Assert.Contains(" | 11 | Anna Adler | ", anna.Text);
 
             liste.Selection.Set(anna);
             Handler(maske, "lstProperties_CellValueChanged", liste, new DevExpress.XtraTreeList.CellValueChangedEventArgs(anna, liste.Columns["Umsatzfaktor_Ziel"], 2.5m));
