@@ -53,6 +53,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Takes the settings of a repository item, as the editor of a grid cell does.</summary>
+        internal void UseProperties(RepositoryItem item)
+        {
+            _properties = item;
+            OnPropertiesChanged();
+        }
+
         /// <summary>Value the editor had when editing began.</summary>
         public object OldEditValue { get; internal set; }
 
@@ -163,11 +170,43 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A button edit whose buttons drop down Properties.Items to check; EditValue is the checked items as
+    /// GetCheckedItems gives them, and checks the items it names.</summary>
     public class CheckedComboBoxEdit : ButtonEdit
     {
         public override string EditorTypeName => "CheckedComboBoxEdit";
 
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            string[] values = Convert.ToString(EditValue).Split(new[] { Properties.SeparatorChar + " " }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (CheckedListBoxItem item in Properties.Items) {
+                item.CheckState = values.Contains(Convert.ToString(item.Value)) ? CheckState.Checked : CheckState.Unchecked;
+            }
+        }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            foreach (Button button in Controls.OfType<Button>()) {
+                button.Click += (s, e) => DropDown();
+            }
+        }
+
+        void DropDown()
+        {
+            var list = new CheckedListBox { CheckOnClick = true, Width = Width };
+            foreach (CheckedListBoxItem item in Properties.Items) {
+                list.Items.Add(item, item.CheckState == CheckState.Checked);
+            }
+            list.ItemCheck += (s, e) => {
+                ((CheckedListBoxItem)list.Items[e.Index]).CheckState = e.NewValue;
+                EditValue = Properties.GetCheckedItems();
+            };
+            new ToolStripDropDown { Items = { new ToolStripControlHost(list) } }.Show(this, 0, Height);
+        }
     }
 
     /// <summary>A check box; EditValue is its checked state. With AllowGrayed it has a third, grayed state, which a null

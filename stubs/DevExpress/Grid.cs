@@ -111,7 +111,7 @@ namespace DevExpress.XtraGrid.Columns
     /// <summary>A column of a view, shown as a column of the grid.</summary>
     public partial class GridColumn
     {
-        internal readonly DataGridViewTextBoxColumn Column = new DataGridViewTextBoxColumn();
+        internal readonly DataGridViewColumn Column = new DataGridViewColumn(new EditorCell()) { SortMode = DataGridViewColumnSortMode.Automatic };
 
         public string FieldName
         {

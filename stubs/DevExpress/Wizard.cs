@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms controls: the wizard (DevExpress.XtraWizard), plain WinForms-based types
 // with only the members the project calls. The WizardControl shows its selected page between a header with the
-// page's texts and a row of buttons: Back, Next (Finish on the last page) and Cancel. Finish closes the form with OK
-// unless a FinishClick handler cancels.
+// page's texts and a row of buttons: Back, Next (Finish on the last page) and Cancel; other controls it is given lie
+// above them. Finish closes the form with OK unless a FinishClick handler cancels.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -188,6 +188,15 @@ namespace DevExpress.XtraWizard
         {
             base.OnLayout(levent);
             UpdateView();
+        }
+
+        /// <summary>A control given besides the pages lies above the header and the buttons.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (!(e.Control is BaseWizardPage)) {
+                e.Control.BringToFront();
+            }
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Common.App.Kanzlei.CPMWizardServiceAgreements;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraWizard;
 using Dorrinex.EnterpriseManager.Foundation.Plugin;
 using Dorrinex.Tests.EMT;
 using Newtonsoft.Json.Linq;
@@ -96,7 +97,9 @@ namespace Dorrinex.Tests.CPM
             });
             Antworte("Vorgänge starten", form =>
             {
-                form.GetType().GetMethod("SelectStartperiode_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                GridControl vorgaenge = Feld<GridControl>(form, "gridControlVorgaenge");
+                KlickeZelle(vorgaenge, 0, "Startperiode");
+                Klicke(Alle<Button>(vorgaenge.EditingControl).Single());
                 Druecke(form, "Ja");
             });
             Vereinbarung();
@@ -116,6 +119,63 @@ namespace Dorrinex.Tests.CPM
 
             Assert.False((bool)_portal.Abrufen("serviceagreements/" + PortalUmgebung.Vereinbarung)["data"]["isActive"]);
             Assert.Equal(new[] { "NOT_STARTED", "NOT_STARTED", "CLOSED", "NOT_STARTED" }, Vorgaenge().Select(v => (string)v["state"]));
+        }
+
+        [Fact]
+        public void Einzelner_Vorgang_wird_angehakt_und_beendet()
+        {
+            Antworte("Servicevereinbarung beenden", form =>
+            {
+                KlickeZelle(Feld<GridControl>(form, "gridControlVorgaenge"), 2, "Beenden");
+                Druecke(form, "Ja");
+            });
+            Vereinbarung();
+            Druecke(_plugin, "Vorgänge beenden");
+
+            Assert.Equal(new[] { "NOT_STARTED", "NOT_STARTED", "CLOSED", "NOT_STARTED" }, Vorgaenge().Select(v => (string)v["state"]));
+        }
+
+        [Fact]
+        public void Assistent_bietet_Startperioden_und_Mitarbeiter_zur_Auswahl_und_zeigt_die_Liefertermine()
+        {
+            string info = null;
+            string beratung = null;
+            Zustaendigkeiten hauptansprechpartner = null;
+            Antworte("Liefertermine", form =>
+            {
+                info = Feld<Control>(form, "labelVorgang").Text;
+                form.Close();
+            });
+            Antworte(Assistent, form =>
+            {
+                Druecke(form, "&Weiter >");
+                Waehle(form, "gridControlTemplates", Zeilen<Template>(form, "gridControlTemplates").FindIndex(t => t.Servicevorlage == "C Fibu Standard"));
+                Druecke(form, "&Weiter >");
+                Druecke(form, "&Weiter >");
+                GridControl vorgaenge = Feld<GridControl>(form, "gridControlVorgaenge");
+                KlickeZelle(vorgaenge, 0, "Info");
+                Klicke(Alle<Button>(vorgaenge.EditingControl).Single());
+                KlickeZelle(vorgaenge, 0, "Startperiode");
+                Waehle(Alle<ComboBox>(vorgaenge.EditingControl).Single(), "Gesondert starten");
+
+                // The wizard keeps the page of the responsibilities hidden and never sets it up; here its own set-up runs and the page is shown.
+                form.GetType().GetMethod("InitPageZustaendigkeiten", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Feld<WizardControl>(form, "wizardControl1").SelectedPage = Feld<WizardPage>(form, "wizardPageZustaendigkeiten");
+                GridControl zustaendigkeiten = Feld<GridControl>(form, "gridControlZustaendigkeiten");
+                KlickeZelle(zustaendigkeiten, 1, "Mitarbeiter");
+                beratung = (string)Alle<CheckedComboBoxEdit>(zustaendigkeiten.EditingControl).Single().Properties.GetCheckedItems();
+                KlickeZelle(zustaendigkeiten, 0, "Mitarbeiter");
+                Waehle(Alle<ComboBox>(zustaendigkeiten.EditingControl).Single(), "Felix Demo");
+                hauptansprechpartner = Zeilen<Zustaendigkeiten>(form, "gridControlZustaendigkeiten")[0];
+                Druecke(form, "&Weiter >");
+                Druecke(form, "&Fertigstellen");
+            });
+            Waehle(_plugin, "gridControlMandanten", 0);
+            Druecke(_plugin, "Servicevereinbarung anlegen");
+
+            Assert.Equal(("Vorgang: C Fibu Standard", "Erika Muster, Paul Beispiel", "Felix Demo"), (info, beratung, hauptansprechpartner.Mitarbeiter));
+            JToken vereinbarung = _portal.Abrufen("serviceagreements/" + Mandanten[0].Servicevereinbarung)["data"];
+            Assert.Equal(DateTime.MinValue, (DateTime)vereinbarung["processes"][0]["startDate"]);
         }
 
         [Fact]
@@ -147,10 +207,13 @@ namespace Dorrinex.Tests.CPM
                 System.Diagnostics.Process.Start("chmod", "+x \"" + portal + seite + "\"").WaitForExit();
             }
 
+            bool obenauf = false;
             Antworte(Assistent, form =>
             {
                 Druecke(form, "&Weiter >");
-                ImPortal(portal, () => Klicke(Feld<HyperlinkLabelControl>(form, "hyperLinkServicevorlagen")));
+                HyperlinkLabelControl link = Feld<HyperlinkLabelControl>(form, "hyperLinkServicevorlagen");
+                obenauf = link.Parent.GetChildAtPoint(link.Location + new System.Drawing.Size(link.Width / 2, link.Height / 2)) == link;
+                ImPortal(portal, () => Klicke(link));
                 form.Close();
             });
             Waehle(_plugin, "gridControlMandanten", 0);
@@ -167,6 +230,7 @@ namespace Dorrinex.Tests.CPM
             {
                 Thread.Sleep(100);
             }
+            Assert.True(obenauf);
             Assert.Equal(seiten.Select(seite => portal + seite), File.ReadAllLines(geoeffnet));
         }
 
@@ -212,6 +276,15 @@ namespace Dorrinex.Tests.CPM
             {
                 gridControl.Rows[zeile].Selected = true;
             }
+        }
+
+        /// <summary>
+        /// Chooses the entry of the list box as the user does.
+        /// </summary>
+        private static void Waehle(ComboBox liste, string eintrag)
+        {
+            liste.SelectedItem = eintrag;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
         }
 
         private static void Klicke(Control link)

@@ -121,13 +121,17 @@ namespace Dorrinex.Tests.EMT
             {
                 Starte();
                 string[] zeilen = null;
+                bool titelLesbar = false;
                 Antworte("Tipps", form =>
                 {
-                    zeilen = Feld<DataGridView>(form, "gridControlHints").Rows.Cast<DataGridViewRow>().Select(x => x.Cells[0].Value + ": " + x.Cells[1].Value).ToArray();
+                    DataGridView liste = Feld<DataGridView>(form, "gridControlHints");
+                    zeilen = liste.Rows.Cast<DataGridViewRow>().Select(x => x.Cells[0].Value + ": " + x.Cells[1].Value).ToArray();
+                    titelLesbar = liste.Columns[0].Width > TextRenderer.MeasureText("Suchen", liste.Font).Width;
                     form.Close();
                 });
                 Klicke("BarButtonItemTipps");
                 Assert.Equal(new[] { "Hilfe: Mit F1.", "Suchen: Mit F3." }, zeilen.OrderBy(x => x));
+                Assert.True(titelLesbar);
             }
             finally
             {

@@ -147,6 +147,19 @@ namespace Dorrinex.Tests.EMT
         }
 
         /// <summary>
+        /// Clicks the middle of a cell of the list, as the mouse does.
+        /// </summary>
+        protected static void KlickeZelle(DataGridView liste, int zeile, string spalte)
+        {
+            System.Drawing.Rectangle zelle = liste.GetCellDisplayRectangle(liste.Columns[spalte].Index, zeile, false);
+            var maus = new MouseEventArgs(MouseButtons.Left, 1, zelle.X + zelle.Width / 2, zelle.Y + zelle.Height / 2, 0);
+            foreach (string ereignis in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(Control).GetMethod(ereignis, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { maus });
+            }
+        }
+
+        /// <summary>
         /// Puts the Foundation's state back to that of a new process.
         /// </summary>
         private void NeuerProzess()
