@@ -52,14 +52,10 @@ namespace Dorrinex.App.Test.Gadgets
     public class Mandanten : Dorrinex.Tests.Gadgets.TestGadget { [Navigation(Text = ""Test/Mandanten"")] public Mandanten() { } }
 }";
 
-        public readonly string Pfad = Path.Combine(Path.GetTempPath(), "Dorrinex.Tests.Gadgets." + Guid.NewGuid().ToString("N"));
-        private readonly string _oldConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        private readonly string _oldDataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly WindowsDX.Profilordner _profil = new WindowsDX.Profilordner();
 
         public GadgetUmgebung()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Pfad, "config"));
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Pfad, "data"));
             var parameter = new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll", typeof(TestGadget).Assembly.Location,
                 typeof(NavigationAttribute).Assembly.Location }, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dorrinex.App.Test.Gadgets.dll"));
             Assert.Empty(new CSharpCodeProvider().CompileAssemblyFromSource(parameter, Quelle).Errors);
@@ -67,9 +63,7 @@ namespace Dorrinex.App.Test.Gadgets
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _oldConfigHome);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _oldDataHome);
-            Directory.Delete(Pfad, true);
+            _profil.Dispose();
         }
     }
 

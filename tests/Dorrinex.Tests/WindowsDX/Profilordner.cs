@@ -6,7 +6,7 @@ namespace Dorrinex.Tests.WindowsDX
 {
     /// <summary>
     /// Points the user's application data (XDG folders, read by Mono at each call) at a temporary folder while
-    /// the tests of this area run, so no profile of the real user is touched. The area runs alone, after the
+    /// the tests of an area run, so no profile of the real user is touched. Such an area runs alone, after the
     /// parallel tests, since other areas point XDG_CONFIG_HOME elsewhere.
     /// </summary>
     public sealed class Profilordner : IDisposable
