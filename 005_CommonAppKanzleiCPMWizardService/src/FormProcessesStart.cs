@@ -591,9 +591,9 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                 return _StartperiodsNotExist;
             }
 
-            // DateTime.MinValue means the order carries no start period. A date outside every
-            // known period falls through to the computed proposal below.
-            if (startPeriodeFromAuftrag != DateTime.MinValue)
+            // The order's date is used only where StartperiodeFromAuftragIsValid allows it; a date
+            // outside every known period falls through to the computed proposal below.
+            if (StartperiodeFromAuftragIsValid(vorgang, startPeriodeFromAuftrag))
             {
                 // Use startperiode from auftrag table
                 period = PeriodFromDate(vorgang, startPeriodeFromAuftrag);

@@ -77,21 +77,23 @@ namespace Dorrinex.Tests.CPM
         }
 
         [Fact]
-        public void Startperioden_werden_gelesen_404_412_und_500_geben_ihre_Meldungen()
+        public void Startperioden_werden_gelesen_nach_der_letzten_Periode_vorgeschlagen_404_412_und_500_geben_ihre_Meldungen()
         {
             var vorgaenge = new[] { "p1", "p2", "p3", "p4" }.Select(p => new VorgangBeenden { IdVorgang = p, Name = p, Starten = true }).ToList();
-            var daten = new ServiceAgreementFunctionsData { MandantNummer = 4711, GuidServiceVereinbarung = "{" + PortalUmgebung.Vereinbarung + "}", StartPeriode = new DateTime(2024, 2, 15) };
+            vorgaenge.Add(new VorgangBeenden { IdVorgang = "p1", Name = "p1", LetzteAktivePeriode = "Jan 2024", ValidTo = new DateTime(2024, 1, 31) });
+            var daten = new ServiceAgreementFunctionsData { MandantNummer = 4711, GuidServiceVereinbarung = "{" + PortalUmgebung.Vereinbarung + "}", StartPeriode = new DateTime(2024, 1, 15) };
 
             using (new FormProcessesStart(daten, PortalUmgebung.Token, "Fibu", "", vorgaenge, null))
             {
                 Assert.Equal(new[]
                 {
-                    ("Feb 2024", null),
+                    ("Jan 2024", null),
                     ("<nicht vorhanden>", "Es sind keine startbaren Perioden vorhanden. Führen Sie ggf. einen Jahresvortrag durch."),
                     ("<Gestartet>", "Der Vorgang wurde bereits gestartet."),
-                    ("<nicht vorhanden>", "Beim Ermitteln der verfügbaren Startperioden ist ein Serverfehler aufgetreten.")
+                    ("<nicht vorhanden>", "Beim Ermitteln der verfügbaren Startperioden ist ein Serverfehler aufgetreten."),
+                    ("Feb 2024", null)
                 }, vorgaenge.Select(v => (v.Startperiode, v.StartperiodeMissingText)));
-                Assert.Equal(new[] { false, true, true, true }, vorgaenge.Select(v => v.Started));
+                Assert.Equal(new[] { false, true, true, true, false }, vorgaenge.Select(v => v.Started));
             }
         }
 
