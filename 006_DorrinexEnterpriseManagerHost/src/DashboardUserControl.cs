@@ -412,7 +412,7 @@ namespace Dorrinex.EnterpriseManager.Host
             }
             
             // With nothing to wait for, Close returns true at once and DashboardClosed is not
-            // raised from here.
+            // raised from here; a caller that opens a plugin tells the owner itself.
             if (_currentAction.ItemsToUpdateCount > 0)
             {
                 PluginEventProvider.Instance.OnRaiseDashboardUpdateEvent(_currentAction.EventArgs);
@@ -440,14 +440,16 @@ namespace Dorrinex.EnterpriseManager.Host
 
         /// <summary>
         /// Opening a plugin only makes sense if an owner listens for DashboardClosed, because that
-        /// owner does the actual opening after the close round.
+        /// owner does the actual opening after the close round. With nothing to wait for, the
+        /// round ends at once and the owner is told here.
         /// </summary>
         private void OpenPlugin(string pluginTitle)
         {
             if (DashboardClosed != null)
             {
                 _pluginTypeToOpen = pluginTitle;
-                Close();
+                if (Close())
+                    DashboardClosed.Invoke(this, new DashboardClosedEventArgs(_pluginTypeToOpen, _pluginPathToOpen));
             }
         }
 
@@ -456,7 +458,8 @@ namespace Dorrinex.EnterpriseManager.Host
             if (DashboardClosed != null)
             {
                 _pluginPathToOpen = pluginPath;
-                Close();
+                if (Close())
+                    DashboardClosed.Invoke(this, new DashboardClosedEventArgs(_pluginTypeToOpen, _pluginPathToOpen));
             }
         }
 
@@ -725,11 +728,14 @@ namespace Dorrinex.EnterpriseManager.Host
             timerRefresh.Stop();
 
             SetActionStart(DashboardUpdateEventArgs.UpdateType.Refresh, false);
-            // With no visible reporting widgets, no event is raised, and the action never reaches
-            // SetActionEnd.
+            // With no visible reporting widgets, no event is raised, and the round ends at once.
             if (_currentAction.ItemsToUpdateCount > 0)
             {
                 PluginEventProvider.Instance.OnRaiseDashboardUpdateEvent(_currentAction.EventArgs);
+            }
+            else
+            {
+                SetActionEnd();
             }
         }
 

@@ -285,6 +285,26 @@ namespace Dorrinex.Tests.EMT
         }
 
         [Fact]
+        public void DashboardNurMitDenZuletztAufgerufenenAktualisiertSichUndOeffnetDieAngeklickteFunktion()
+        {
+            App.GlobalConfig.RecentlyUsedPlugins.AddItem("Online\\Testonline", "Senden");
+            Gespeichert(new Configuration("Kanzlei", Installation("kanzlei"), Home));
+            Starte();
+            var dashboard = (DashboardUserControl)ImClientPanel.Single();
+            WaehleWidgets(dashboard, true, false);
+            Warte(() => Alle<LabelControl>(dashboard).Any());
+            Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen" }, Widgets(dashboard));
+            ToolStripItem[] knoepfe = Alle<ToolStrip>(dashboard).SelectMany(x => x.Items.Cast<ToolStripItem>()).ToArray();
+            knoepfe.Single(x => x.Text == "Aktualisieren").PerformClick();
+            Assert.All(knoepfe, x => Assert.True(x.Enabled));
+
+            LabelControl zeile = Alle<LabelControl>(dashboard).Single(x => x.Text == "Online - Testonline : Senden");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zeile, new object[] { EventArgs.Empty });
+            Assert.Same(Plugin.Ansicht, ImClientPanel.Single());
+            Assert.Equal("Senden", Plugin.StartData.InternalFunctionName);
+        }
+
+        [Fact]
         public void FunktionsassistentZeigtDieFunktionenUndOeffnetDieGewaehlte()
         {
             Gespeichert(new Configuration("Kanzlei", Installation("kanzlei"), Home));
