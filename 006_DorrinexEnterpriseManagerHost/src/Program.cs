@@ -23,7 +23,12 @@ namespace Dorrinex.EnterpriseManager.Host
         private static void Main()
         {
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(Hauptfenster());
+            Form fenster = Hauptfenster();
+            // InstallErrorForm ends through its OK button's DialogResult, so it is shown as a dialog.
+            if (fenster is InstallErrorForm)
+                fenster.ShowDialog();
+            else
+                System.Windows.Forms.Application.Run(fenster);
         }
 
         /// <summary>

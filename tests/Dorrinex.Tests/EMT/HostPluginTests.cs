@@ -23,14 +23,32 @@ namespace Dorrinex.Tests.EMT
     using Configuration = Dorrinex.EnterpriseManager.Foundation.Framework.Configuration;
 
     /// <summary>
-    /// Creates the window that Program.Main would run and keeps its caption and text in the domain's data "Fenster".
+    /// Runs Program.Main, keeps the caption and text of the window it shows in the domain's data "Fenster" and clicks its OK;
+    /// a window still open after OK is closed and noted so.
     /// </summary>
     public static class ProgrammStart
     {
-        public static void Hauptfenster()
+        public static void Main()
         {
-            var form = (Form)Type.GetType("Dorrinex.EnterpriseManager.Host.Program, Dorrinex.EnterpriseManager.Host").GetMethod("Hauptfenster", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            AppDomain.CurrentDomain.SetData("Fenster", form.Text + " | " + form.Controls["labelText"].Text);
+            string fenster = null;
+            var timer = new Timer { Interval = 100, Enabled = true };
+            timer.Tick += (s, e) =>
+            {
+                Form form = System.Windows.Forms.Application.OpenForms[0];
+                if (fenster == null)
+                {
+                    fenster = form.Text + " | " + form.Controls["labelText"].Text;
+                    ((Button)form.Controls["buttonOk"]).PerformClick();
+                }
+                else
+                {
+                    fenster = "offen nach OK";
+                    form.Close();
+                }
+            };
+            Type.GetType("Dorrinex.EnterpriseManager.Host.Program, Dorrinex.EnterpriseManager.Host").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            timer.Dispose();
+            AppDomain.CurrentDomain.SetData("Fenster", fenster);
         }
     }
 
@@ -351,7 +369,7 @@ namespace Dorrinex.Tests.EMT
         }
 
         [Fact]
-        public void StartOhneEineBibliothekDesFenstersZeigtDieFehlendenInstallationen()
+        public void StartOhneEineBibliothekDesFenstersZeigtDieFehlendenInstallationenBisOK()
         {
             // The program's files without the DevExpress stand-in, in an application domain of their own.
             string programm = Path.Combine(Home, "programm");
@@ -361,7 +379,7 @@ namespace Dorrinex.Tests.EMT
             AppDomain domain = AppDomain.CreateDomain("Programm", null, new AppDomainSetup { ApplicationBase = programm });
             try
             {
-                domain.DoCallBack(ProgrammStart.Hauptfenster);
+                domain.DoCallBack(ProgrammStart.Main);
                 Assert.StartsWith("EMT: Fehlende Installationen | Eine benötigte Installation fehlt oder lädt nicht:\nCould not load file or assembly 'DevExpress", (string)domain.GetData("Fenster"));
             }
             finally
