@@ -23,14 +23,32 @@ namespace Dorrinex.Tests.EMT
     using Configuration = Dorrinex.EnterpriseManager.Foundation.Framework.Configuration;
 
     /// <summary>
-    /// Creates the window that Program.Main would run and keeps its caption and text in the domain's data "Fenster".
+    /// Runs Program.Main, keeps the caption and text of the window it shows in the domain's data "Fenster" and clicks its OK;
+    /// a window still open after OK is closed and noted so.
     /// </summary>
     public static class ProgrammStart
     {
-        public static void Hauptfenster()
+        public static void Main()
         {
-            var form = (Form)Type.GetType("Dorrinex.EnterpriseManager.Host.Program, Dorrinex.EnterpriseManager.Host").GetMethod("Hauptfenster", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            AppDomain.CurrentDomain.SetData("Fenster", form.Text + " | " + form.Controls["labelText"].Text);
+            string fenster = null;
+            var timer = new Timer { Interval = 100, Enabled = true };
+            timer.Tick += (s, e) =>
+            {
+                Form form = System.Windows.Forms.Application.OpenForms[0];
+                if (fenster == null)
+                {
+                    fenster = form.Text + " | " + form.Controls["labelText"].Text;
+                    ((Button)form.Controls["buttonOk"]).PerformClick();
+                }
+                else
+                {
+                    fenster = "offen nach OK";
+                    form.Close();
+                }
+            };
+            Type.GetType("Dorrinex.EnterpriseManager.Host.Program, Dorrinex.EnterpriseManager.Host").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            timer.Dispose();
+            AppDomain.CurrentDomain.SetData("Fenster", fenster);
         }
     }
 
@@ -285,6 +303,26 @@ namespace Dorrinex.Tests.EMT
         }
 
         [Fact]
+        public void DashboardNurMitDenZuletztAufgerufenenAktualisiertSichUndOeffnetDieAngeklickteFunktion()
+        {
+            App.GlobalConfig.RecentlyUsedPlugins.AddItem("Online\\Testonline", "Senden");
+            Gespeichert(new Configuration("Kanzlei", Installation("kanzlei"), Home));
+            Starte();
+            var dashboard = (DashboardUserControl)ImClientPanel.Single();
+            WaehleWidgets(dashboard, true, false);
+            Warte(() => Alle<LabelControl>(dashboard).Any());
+            Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen" }, Widgets(dashboard));
+            ToolStripItem[] knoepfe = Alle<ToolStrip>(dashboard).SelectMany(x => x.Items.Cast<ToolStripItem>()).ToArray();
+            knoepfe.Single(x => x.Text == "Aktualisieren").PerformClick();
+            Assert.All(knoepfe, x => Assert.True(x.Enabled));
+
+            LabelControl zeile = Alle<LabelControl>(dashboard).Single(x => x.Text == "Online - Testonline : Senden");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zeile, new object[] { EventArgs.Empty });
+            Assert.Same(Plugin.Ansicht, ImClientPanel.Single());
+            Assert.Equal("Senden", Plugin.StartData.InternalFunctionName);
+        }
+
+        [Fact]
         public void FunktionsassistentZeigtDieFunktionenUndOeffnetDieGewaehlte()
         {
             Gespeichert(new Configuration("Kanzlei", Installation("kanzlei"), Home));
@@ -331,7 +369,7 @@ namespace Dorrinex.Tests.EMT
         }
 
         [Fact]
-        public void StartOhneEineBibliothekDesFenstersZeigtDieFehlendenInstallationen()
+        public void StartOhneEineBibliothekDesFenstersZeigtDieFehlendenInstallationenBisOK()
         {
             // The program's files without the DevExpress stand-in, in an application domain of their own.
             string programm = Path.Combine(Home, "programm");
@@ -341,7 +379,7 @@ namespace Dorrinex.Tests.EMT
             AppDomain domain = AppDomain.CreateDomain("Programm", null, new AppDomainSetup { ApplicationBase = programm });
             try
             {
-                domain.DoCallBack(ProgrammStart.Hauptfenster);
+                domain.DoCallBack(ProgrammStart.Main);
                 Assert.StartsWith("EMT: Fehlende Installationen | Eine benötigte Installation fehlt oder lädt nicht:\nCould not load file or assembly 'DevExpress", (string)domain.GetData("Fenster"));
             }
             finally
