@@ -1391,9 +1391,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
         private void mRefreshRow(KaMonDataSet.Taetigkeiten_MitarbeiterRow oRow)
         {
-            // The attendance and cost part is recalculated only in the ShowAll and Anwesenheit
-            // views. In other views the stored values are carried into the rate part unchanged.
-            if ((meViewMode == eViewMode.eShowAll) || (meViewMode == eViewMode.eAnwesenheit))
+            // The attendance and cost part is recalculated only in the ShowAll, Anwesenheit and
+            // StundenSaetze views, whose rates rest on it. In other views the stored values are
+            // carried into the rate part unchanged.
+            if ((meViewMode == eViewMode.eShowAll) || (meViewMode == eViewMode.eAnwesenheit) || (meViewMode == eViewMode.eStundenSaetze))
             {
                 if (oRow.RowType == plROW_TYPE_NORMAL)
                 {

@@ -41,9 +41,13 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     KaMonStdSatzCalcBO oBO = new KaMonStdSatzCalcBO("", false, lKanzID);
                     oBO.gLoadBasicSettings("", sName, lPlanjahr);
                     KaMonMATaetigkeiten oStundensaetze = new KaMonMATaetigkeiten();
+                    oStundensaetze.pbViewExtended = true;
+                    oStundensaetze.peViewMode = KaMonMATaetigkeiten.eViewMode.eStundenSaetze;
                     oStundensaetze.gSetBasicDataProperties(oBO.mlBundesLandIndex, lPlanjahr, oBO.pdKP01_204_LEAStunden, oBO.pdKP01_301_SV_Arbeitgeber_Inhaber,
                         oBO.pdKP01_301_SV_Arbeitgeber_Mitarbeiter, oBO.pdKP01_302_LST_Aushilfen, true, false, (int)lKanzID, sName);
                     oStundensaetze.gRefresh(true);
+                    // nach einer Änderung (z. B. im Stammblatt) zeigt die Liste die neu berechneten Sätze
+                    oStundensaetze.DataChanged += (sender, e) => oStundensaetze.gShowListe(true);
                     moControl = oStundensaetze;
                     break;
                 case psFUNKTION_TAETIGKEITEN:

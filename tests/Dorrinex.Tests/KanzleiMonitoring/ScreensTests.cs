@@ -139,7 +139,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             var maske = (KaMonMATaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_STUNDENSAETZE);
             TreeList liste = Feld<TreeList>(maske, "lstProperties");
             TreeListNode anna = Knoten(liste).First(n => Convert.ToString(n.GetValue("MitarbeiterNummer")) == "11");
-            Assert.Contains(" | 11 | Anna Adler | ", anna.Text);
+            Assert.Contains("11 | Anna Adler | ", anna.Text);
 
             liste.Selection.Set(anna);
             Handler(maske, "lstProperties_CellValueChanged", liste, new DevExpress.XtraTreeList.CellValueChangedEventArgs(anna, liste.Columns["Umsatzfaktor_Ziel"], 2.5m));
@@ -184,11 +184,15 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.Equal("23", blatt["txtAGNebenkostenProzent"]);
             Assert.Equal((38480m * 1.23m).ToString("#,##0 €"), blatt["txtPersonalkosten"]);
             Assert.Equal("211", blatt["txtAnwesenheitstage"]);
+            // The list shows her new rate, 44,480 € and 23 % over those 211 days of 8 hours, and the totals row.
+            Assert.Equal((44480m * 1.23m / 1688m).ToString("#,##0.00 €"), Knoten(liste).First(n => n.GetDisplayText("MitarbeiterNummer") == "11").GetDisplayText("Personalkosten_je_Stunde"));
+            Assert.Contains(Knoten(liste), n => n.GetDisplayText("MitarbeiterName") == "Summe");
             Assert.True(_fenster.Enabled);
             _plugin.TryDestroyUserControl();
             gespeichert.Clear();
             gespeichert.ReadXml(Path.Combine(_ordner, "ma_taetigkeiten.xml"));
-            Assert.Equal(3500m, gespeichert.Single(r => r.MitarbeiterNummer == 11).Monatsgehalt);
+            Assert.Equal(new[] { 11, 12 }, gespeichert.Select(r => r.MitarbeiterNummer));
+            Assert.Equal(3500m, gespeichert[0].Monatsgehalt);
             Assert.Empty(_meldungen);
         }
 
