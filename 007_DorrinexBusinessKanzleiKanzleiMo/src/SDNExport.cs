@@ -117,9 +117,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     }
                     else 
                     {
-                        // Only the first row of the employee's monthly results is read, so every
-                        // month gets the same cost, hour and revenue targets.
-                        KaMonDataSet.plan_ma_mtlAuswertungenRow row = (KaMonDataSet.plan_ma_mtlAuswertungenRow)wAuswertungen.Rows[0];
+                        // The employee's monthly result of this month; a month without one has no targets.
+                        KaMonDataSet.plan_ma_mtlAuswertungenRow row = wAuswertungen.FirstOrDefault(r => r.Monat == iMonth);
 
                         xData.Add(new MitarbeiterPlandaten
                         {
@@ -131,9 +130,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                             KanzleiNr = (int)oCalcBO.plKanzID,
                             MitarbeiterNr = (int)oSTMMan.plKP11_101_Nummer,
                             MitarbeiterName = oSTMMan.psPersNameForList,
-                            ZielKosten = (double)row.VerrechenbareKosten,
-                            ZielStunden = (double)row.VerrechenbareStunden,
-                            ZielUmsatz = (double)row.GeplanteZielumsaetze,
+                            ZielKosten = row == null ? 0 : (double)row.VerrechenbareKosten,
+                            ZielStunden = row == null ? 0 : (double)row.VerrechenbareStunden,
+                            ZielUmsatz = row == null ? 0 : (double)row.GeplanteZielumsaetze,
                             AnwesenheitsStunden = (double)mtlStdAnw.GetValueFromMonat(iMonth),
                             BezahlteStunden = (double)mtlStdBez.GetValueFromMonat(iMonth),
                             Gehalt = (double)oSTMMan.pdKP14_205_Brutto_Gesamt_Monat_Schnitt,

@@ -239,6 +239,8 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.Equal(4000d, daten[0].Gehalt);
             // February 2024: 21 working days of 8 hours paid, present less 30 of the year's 252 days as leave.
             Assert.Equal((168d, 148d), (daten[1].BezahlteStunden, Math.Round(daten[1].AnwesenheitsStunden, 9)));
+            // Its targets are the year's (57,600 € costs, revenue factor 3) spread by the hours present: 148 of 1,776.
+            Assert.Equal((4800d, 148d, 14400d), (Math.Round(daten[1].ZielKosten, 9), Math.Round(daten[1].ZielStunden, 9), Math.Round(daten[1].ZielUmsatz, 9)));
 
             // The plug-in's function exports the plan chosen in its dialog into the stand-in's file.
             string datei = Path.Combine(_ordner, "plandaten.xml");
