@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms controls: the editors (DevExpress.XtraEditors and its namespaces),
 // plain WinForms-based types with only the members the project calls. An editor is a Control holding its
 // EditValue and a WinForms control that shows it; its settings (Properties) come from the editor registry. A text
-// edit with a numeric mask keeps the number of a text it is given; a form shown as a dialog ends when it is hidden.
+// edit with a numeric mask keeps the number of a text it is given and takes no other characters; a form shown as a
+// dialog ends when it is hidden.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -86,6 +87,7 @@ namespace DevExpress.XtraEditors
             MaskBox = new TextBoxMaskBox { BorderStyle = BorderStyle.None };
             MaskBox.TextChanged += (s, e) => { if (MaskBox.Text != Convert.ToString(EditValue)) EditValue = MaskBox.Text; };
             MaskBox.KeyDown += (s, e) => OnKeyDown(e);
+            MaskBox.KeyPress += (s, e) => e.Handled = Properties.Mask.MaskType == MaskType.Numeric && !char.IsControl(e.KeyChar) && !IsNumberChar(e.KeyChar);
             MaskBox.KeyPress += (s, e) => OnKeyPress(e);
             Controls.Add(MaskBox);
             UpdateMaskBoxProperties(true);
@@ -113,9 +115,24 @@ namespace DevExpress.XtraEditors
         /// <summary>The number a text shows in the current culture ("3.500,00 €" is 3500,00); else the text.</summary>
         static object Number(string text)
         {
+            string number = new string(text.Where(IsNumberChar).ToArray());
+            return decimal.TryParse(number, NumberStyles.Number, NumberFormatInfo.CurrentInfo, out decimal value) ? (object)value : text;
+        }
+
+        /// <summary>A digit, the minus sign or a separator of a number in the current culture.</summary>
+        static bool IsNumberChar(char c)
+        {
             NumberFormatInfo format = NumberFormatInfo.CurrentInfo;
-            string number = new string(text.Where(c => char.IsDigit(c) || (format.NegativeSign + format.NumberGroupSeparator + format.NumberDecimalSeparator).IndexOf(c) >= 0).ToArray());
-            return decimal.TryParse(number, NumberStyles.Number, format, out decimal value) ? (object)value : text;
+            return char.IsDigit(c) || (format.NegativeSign + format.NumberGroupSeparator + format.NumberDecimalSeparator).IndexOf(c) >= 0;
+        }
+
+        /// <summary>A numeric-masked edit holds a number: left, its text is taken as one, an emptied field as 0.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (Properties.Mask.MaskType == MaskType.Numeric) {
+                EditValue = Number(Text) as decimal? ?? 0m;
+            }
+            base.OnValidating(e);
         }
 
         protected virtual bool AcceptsReturn => false;
