@@ -335,7 +335,12 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-        /// <summary>None keeps the size given; the other modes size the label to its text.</summary>
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
+
+        /// <summary>None keeps the size given; the other modes, Default as a new label has, size the label to its text.</summary>
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return _autoSizeMode; }
