@@ -108,10 +108,10 @@ namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left }
 
-    /// <summary>A column of a view, shown as a column of the grid.</summary>
+    /// <summary>A column of a view, a column of the grid shown once made visible (Visible or VisibleIndex).</summary>
     public partial class GridColumn
     {
-        internal readonly DataGridViewColumn Column = new DataGridViewColumn(new EditorCell()) { SortMode = DataGridViewColumnSortMode.Automatic };
+        internal readonly DataGridViewColumn Column = new DataGridViewColumn(new EditorCell()) { SortMode = DataGridViewColumnSortMode.Automatic, Visible = false };
 
         public string FieldName
         {

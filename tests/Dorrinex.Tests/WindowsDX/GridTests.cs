@@ -29,7 +29,7 @@ namespace Dorrinex.Tests.WindowsDX
             table.Rows.Add(3, "Carl", "Hof");
             view = new GridView { Name = "gridViewKunden" };
             foreach (string feld in new[] { "Nr", "Name", "Ort" }) {
-                view.Columns.Add(new GridColumn { FieldName = feld, Caption = feld, Width = 60 });
+                view.Columns.Add(new GridColumn { FieldName = feld, Caption = feld, Width = 60, Visible = true });
             }
             var grid = new GridControl { Name = "gridKunden", Width = 400 };
             grid.MainView = view;
