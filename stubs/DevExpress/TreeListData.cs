@@ -56,7 +56,7 @@ namespace DevExpress.XtraTreeList
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    /// <summary>The selected nodes; adding one focuses it.</summary>
+    /// <summary>The selected nodes, the focused node when no other is; adding one focuses it.</summary>
     public class TreeListMultiSelection : IEnumerable<TreeListNode>
     {
         readonly List<TreeListNode> _nodes = new List<TreeListNode>();
@@ -67,9 +67,20 @@ namespace DevExpress.XtraTreeList
             _treeList = treeList;
         }
 
-        public int Count => _nodes.Count;
+        public int Count => Nodes.Count;
 
-        public TreeListNode this[int index] => _nodes[index];
+        public TreeListNode this[int index] => Nodes[index];
+
+        List<TreeListNode> Nodes
+        {
+            get
+            {
+                if (_nodes.Count == 0) {
+                    Select(_treeList.FocusedNode);
+                }
+                return _nodes;
+            }
+        }
 
         public void Clear() => _nodes.Clear();
 
@@ -89,12 +100,12 @@ namespace DevExpress.XtraTreeList
 
         internal void Select(TreeListNode node)
         {
-            if (!_nodes.Contains(node)) {
+            if (node != null && !_nodes.Contains(node)) {
                 _nodes.Add(node);
             }
         }
 
-        public IEnumerator<TreeListNode> GetEnumerator() => _nodes.GetEnumerator();
+        public IEnumerator<TreeListNode> GetEnumerator() => Nodes.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
