@@ -1,8 +1,9 @@
 // Stand-in for the DevExpress WinForms controls: the tree list bound to a data source, its columns, options, hit info and
 // events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
-// A node shows the texts of the visible columns for its record, else its first value. FilterNodes, and with EnableFiltering each reading of the
+// A node shows the texts of the visible columns for its record, each where its column begins, else its first value; with
+// ShowColumns a header above the tree list shows the columns' captions. FilterNodes, and with EnableFiltering each reading of the
 // data source, shows the nodes that FilterNode leaves visible; Refresh gives each node the colours that CustomDrawNodeCell
-// sets.
+// sets, which the node is drawn in, focused or not.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -134,6 +135,14 @@ namespace DevExpress.XtraTreeList
         object _dataSource;
         ToolTipController _toolTipController;
         TreeListOptionsBehavior _optionsBehavior;
+        Label _header;
+
+        /// <summary>A click anywhere in a node's row selects it; the node's texts are drawn by OnDrawNode.</summary>
+        public TreeList()
+        {
+            DrawMode = TreeViewDrawMode.OwnerDrawText;
+            FullRowSelect = true;
+        }
 
         public TreeListColumnCollection Columns { get; } = new TreeListColumnCollection();
         public TreeListOptionsBehavior OptionsBehavior => _optionsBehavior ?? (_optionsBehavior = new TreeListOptionsBehavior(this));
@@ -258,12 +267,54 @@ namespace DevExpress.XtraTreeList
             base.Refresh();
         }
 
-        /// <summary>Each node shows the texts of the visible columns in their order, or its first value when none is visible.</summary>
+        /// <summary>Each node shows the texts of the visible columns in their order, or its first value when none is visible;
+        /// with ShowColumns a header above the tree list shows the visible columns' captions.</summary>
         internal void ShowTexts()
         {
             TreeListColumn[] visible = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
             foreach (TreeListNode node in _allNodes) {
                 node.Text = visible.Length == 0 ? node.GetDisplayText(0) : string.Join(" | ", visible.Select(c => node.GetDisplayText(Columns.IndexOf(c))));
+            }
+            if (_header == null && OptionsView.ShowColumns && Parent != null && visible.Length > 0) {
+                _header = new Label { Bounds = new Rectangle(Left, Top, Width, Font.Height + 4), Anchor = Anchor & ~AnchorStyles.Bottom };
+                _header.Paint += (sender, e) => DrawTexts(e.Graphics, new Rectangle((Width - ClientSize.Width) / 2 + (Nodes.Count > 0 ? Nodes[0].Bounds.X : 0), 2, 0, Font.Height),
+                    c => c.Caption, "", null, ForeColor);
+                Parent.Controls.Add(_header);
+                SetBounds(Left, Top + _header.Height, Width, Height - _header.Height);
+            }
+            _header?.Invalidate();
+        }
+
+        /// <summary>Draws the node's texts in the colours that CustomDrawNodeCell gave it, else highlighted while it is
+        /// selected in the focused tree list.</summary>
+        protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+        {
+            var node = (TreeListNode)e.Node;
+            bool highlighted = Focused && node.IsSelected;
+            Rectangle bounds = node.Bounds;
+            using (var brush = new SolidBrush(!node.BackColor.IsEmpty ? node.BackColor : highlighted ? SystemColors.Highlight : BackColor)) {
+                e.Graphics.FillRectangle(brush, bounds.X, bounds.Y, ClientSize.Width - bounds.X, bounds.Height);
+            }
+            DrawTexts(e.Graphics, bounds, c => node.GetDisplayText(Columns.IndexOf(c)), node.Text, node.NodeFont,
+                !node.ForeColor.IsEmpty ? node.ForeColor : highlighted ? SystemColors.HighlightText : ForeColor);
+            if (node == Nodes[0]) {
+                _header?.Invalidate();
+            }
+        }
+
+        /// <summary>Draws the texts of the visible columns, each from where its column begins (the last one unclipped), or
+        /// the given text when none is visible.</summary>
+        void DrawTexts(Graphics graphics, Rectangle bounds, Func<TreeListColumn, string> text, string own, Font font, Color color)
+        {
+            TreeListColumn[] visible = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+            if (visible.Length == 0) {
+                TextRenderer.DrawText(graphics, own, font ?? Font, bounds.Location, color, TextFormatFlags.NoPrefix);
+            }
+            int x = bounds.X;
+            for (int i = 0; i < visible.Length; i++) {
+                int width = i == visible.Length - 1 ? ClientSize.Width : visible[i].Width;
+                TextRenderer.DrawText(graphics, text(visible[i]), font ?? Font, new Rectangle(x, bounds.Y, width, bounds.Height), color, TextFormatFlags.NoPrefix);
+                x += width;
             }
         }
 
