@@ -365,9 +365,14 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public TreeList TreeList => (TreeList)TreeView;
 
+        /// <summary>The value of a column as the column's format shows it; without values, the node's text.</summary>
         public string GetDisplayText(int columnIndex)
         {
-            return _values != null && columnIndex < _values.Length ? Convert.ToString(_values[columnIndex]) : Text;
+            if (_values == null || columnIndex >= _values.Length) {
+                return Text;
+            }
+            TreeListColumn column = TreeList != null && columnIndex < TreeList.Columns.Count ? TreeList.Columns[columnIndex] : null;
+            return column == null ? Convert.ToString(_values[columnIndex]) : column.Format.GetDisplayText(_values[columnIndex]);
         }
     }
 }
