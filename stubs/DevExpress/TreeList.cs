@@ -267,11 +267,14 @@ namespace DevExpress.XtraTreeList
             base.Refresh();
         }
 
+        /// <summary>The visible columns in their order.</summary>
+        TreeListColumn[] VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+
         /// <summary>Each node shows the texts of the visible columns in their order, or its first value when none is visible;
         /// with ShowColumns a header above the tree list shows the visible columns' captions.</summary>
         internal void ShowTexts()
         {
-            TreeListColumn[] visible = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+            TreeListColumn[] visible = VisibleColumns;
             foreach (TreeListNode node in _allNodes) {
                 node.Text = visible.Length == 0 ? node.GetDisplayText(0) : string.Join(" | ", visible.Select(c => node.GetDisplayText(Columns.IndexOf(c))));
             }
@@ -306,7 +309,7 @@ namespace DevExpress.XtraTreeList
         /// the given text when none is visible.</summary>
         void DrawTexts(Graphics graphics, Rectangle bounds, Func<TreeListColumn, string> text, string own, Font font, Color color)
         {
-            TreeListColumn[] visible = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+            TreeListColumn[] visible = VisibleColumns;
             if (visible.Length == 0) {
                 TextRenderer.DrawText(graphics, own, font ?? Font, bounds.Location, color, TextFormatFlags.NoPrefix);
             }
