@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms controls: bar items made and removed at run time, the pressed link, the change
 // events of check buttons and edit items, and the closing of dock panels (DevExpress.XtraBars and .Docking), plain
-// members that the project calls. A text edit item edits its value in a TextEdit. An item made for a manager belongs to it: its ItemClick is raised by the manager (the
+// members that the project calls. A text edit item edits its value in a TextEdit, a combo box item chooses it in a ComboBoxEdit. An item made for a manager belongs to it: its ItemClick is raised by the manager (the
 // sender) while the clicked link is its PressedLink. A bar shows the links added to it at once; an item removed from
 // the manager's Items leaves its bars. Hiding a dock panel closes it (ClosedPanel).
 using System;
@@ -125,6 +125,15 @@ namespace DevExpress.XtraBars
                     properties.RaiseValidating(edit, new CancelEventArgs());
                 }
             };
+            return new ToolStripControlHost(edit) { Tag = this };
+        }
+
+        /// <summary>A drop-down list of the repository item's Items showing EditValue; a choice sets EditValue.</summary>
+        ToolStripItem CreateComboBoxView(RepositoryItemComboBox properties)
+        {
+            var edit = new ComboBoxEdit { Size = new Size(EditWidth, 21) };
+            edit.UseProperties(properties);
+            edit.EditValueChanged += (s, e) => EditValue = edit.EditValue;
             return new ToolStripControlHost(edit) { Tag = this };
         }
     }

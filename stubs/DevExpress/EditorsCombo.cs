@@ -31,7 +31,8 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>A drop-down list of Properties.Items; EditValue is the chosen item.</summary>
+    /// <summary>A drop-down list of Properties.Items; EditValue is the chosen item, and choosing one raises the
+    /// repository item's SelectedValueChanged.</summary>
     public class ComboBoxEdit : BaseEdit
     {
         readonly ComboBox _box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
@@ -40,7 +41,10 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             _box.DropDown += (s, e) => Anzeigen();
-            _box.SelectionChangeCommitted += (s, e) => SelectedIndex = _box.SelectedIndex;
+            _box.SelectionChangeCommitted += (s, e) => {
+                SelectedIndex = _box.SelectedIndex;
+                Properties.RaiseSelectedValueChanged(this);
+            };
             Controls.Add(_box);
         }
 

@@ -152,7 +152,7 @@ namespace DevExpress.XtraBars
                 host.Control.Visible = Visibility != BarItemVisibility.Never;
             }
             view.Alignment = Alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
-            view.ToolTipText = SuperTip == null ? null : string.Join(Environment.NewLine, SuperTip.Items.Select(item => item.Text));
+            view.ToolTipText = SuperTip == null ? Hint : string.Join(Environment.NewLine, SuperTip.Items.Select(item => item.Text));
             if (ItemAppearance.Normal.Options.UseFont) {
                 view.Font = ItemAppearance.Normal.Font;
             }
@@ -293,7 +293,8 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>An editor in a bar: a progress bar for the progress repository items, else a text box showing EditValue.</summary>
+    /// <summary>An editor in a bar: a progress bar for the progress repository items, a drop-down list for a combo box, else a
+    /// text box showing EditValue.</summary>
     public partial class BarEditItem
     {
         RepositoryItem _edit;
@@ -342,6 +343,7 @@ namespace DevExpress.XtraBars
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
             return Edit is RepositoryItemProgressBar || Edit is RepositoryItemMarqueeProgressBar ? new ToolStripProgressBar()
+                : Edit is RepositoryItemComboBox combo ? CreateComboBoxView(combo)
                 : Edit is RepositoryItemTextEdit text ? CreateTextEditView(text) : (ToolStripItem)new ToolStripTextBox();
         }
 
@@ -366,7 +368,7 @@ namespace DevExpress.XtraBars
                 box.Text = Convert.ToString(EditValue);
                 box.ReadOnly = Edit != null && Edit.ReadOnly;
             }
-            else if (((ToolStripControlHost)view).Control is TextEdit edit) {
+            else if (((ToolStripControlHost)view).Control is BaseEdit edit) {
                 edit.MinimumSize = new Size(EditWidth, 21);   // shown again after hiding, the host leaves it no height
                 if (!Equals(edit.EditValue, EditValue)) {
                     edit.EditValue = EditValue;

@@ -2,8 +2,8 @@
 // events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
 // A node shows the texts of the visible columns for its record, each where its column begins, else its first value; with
 // ShowColumns a header above the tree list shows the columns' captions. FilterNodes, and with EnableFiltering each reading of the
-// data source, shows the nodes that FilterNode leaves visible; Refresh gives each node the colours that CustomDrawNodeCell
-// sets, which the node is drawn in, focused or not.
+// data source, shows the nodes that FilterNode leaves visible; each node is drawn in the colours that CustomDrawNodeCell
+// gives it when it is drawn (or refreshed), focused or not.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -259,12 +259,21 @@ namespace DevExpress.XtraTreeList
         public override void Refresh()
         {
             foreach (TreeListNode node in _allNodes) {
-                var e = new CustomDrawNodeCellEventArgs(node);
-                CustomDrawNodeCell?.Invoke(this, e);
-                node.ForeColor = e.Appearance.ForeColor;
-                node.BackColor = e.Appearance.Options.UseBackColor ? e.Appearance.BackColor : Color.Empty;
+                TakeAppearance(node);
             }
             base.Refresh();
+        }
+
+        /// <summary>Gives the node the colours that CustomDrawNodeCell sets now.</summary>
+        void TakeAppearance(TreeListNode node)
+        {
+            var e = new CustomDrawNodeCellEventArgs(node);
+            CustomDrawNodeCell?.Invoke(this, e);
+            Color backColor = e.Appearance.Options.UseBackColor ? e.Appearance.BackColor : Color.Empty;
+            if (node.ForeColor != e.Appearance.ForeColor || node.BackColor != backColor) {
+                node.ForeColor = e.Appearance.ForeColor;
+                node.BackColor = backColor;
+            }
         }
 
         /// <summary>The visible columns in their order.</summary>
@@ -288,11 +297,12 @@ namespace DevExpress.XtraTreeList
             _header?.Invalidate();
         }
 
-        /// <summary>Draws the node's texts in the colours that CustomDrawNodeCell gave it, else highlighted while it is
+        /// <summary>Draws the node's texts in the colours that CustomDrawNodeCell gives it, else highlighted while it is
         /// selected in the focused tree list.</summary>
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)
         {
             var node = (TreeListNode)e.Node;
+            TakeAppearance(node);
             bool highlighted = Focused && node.IsSelected;
             Rectangle bounds = node.Bounds;
             using (var brush = new SolidBrush(!node.BackColor.IsEmpty ? node.BackColor : highlighted ? SystemColors.Highlight : BackColor)) {
