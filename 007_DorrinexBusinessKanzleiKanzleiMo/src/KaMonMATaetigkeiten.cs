@@ -2139,23 +2139,26 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                         // The hourly surcharges in mRefreshRow divide by the total billable hours
                         // and the total productive share that were last stored from the totals
                         // row. They have to be read here, before mDeleteSumNodes removes that row.
-                        // So every row is priced with the totals from the previous calculation,
-                        // not with the ones about to be built.
                         mGetSumValuesForCalculate(oMATaetigkeiten);
                     }
 
-                    mDeleteSumNodes(oMATaetigkeiten);
-
-                    foreach (KaMonDataSet.Taetigkeiten_MitarbeiterRow oRow in oMATaetigkeiten)
+                    // The first pass builds the totals (mAddSumNode stores them), the second one
+                    // prices every row with these totals instead of those of the previous calculation.
+                    for (int lDurchlauf = 1; lDurchlauf <= 2; lDurchlauf++)
                     {
-                        mCheckTaetigkeitenFieldsInRow(oRow);
-                        mRefreshRow(oRow);
-                    }
+                        mDeleteSumNodes(oMATaetigkeiten);
 
-                    // An empty table gets no separator and no totals row.
-                    if (oMATaetigkeiten.Rows.Count > 0)
-                    {
-                        mAddSumNode(oMATaetigkeiten, true, true);
+                        foreach (KaMonDataSet.Taetigkeiten_MitarbeiterRow oRow in oMATaetigkeiten)
+                        {
+                            mCheckTaetigkeitenFieldsInRow(oRow);
+                            mRefreshRow(oRow);
+                        }
+
+                        // An empty table gets no separator and no totals row.
+                        if (oMATaetigkeiten.Rows.Count > 0)
+                        {
+                            mAddSumNode(oMATaetigkeiten, true, true);
+                        }
                     }
                 }
 

@@ -40,14 +40,35 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 case psFUNKTION_STUNDENSAETZE:
                     KaMonStdSatzCalcBO oBO = new KaMonStdSatzCalcBO("", false, lKanzID);
                     oBO.gLoadBasicSettings("", sName, lPlanjahr);
+                    oBO.gbLoadPersonalPlanung(sName, false);
+                    oBO.gbLoadErgebnisPlanung(sName, false);
                     KaMonMATaetigkeiten oStundensaetze = new KaMonMATaetigkeiten();
                     oStundensaetze.pbViewExtended = true;
                     oStundensaetze.peViewMode = KaMonMATaetigkeiten.eViewMode.eStundenSaetze;
                     oStundensaetze.gSetBasicDataProperties(oBO.mlBundesLandIndex, lPlanjahr, oBO.pdKP01_204_LEAStunden, oBO.pdKP01_301_SV_Arbeitgeber_Inhaber,
                         oBO.pdKP01_301_SV_Arbeitgeber_Mitarbeiter, oBO.pdKP01_302_LST_Aushilfen, true, false, (int)lKanzID, sName);
+                    // Summen der Planung für GMK- und Gewinnzuschlag
+                    oStundensaetze.pdSachkosten_Gesamt_Plan = oBO.pdKP54_104_Sachkosten;
+                    oStundensaetze.pdPersonal_PersonalGesamtkosten_Plan = oBO.pdKP54_101_Personalkosten;
+                    oStundensaetze.pdPersonal_PersonalNebenkosten_Plan = oBO.poVJVergleichValuesZusammenfassung.pdKP30_204_PersonalNK;
+                    oStundensaetze.pdErloese_Erloese_Steuerberatung_Plan = oBO.pdKP55_105_Geplanter_Kanzleiumsatz_Plan;
+                    oStundensaetze.pdSumme_ProduktivAnteilPersonal_Euro = oBO.pdKP41_110_Produktive_PK_Gesamt;
                     oStundensaetze.gRefresh(true);
                     // nach einer Änderung (z. B. im Stammblatt) zeigt die Liste die neu berechneten Sätze
                     oStundensaetze.DataChanged += (sender, e) => oStundensaetze.gShowListe(true);
+                    // eine andere Kalkulationsart (die nicht geänderte kommt als eNotSet) gilt ab sofort
+                    oStundensaetze.CalcTypeChanged += (sender, e) =>
+                    {
+                        if (e.peCalcTypeGMK != KaMonMATaetigkeiten.eCalcType.eNotSet)
+                        {
+                            oStundensaetze.peKalkType_GMK = e.peCalcTypeGMK;
+                        }
+                        if (e.peCalcTypeGewinnZuschl != KaMonMATaetigkeiten.eCalcType.eNotSet)
+                        {
+                            oStundensaetze.peKalkType_Gewinn = e.peCalcTypeGewinnZuschl;
+                        }
+                        oStundensaetze.gShowListe(true);
+                    };
                     moControl = oStundensaetze;
                     break;
                 case psFUNKTION_TAETIGKEITEN:

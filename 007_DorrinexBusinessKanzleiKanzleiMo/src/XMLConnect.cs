@@ -377,13 +377,13 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
 		/// <summary>
 		/// Erzeugt die Stammdaten der Mitarbeiter der Planung (plan_ma_stammdaten.xml) für den Auswertungszeitraum
-		/// aus den Stundensatz-Stammdaten (Mitarbeiterstundensaetze.xml) und legt diese als Datei im Ordner der
-		/// Auswertungen ab.
+		/// aus den Stundensatz-Stammdaten (Mitarbeiterstundensaetze.xml) und legt diese, soweit gespeichert, als Datei im
+		/// Ordner der Auswertungen ab.
 		/// </summary>
 		public static void gGenerateXMLFilesPlanung(int lPlanjahr, bool b10it, long lKanzID, long lPlanungID, DateTime dtAWBeginn, DateTime dtAWEnde)
 		{
 			KaMonDataSet.MitarbeiterstundensaetzeDataTable oStdSaetze = new KaMonDataSet.MitarbeiterstundensaetzeDataTable();
-			gbReadXMLKM1DataTable(oStdSaetze, "", KaMonConstants.psXMLFILENAME_KM1_STDSATZ, b10it, lKanzID, dtAWBeginn, dtAWEnde);
+			bool bGelesen = gbReadXMLKM1DataTable(oStdSaetze, "", KaMonConstants.psXMLFILENAME_KM1_STDSATZ, b10it, lKanzID, dtAWBeginn, dtAWEnde);
 			KaMonDataSet.plan_ma_stammdatenDataTable oStammdaten = new KaMonDataSet.plan_ma_stammdatenDataTable();
 			foreach (KaMonDataSet.MitarbeiterstundensaetzeRow oRow in oStdSaetze)
 			{
@@ -391,7 +391,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 					KaMonConstants.plANZAHL_ARBEITSTAGEJEWOCHE, oRow["Eintritt"], oRow["Austritt"], oRow["Team"] }, true);
 			}
 			moDB("", b10it).gSaveKM1Data(lKanzID, "", KaMonConstants.psXMLFILENAME_KM2_PLAN_MA_STAMMDATEN, msWriteXml(oStammdaten), dtAWBeginn, dtAWEnde);
-			if (!b10it)
+			// ohne gespeicherte Stundensätze bleibt die Datei der Stundensätze, wie sie ist
+			if (!b10it && bGelesen)
 				oStdSaetze.WriteXml(new KaMonBasics().gsXMLFileComplete(KaMonConstants.psXMLFILENAME_KM1_STDSATZ), XmlWriteMode.WriteSchema);
 		}
 

@@ -61,9 +61,9 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         /// revenue 300,000 (prior year 280,000), rooms 30,000 (24,000), employers' liability 1,000, prior-year
         /// staff costs 50,000, interest income 500 and other interest 1,500.
         /// </summary>
-        private void PlanungAnlegen(params (int Nr, string Name, DateTime Eintritt, decimal Gehalt, decimal SVAbweichend)[] weitere)
+        internal static void PlanungAnlegen(string datei, params (int Nr, string Name, DateTime Eintritt, decimal Gehalt, decimal SVAbweichend)[] weitere)
         {
-            DBConnect db = Db();
+            var db = new DBConnect(datei, DBConstants.plDBMainVersion, DBConstants.plDBSubVersion, false);
             var settings = new KaMonDataSet.SettingsDataTable();
             Zeile(settings, "Kanzleiname", "Kanzlei Nord", "Planjahr", Jahr, "Bundesland", "Berlin", "Wochenstunden", 40m, "SV_AG_MA", 20m, "CalcMethode_GMK", 1L);
             var xml = new StringWriter();
@@ -85,7 +85,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             db.SaveSTMData2(Kanzlei, Plan, Jahr, stammdaten);
             db.SaveSTMData(Kanzlei, Plan, Jahr, stm);
 
-            var vorlage = new KaMonStdSatzCalcBO(_datei, false, Kanzlei);
+            var vorlage = new KaMonStdSatzCalcBO(datei, false, Kanzlei);
             vorlage.poVJVergleichValuesUmsatz.pdKP31_201_Fibu = 300000m;
             vorlage.poVJVergleichValuesUmsatz.pdKP31_401_Fibu = 280000m;
             vorlage.poVJVergleichValuesPersKost.pdKP32_103_BerufsGenossenschaft = 1000m;
@@ -120,7 +120,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Stundensaetze_Gemeinkosten_Break_even_und_Zielumsatz_werden_aus_der_gespeicherten_Planung_berechnet()
         {
-            PlanungAnlegen();
+            PlanungAnlegen(_datei);
 
             KaMonStdSatzCalcBO bo = Laden();
             KaMonStdSatzCalcSTMManBO anna = bo.poGetSTM_MAByMANr(1);
@@ -166,7 +166,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Mitarbeiter_werden_hinzugefuegt_geaendert_und_geloescht()
         {
-            PlanungAnlegen();
+            PlanungAnlegen(_datei);
             KaMonStdSatzCalcBO bo = Laden();
 
             KaMonStdSatzCalcSTMManBO neu = bo.goAddSTMMABasics(true, 3, "Neu", "Team 2", false, 20m, 5m, 24m, new DateTime(Jahr, 7, 1), new DateTime(2030, 12, 31), false, true, false, 0m, 100m);
@@ -186,7 +186,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Monatsstunden_und_Monatsauswertungen_werden_erzeugt_gespeichert_und_geprueft()
         {
-            PlanungAnlegen();
+            PlanungAnlegen(_datei);
             // The chef works 8 hours a day, from July 6 hours (stored per office).
             var wochenstunden = new KaMonDataSet.plan_ma_wochenstundenDataTable();
             Zeile(wochenstunden, "PersNr", 2, "GueltigAb", new DateTime(2020, 1, 1), "StundenMo", 8m, "StundenDi", 8m, "StundenMi", 8m, "StundenDo", 8m, "StundenFr", 8m);
@@ -239,7 +239,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Vorjahresvergleich_rechnet_Personalkosten_Sachkosten_AO_Ergebnis_und_Zusammenfassung()
         {
-            PlanungAnlegen();
+            PlanungAnlegen(_datei);
             KaMonStdSatzCalcBO bo = Laden();
             VJVergleichValuesPersKost pk = bo.poVJVergleichValuesPersKost;
             VJVergleichValuesSachKost sk = bo.poVJVergleichValuesSachKost;
@@ -260,7 +260,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Abrechnungstabelle_fasst_Erloese_und_Kosten_je_Umsatzbereich_zusammen()
         {
-            PlanungAnlegen();
+            PlanungAnlegen(_datei);
             var ds = new DataSet("Abrechnung");
             DataTable gruppen = ds.Tables.Add("Auswertungsgruppenbezeichnung"), zeilen = ds.Tables.Add("Auswertungszeile"), werte = ds.Tables.Add("Auswertungsgruppenwerte");
             gruppen.Columns.Add("Id", typeof(int));
@@ -320,7 +320,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         [Fact]
         public void Mitarbeiter_mit_Eintritt_im_Jahr_Gehaltserhoehung_und_abweichendem_Arbeitgeberanteil()
         {
-            PlanungAnlegen((3, "Bernd", new DateTime(Jahr, 4, 15), 3000m, 15m));
+            PlanungAnlegen(_datei, (3, "Bernd", new DateTime(Jahr, 4, 15), 3000m, 15m));
             var zahlungen = new KaMonDataSet.Plan_MA_STM_ZahlungenDataTable();
             Zeile(zahlungen, "PersNr", 3, "Typ", 1, "Datum", new DateTime(Jahr, 7, 16), "Wert", 3300m);
             Zeile(zahlungen, "PersNr", 3, "Typ", 4, "Datum", new DateTime(Jahr - 1, 12, 1), "Wert", 500m);

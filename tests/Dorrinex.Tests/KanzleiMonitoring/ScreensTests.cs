@@ -197,6 +197,39 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         [Fact]
+        public void Stundensaetze_je_Taetigkeit_verteilen_Gemeinkosten_und_Gewinn_der_Planung_nach_der_gewaehlten_Kalkulationsart()
+        {
+            BerechnungTests.PlanungAnlegen(XMLConnect.gsGetDBFileName(false, ""));
+            Mitarbeiter();
+            var gespeichert = new KaMonDataSet.Taetigkeiten_MitarbeiterDataTable();
+            gespeichert.LoadDataRow(new object[] { -1, -1, false, 11, "Anna Adler" }, true);
+            gespeichert.LoadDataRow(new object[] { -1, -1, false, 12, "Bernd Berg" }, true);
+            (gespeichert[0].Monatsgehalt, gespeichert[1].Monatsgehalt) = (3000m, 4500m);
+            gespeichert.WriteXml(Path.Combine(_ordner, "ma_taetigkeiten.xml"));
+            var maske = (KaMonMATaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_STUNDENSAETZE);
+            Func<decimal, decimal> R = wert => Math.Round(wert, 2);
+            // The rows of Anna and Bernd with the totals row of the list as it is shown now.
+            Func<IEnumerable<(KaMonDataSet.Taetigkeiten_MitarbeiterRow, KaMonDataSet.Taetigkeiten_MitarbeiterRow)>> zeilen = () =>
+                maske.poMATaetigkeiten.Where(r => r.MitarbeiterNummer == 11 || r.MitarbeiterNummer == 12)
+                    .Select(r => (r, maske.poMATaetigkeiten.Single(z => z.RowType == KaMonMATaetigkeiten.plROW_TYPE_SUMME))).ToArray();
+
+            // The plan: 30,000 rooms + 133,000 staff costs - 91,200 productive = 71,800 overhead, 300,000 - 163,000 = 137,000
+            // profit; as surcharges each billable hour of the list carries the same share.
+            Assert.Equal(2, zeilen().Count());
+            Assert.NotEqual(zeilen().First().Item1.Personalkosten_je_Stunde, zeilen().Last().Item1.Personalkosten_je_Stunde);
+            Assert.All(zeilen(), x => Assert.Equal((R(71800m / x.Item2.Verrechenbare_Stunden), R(137000m / x.Item2.Verrechenbare_Stunden), x.Item1.Personalkosten_je_Stunde + x.Item1.GMK_Zuschlag),
+                (R(x.Item1.GMK_Zuschlag), R(x.Item1.Gewinn_Zuschlag), x.Item1.Kostensatz_je_Stunde)));
+
+            // As a markup, the overhead follows each one's staff costs per hour; the profit stays a surcharge.
+            Waehle(Feld<BarEditItem>(maske, "cboCalcArtGMK"), "Aufschlagskalkulation");
+            Assert.All(zeilen(), x => Assert.Equal((R(x.Item1.Personalkosten_je_Stunde * 71800m / x.Item2.Produktivanteil_Euro), R(137000m / x.Item2.Verrechenbare_Stunden)),
+                (R(x.Item1.GMK_Zuschlag), R(x.Item1.Gewinn_Zuschlag))));
+            Waehle(Feld<BarEditItem>(maske, "cboCalcArtGMK"), "Zuschlagskalkulation");
+            Assert.All(zeilen(), x => Assert.Equal(R(71800m / x.Item2.Verrechenbare_Stunden), R(x.Item1.GMK_Zuschlag)));
+            Assert.Empty(_meldungen);
+        }
+
+        [Fact]
         public void Taetigkeiten_werden_hinzugefuegt_umbenannt_verschoben_und_geloescht()
         {
             var maske = (KaMonTaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_TAETIGKEITEN);
@@ -376,6 +409,20 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         private static string[] Kanzleien(KaMonKonsolidierung maske)
         {
             return Tabelle(maske).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["colKanzNr"])).ToArray();
+        }
+
+        /// <summary>
+        /// Chooses the entry in the list of the toolbar's combo box, as a click does.
+        /// </summary>
+        private void Waehle(BarEditItem box, string eintrag)
+        {
+            Func<Control, IEnumerable<Control>> alle = null;
+            alle = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(alle(k)));
+            ComboBox liste = alle(_fenster).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripControlHost>()).Where(h => h.Tag == box)
+                .Select(h => h.Control.Controls.OfType<ComboBox>().Single()).Single();
+            liste.SelectedIndex = liste.Items.IndexOf(eintrag);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
+            System.Windows.Forms.Application.DoEvents();
         }
 
         private static void Klicke(object maske, string item)
