@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms controls: the tree list bound to a data source, its columns, options, hit info and
 // events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
-// A node shows the texts of the visible columns for its record, each where its column begins, else its first value; with
-// ShowColumns a header above the tree list shows the columns' captions. FilterNodes, and with EnableFiltering each reading of the
+// A node shows the texts of the visible columns for its record, each where its column begins, else its first value; the
+// records are read again when a bound list is reset. With ShowColumns a header above the tree list shows the columns'
+// captions. FilterNodes, and with EnableFiltering each reading of the
 // data source, shows the nodes that FilterNode leaves visible; each node is drawn in the colours that CustomDrawNodeCell
 // gives it when it is drawn (or refreshed), focused or not.
 using System;
@@ -162,12 +163,19 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        /// <summary>A list whose records become the root nodes.</summary>
+        /// <summary>A list whose records become the root nodes; a reset of a bound list (a data view sorted anew) reads them
+        /// again.</summary>
         public object DataSource
         {
             get { return _dataSource; }
             set
             {
+                if (_dataSource is IBindingList alt) {
+                    alt.ListChanged -= OnListChanged;
+                }
+                if (value is IBindingList liste) {
+                    liste.ListChanged += OnListChanged;
+                }
                 _dataSource = value;
                 _allNodes.Clear();
                 foreach (object record in (IEnumerable)ListBindingHelper.GetList(value) ?? new object[0]) {
@@ -182,6 +190,13 @@ namespace DevExpress.XtraTreeList
                 else {
                     ShowNodes();
                 }
+            }
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset) {
+                RefreshDataSource();
             }
         }
 

@@ -152,6 +152,20 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         [Fact]
+        public void Stundensaetze_je_Taetigkeit_sortieren_nach_Name_und_wieder_nach_Nummer()
+        {
+            Mitarbeiter("Zora Adler");
+            var maske = (KaMonMATaetigkeiten)Oeffne(KanzleiMonitoringPlugin.psFUNKTION_STUNDENSAETZE);
+            TreeList liste = Feld<TreeList>(maske, "lstProperties");
+            Func<string[]> namen = () => Knoten(liste).Select(n => n.GetDisplayText("MitarbeiterName")).Where(n => n.Trim().Contains(" ")).ToArray();
+
+            Waehle(Feld<BarEditItem>(maske, "cboSort"), "Name");
+            Assert.Equal(new[] { "Bernd Berg", "Zora Adler" }, namen());
+            Waehle(Feld<BarEditItem>(maske, "cboSort"), "Nummer");
+            Assert.Equal(new[] { "Zora Adler", "Bernd Berg" }, namen());
+        }
+
+        [Fact]
         public void Personalstammblatt_rechnet_Gehalt_Abwesenheit_und_Arbeitgeberanteil_und_speichert_ein_neues_Gehalt()
         {
             Mitarbeiter();
@@ -325,12 +339,12 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         /// <summary>
-        /// The hourly-rate master data of Anna Adler (11) and Bernd Berg (12).
+        /// The hourly-rate master data of Anna Adler (11, or the name given) and Bernd Berg (12).
         /// </summary>
-        private void Mitarbeiter()
+        private void Mitarbeiter(string name11 = "Anna Adler")
         {
             var mitarbeiter = new KaMonDataSet.MitarbeiterstundensaetzeDataTable();
-            mitarbeiter.LoadDataRow(new object[] { 11, "Anna Adler", "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
+            mitarbeiter.LoadDataRow(new object[] { 11, name11, "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
             mitarbeiter.LoadDataRow(new object[] { 12, "Bernd Berg", "Team A", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31), 30m, 40m }, true);
             mitarbeiter.WriteXml(Path.Combine(_ordner, "Mitarbeiterstundensaetze.xml"), XmlWriteMode.WriteSchema);
         }
