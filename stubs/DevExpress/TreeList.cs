@@ -2,9 +2,9 @@
 // events (DevExpress.XtraTreeList and its namespaces), plain WinForms-based types with only the members the project calls.
 // A node shows the texts of the visible columns for its record, each where its column begins, else its first value; the
 // records are read again when a bound list is reset. With ShowColumns a header above the tree list shows the columns'
-// captions. FilterNodes, and with EnableFiltering each reading of the
-// data source, shows the nodes that FilterNode leaves visible; each node is drawn in the colours that CustomDrawNodeCell
-// gives it when it is drawn (or refreshed), focused or not.
+// captions. FilterNodes, and with EnableFiltering each reading of the data source, shows the nodes that FilterNode leaves
+// visible; each node is drawn in the colours that CustomDrawNodeCell gives it when it is drawn (or refreshed), focused or
+// not.
 using System;
 using System.Collections;
 using System.Collections.Generic;
