@@ -143,7 +143,7 @@ namespace Dorrinex.Tests.EMT
 
         protected static IEnumerable<T> Alle<T>(Control control)
         {
-            return control.Controls.Cast<Control>().SelectMany(x => (x is T t ? new[] { t } : new T[0]).Concat(Alle<T>(x)));
+            return Gadgets.Brett.Alle<T>(control);
         }
 
         /// <summary>

@@ -430,9 +430,7 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         /// </summary>
         private void Waehle(BarEditItem box, string eintrag)
         {
-            Func<Control, IEnumerable<Control>> alle = null;
-            alle = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(alle(k)));
-            ComboBox liste = alle(_fenster).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripControlHost>()).Where(h => h.Tag == box)
+            ComboBox liste = Gadgets.Brett.Alle<ToolStrip>(_fenster).SelectMany(t => t.Items.OfType<ToolStripControlHost>()).Where(h => h.Tag == box)
                 .Select(h => h.Control.Controls.OfType<ComboBox>().Single()).Single();
             liste.SelectedIndex = liste.Items.IndexOf(eintrag);
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
