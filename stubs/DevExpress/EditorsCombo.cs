@@ -31,19 +31,23 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>A drop-down list of Properties.Items; EditValue is the chosen item, and choosing one raises the
-    /// repository item's SelectedValueChanged.</summary>
+    /// <summary>A drop-down list of Properties.Items; EditValue is the chosen item, and choosing one, with the mouse or
+    /// Up/Down, raises the repository item's SelectedValueChanged.</summary>
     public class ComboBoxEdit : BaseEdit
     {
         readonly ComboBox _box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         int _selectedIndex = -1;
+        bool _anzeigen;
 
         public ComboBoxEdit()
         {
             _box.DropDown += (s, e) => Anzeigen();
-            _box.SelectionChangeCommitted += (s, e) => {
-                SelectedIndex = _box.SelectedIndex;
-                Properties.RaiseSelectedValueChanged(this);
+            // Mono raises SelectionChangeCommitted only for a click, SelectedIndexChanged for the keys too.
+            _box.SelectedIndexChanged += (s, e) => {
+                if (!_anzeigen) {
+                    SelectedIndex = _box.SelectedIndex;
+                    Properties.RaiseSelectedValueChanged(this);
+                }
             };
             Controls.Add(_box);
         }
@@ -77,11 +81,14 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Fills and sets the box; that is no choice.</summary>
         void Anzeigen()
         {
+            _anzeigen = true;
             _box.Items.Clear();
             _box.Items.AddRange(Properties.Items.ToArray());
             _box.SelectedIndex = _selectedIndex;
+            _anzeigen = false;
         }
     }
 

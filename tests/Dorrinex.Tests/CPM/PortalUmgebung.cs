@@ -47,7 +47,8 @@ namespace Dorrinex.Tests.CPM
                 Vorlage("t-c", "C Fibu Standard", "p-c", "827b80e8-b8d8-4052-be81-1bc64854e6a1", string.Format(Gebiet, Fibu, "Fibu", "true")) + "]," +
                 "'startPeriods':[{'processMasterId':'p1','frametypes':[{'frameTypeName':'Wirtschaftsjahr','frames':[{'name':'2024','periods':[" +
                 "{'periodId':'1','periodName':'Jan 2024','periodStart':'2024-01-01','periodEnd':'2024-01-31','periodicity':'Monthly'}," +
-                "{'periodId':'2','periodName':'Feb 2024','periodStart':'2024-02-01','periodEnd':'2024-02-29','periodicity':'Monthly'}]}]}]}," +
+                "{'periodId':'2','periodName':'Feb 2024','periodStart':'2024-02-01','periodEnd':'2024-02-29','periodicity':'Monthly'}]}," +
+                "{'name':'2025','periods':[{'periodId':'3','periodName':'Jan 2025','periodStart':'2025-01-01','periodEnd':'2025-01-31','periodicity':'Monthly'}]}]}]}," +
                 "{'processMasterId':'p4','status':500}]," +
                 "'serviceAgreements':[{'id':'" + Vereinbarung + "','clientId':'" + Mandant + "','processes':[{'id':'p1','state':'NOT_STARTED','processInstances':[]}," +
                 "{'id':'p2','state':'NOT_STARTED'},{'id':'p3','state':'OPEN'},{'id':'p4','state':'NOT_STARTED'}]}]}").Replace('\'', '"'), port);

@@ -90,9 +90,12 @@ namespace Dorrinex.Tests.CPM
         [Fact]
         public void Vorgang_startet_mit_der_gewaehlten_Startperiode()
         {
+            string periode = null;
             Antworte("Servicevereinbarung", form =>
             {
-                Feld<ComboBoxEdit>(form, "cboStartperiode").SelectedItem = "Jan 2024";
+                // The next year, chosen with Down alone, offers its first period.
+                Gadgets.Brett.Rufe(Alle<ComboBox>(Feld<ComboBoxEdit>(form, "cboJahr")).Single(), "OnKeyDown", new KeyEventArgs(Keys.Down));
+                periode = (string)Feld<ComboBoxEdit>(form, "cboStartperiode").EditValue;
                 Druecke(form, "OK");
             });
             Antworte("Vorgänge starten", form =>
@@ -106,7 +109,7 @@ namespace Dorrinex.Tests.CPM
             Druecke(_plugin, "Vorgänge starten");
 
             JToken vorgang = Vorgaenge()[0];
-            Assert.Equal(("OPEN", "Jan 2024"), ((string)vorgang["state"], (string)vorgang["processInstances"].Single()["periodName"]));
+            Assert.Equal(("Jan 2025", "OPEN", "Jan 2025"), (periode, (string)vorgang["state"], (string)vorgang["processInstances"].Single()["periodName"]));
             Assert.Equal("NOT_STARTED", (string)Vorgaenge()[1]["state"]);
         }
 
@@ -284,7 +287,6 @@ namespace Dorrinex.Tests.CPM
         private static void Waehle(ComboBox liste, string eintrag)
         {
             liste.SelectedItem = eintrag;
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
         }
 
         private static void Klicke(Control link)

@@ -426,15 +426,14 @@ namespace Dorrinex.Tests.KanzleiMonitoring
         }
 
         /// <summary>
-        /// Chooses the entry in the list of the toolbar's combo box, as a click does.
+        /// Chooses the entry of the toolbar's combo box with Up or Down.
         /// </summary>
         private void Waehle(BarEditItem box, string eintrag)
         {
             ComboBox liste = Gadgets.Brett.Alle<ToolStrip>(_fenster).SelectMany(t => t.Items.OfType<ToolStripControlHost>()).Where(h => h.Tag == box)
                 .Select(h => h.Control.Controls.OfType<ComboBox>().Single()).Single();
-            liste.SelectedIndex = liste.Items.IndexOf(eintrag);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
-            System.Windows.Forms.Application.DoEvents();
+            while (!Equals(liste.SelectedItem, eintrag))
+                Gadgets.Brett.Rufe(liste, "OnKeyDown", new KeyEventArgs(liste.Items.IndexOf(eintrag) > liste.SelectedIndex ? Keys.Down : Keys.Up));
         }
 
         private static void Klicke(object maske, string item)
