@@ -37,14 +37,14 @@ namespace DevExpress.XtraEditors
     {
         readonly ComboBox _box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         int _selectedIndex = -1;
-        bool _anzeigen;
 
         public ComboBoxEdit()
         {
             _box.DropDown += (s, e) => Anzeigen();
-            // Mono raises SelectionChangeCommitted only for a click, SelectedIndexChanged for the keys too.
+            // Mono raises SelectionChangeCommitted only for a click, SelectedIndexChanged for the keys too. The box shows
+            // another item than the one held only by a choice: Anzeigen empties it (-1) and sets the item held.
             _box.SelectedIndexChanged += (s, e) => {
-                if (!_anzeigen) {
+                if (_box.SelectedIndex >= 0 && _box.SelectedIndex != _selectedIndex) {
                     SelectedIndex = _box.SelectedIndex;
                     Properties.RaiseSelectedValueChanged(this);
                 }
@@ -81,14 +81,11 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Fills and sets the box; that is no choice.</summary>
         void Anzeigen()
         {
-            _anzeigen = true;
             _box.Items.Clear();
             _box.Items.AddRange(Properties.Items.ToArray());
             _box.SelectedIndex = _selectedIndex;
-            _anzeigen = false;
         }
     }
 
