@@ -301,8 +301,9 @@ namespace Dorrinex.App.Global.GadgetHosting
 
                     try
                     {
-                        // Deleting the broken file makes the retry below treat it as missing, so
-                        // LoadLayout(true) copies the standard layout. If the delete fails, the
+                        // Deleting the broken file makes the retry below treat it as missing, so it
+                        // copies the standard layout if tryCopyStandard allows it. A broken standard
+                        // layout is thus deleted once and not copied again. If the delete fails, the
                         // retry would hit the same broken file again, so the error is shown and
                         // loading stops.
                         File.Delete(fileName);
@@ -314,7 +315,7 @@ namespace Dorrinex.App.Global.GadgetHosting
                         return;
                     }
 
-                    LoadLayout(true);
+                    LoadLayout(tryCopyStandard);
 
                 }                               
             }
@@ -367,13 +368,13 @@ namespace Dorrinex.App.Global.GadgetHosting
         }
 
         /// <summary>
-        /// Fires on Enter and when the editor loses focus. The text is added as a new tab and then
-        /// cleared.
+        /// Fires on Enter and when the editor loses focus. Non-empty text is added as a new tab and
+        /// then cleared.
         /// </summary>
         private void repositoryItemNewPage_Validating(object sender, CancelEventArgs e)
         {
             TextEdit editor = sender as TextEdit;
-            if(editor != null)
+            if(editor != null && !string.IsNullOrEmpty(editor.Text))
             {
                 AddTabPage(editor.Text);
                 editor.Text = null;
@@ -488,6 +489,10 @@ namespace Dorrinex.App.Global.GadgetHosting
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                ApplicationFactory.Application.NumberChanged -= new EventHandler<ChangeEventArgs<int>>(Application_NumberChanged);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -56,6 +56,13 @@ namespace Dorrinex.Tests.Gadgets
                 using (var brett = new Brett()) {
                     Assert.Equal(File.ReadAllText(Path.Combine(standard, "Standard.layout.xml")), File.ReadAllText(brett.Layoutdatei));
                     Assert.Equal(1, brett.Gadgets.Single().BuildUps);
+                    File.WriteAllText(brett.Layoutdatei, "<kaputt");
+                }
+                // A broken standard is copied once, found broken too and dropped: the page opens empty.
+                File.WriteAllText(Path.Combine(standard, "Standard.layout.xml"), "<kaputt");
+                using (var brett = new Brett()) {
+                    Assert.Empty(brett.Gadgets);
+                    Assert.False(File.Exists(brett.Layoutdatei));
                 }
             }
             finally {
