@@ -13,7 +13,7 @@ namespace Dorrinex.Windows.DX
         {
             RepositoryItemComboBox repositoryItem = textItem.Edit as RepositoryItemComboBox;
             if (repositoryItem != null) {
-                if (repositoryItem.Items.Contains(textItem.EditValue.ToString())) {
+                if (textItem.EditValue != null && repositoryItem.Items.Contains(textItem.EditValue.ToString())) {
                     return true;
                 }
             }
