@@ -71,8 +71,8 @@ namespace Dorrinex.Windows.DX
                 {
                     var value = view.GetRowCellValue(e.RowHandle, column);
                     if (value == null) {
-                        // A null cell in any listed column leaves the row at its default height.
-                        return;
+                        // A null cell is skipped; the other listed columns still decide the height.
+                        continue;
                     }
                     var valueText = value.ToString();
                     var sizeF = gfx.MeasureString(valueText, view.Appearance.Row.Font, column.VisibleWidth);
