@@ -88,7 +88,7 @@ public class PreviewControlLocalizer : PreviewLocalizer
             PreviewStringId.MenuCmd_rtf_FileCaption => "Text Dokument",
             PreviewStringId.MenuCmd_GraphicFile_Caption => "Grafik",
             PreviewStringId.MenuCmd_CsvFileCaption => "CSV Dokument",
-            PreviewStringId.MenuCmd_MHT => "CSV Dokument",
+            PreviewStringId.MenuCmd_MHT => "MHT Dokument",
             PreviewStringId.MenuCmd_MhtFileCaption => "MHT Dokument",
             PreviewStringId.MenuCmd_MHT_Caption => "MHT Dokument",
             PreviewStringId.MenuCmd_XlsFileCaption => "Excel Dokument",
