@@ -39,6 +39,7 @@ namespace Dorrinex.Windows.DX
         private static void textExit_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             var objToDisplay = ((BaseEdit)sender).EditValue;
+            if (objToDisplay == null) return;
             string typeName = ((BaseEdit)sender).Text;
             // Nested windows open without an owner, titled with the displayed text.
             ShowObjectInPropertyGrid(objToDisplay, typeName);
