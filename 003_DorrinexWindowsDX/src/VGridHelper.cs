@@ -216,8 +216,8 @@ namespace Dorrinex.Windows.DX
 
       /// <summary>
       /// Rules are applied in order. A combo without entries becomes TextWithButton, and then any
-      /// read-only row becomes Text, or ReadOnlyDate if it was Date. A read-only DateTime row
-      /// therefore becomes plain Text.
+      /// read-only row becomes Text, or ReadOnlyDate if it was Date or ReadOnlyDate. A read-only
+      /// DateTime row therefore becomes plain Text.
       /// </summary>
       private static void PruefeEditorTyp(ref EditorType type, bool readOnly, IList<object> selectList)
       {
@@ -231,7 +231,7 @@ namespace Dorrinex.Windows.DX
 
          if (readOnly)
          {
-            if (type == EditorType.Date)
+            if (type == EditorType.Date || type == EditorType.ReadOnlyDate)
             {
                type = EditorType.ReadOnlyDate;
             }
@@ -254,12 +254,12 @@ namespace Dorrinex.Windows.DX
       }
 
       /// <summary>
-      /// Takes read-only from the existing properties. ReadOnly.Value throws if that nullable flag
-      /// has never been set.
+      /// Takes read-only from the existing properties. A flag that has never been set counts as
+      /// not read-only.
       /// </summary>
       public void SetRowProperties(object value, bool preventCustomEntries, IList<object> selectList, EditorType type, RowProperties properties, bool useSelectListEvent = false)
       {
-         properties.RowEdit = ErmittleEditor(type, properties.ReadOnly.Value, preventCustomEntries, selectList, useSelectListEvent);
+         properties.RowEdit = ErmittleEditor(type, properties.ReadOnly.GetValueOrDefault(), preventCustomEntries, selectList, useSelectListEvent);
          if (value != null && value.ToString() != string.Empty)
             properties.Value = value;
       }
