@@ -459,7 +459,7 @@ namespace Dorrinex.Windows.DX
                // A cell that does not exist counts as not read-only.
                if (!object.ReferenceEquals(properties, null))
                {
-                    result = properties.ReadOnly.Value;
+                    result = properties.ReadOnly.GetValueOrDefault();
                }
                return result;
           }
