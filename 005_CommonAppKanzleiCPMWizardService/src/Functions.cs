@@ -184,9 +184,9 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                     {
                         if (process.serviceAreaId == null) continue; // wenn kein Sachgebiet dann keine Auswahl möglich
 
-                        // The dictionary indexer throws KeyNotFoundException for a serviceAreaId
-                        // that is not in _sachgebieteGuids.
-                        if (showAllSachgebiete || sourceData.Sachgebiete.Contains(_sachgebieteGuids[process.serviceAreaId]))
+                        // A serviceAreaId that is not in _sachgebieteGuids matches only when every
+                        // template passes.
+                        if (showAllSachgebiete || (_sachgebieteGuids.TryGetValue(process.serviceAreaId, out Sachgebiet processSachgebiet) && sourceData.Sachgebiete.Contains(processSachgebiet)))
                         {
                             GetSachgebieteAusVorgaengen(serviceAgreement, out string sachgebiete, out List<Sachgebiet> sachgebieteEnums);
 
@@ -233,9 +233,9 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                 {
                     foreach (var process in serviceAgreement.processes)
                     {
-                        // The indexer throws for an unknown serviceAreaId, unlike the TryGetValue
-                        // in GetSachgebieteAusVorgaengen.
-                        if (process.serviceAreaId != null && sachgebiet == _sachgebieteGuids[process.serviceAreaId])
+                        // An unknown serviceAreaId is skipped, as with the TryGetValue in
+                        // GetSachgebieteAusVorgaengen.
+                        if (process.serviceAreaId != null && _sachgebieteGuids.TryGetValue(process.serviceAreaId, out Sachgebiet processSachgebiet) && sachgebiet == processSachgebiet)
                         {
                             if (process.serviceAreaDefault)
                             {

@@ -28,6 +28,8 @@ namespace Dorrinex.Tests.CPM
         private const string Gebiet = "\"serviceAreaId\":\"{0}\",\"serviceAreaName\":\"{1}\",\"serviceAreaDefault\":{2}";
         private const string Fibu = "17b742a9-04d2-4159-bfcd-a1b357ee0339";
         private const string Lohn = "39e3d9ef-9ade-482c-9d42-f29a6bd76219";
+        // A service area that this program does not know yet.
+        private const string Neu = "5e0b7a11-0c1d-4e2f-8a3b-4c5d6e7f8091";
 
         private readonly CpmPortal _portal;
         private readonly string _rconnect = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
@@ -42,6 +44,7 @@ namespace Dorrinex.Tests.CPM
             _adresse = $"http://127.0.0.1:{port}/";
 
             _portal = new CpmPortal(("{'token':'" + Token + "','clients':['" + Mandant + "','" + Mandant2 + "'],'serviceAgreementTemplates':[" +
+                Vorlage("t-g", "A Grundsteuer", "p-g", "b8b0c235-9e2f-48bd-b9f4-5b5ef59f6109", string.Format(Gebiet, Neu, "Neu", "true")) + "," +
                 Vorlage("t-a", "A Lohn", "p-a", "b8b0c235-9e2f-48bd-b9f4-5b5ef59f6109", string.Format(Gebiet, Lohn, "Lohn", "true")) + "," +
                 Vorlage("t-b", "B Fibu allgemein", "p-b", "827b80e8-b8d8-4052-be81-1bc64854e6a1", string.Format(Gebiet, Fibu, "Fibu", "false")) + "," +
                 Vorlage("t-c", "C Fibu Standard", "p-c", "827b80e8-b8d8-4052-be81-1bc64854e6a1", string.Format(Gebiet, Fibu, "Fibu", "true")) + "]," +
