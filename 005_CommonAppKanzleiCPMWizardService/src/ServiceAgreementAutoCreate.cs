@@ -163,6 +163,14 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                 return false;
             }
 
+            if (_serviceAgreementSourceData.Sachgebiete == null || _serviceAgreementSourceData.Sachgebiete.Count == 0)
+            {
+                ErrorReason = ErrorReasons.SachgebietFehlt;
+                ErrorText = "Es wurde kein Sachgebiet übergeben.";
+                Functions.Log(ErrorText);
+                return false;
+            }
+
             if (!GetDefaultServiceVorlageFromAll(_serviceAgreementSourceData.Sachgebiete[0], out _selectedTemplate, out var sats))
             {
                 return false;
