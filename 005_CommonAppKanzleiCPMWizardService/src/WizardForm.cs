@@ -181,6 +181,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements {
 		public System.Collections.Generic.List<WeldeVia.Definitions.IKalenderjahr> KalenderjahreToCreate {
 			set {
 				_kalenderjahreToCreate = value;
+				_framesCheck = new FramesCheck(_serviceAgreementSourceData.MandantNummer, _kalenderjahreToCreate, _wirtschaftsjahreToCreate);
 			}
 		}
 
@@ -189,6 +190,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements {
 			set
 			{
 				_wirtschaftsjahreToCreate = value;
+				_framesCheck = new FramesCheck(_serviceAgreementSourceData.MandantNummer, _kalenderjahreToCreate, _wirtschaftsjahreToCreate);
 			}
 		}
 		#endregion
@@ -558,6 +560,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements {
 				}
 
 				gridControlVorgaenge.ToolTipController = toolTipController1;
+				toolTipController1.GetActiveObjectInfo -= ToolTipController1_GetActiveObjectInfo;
 				toolTipController1.GetActiveObjectInfo += ToolTipController1_GetActiveObjectInfo;
 
 				if (!string.IsNullOrEmpty(_serviceAgreementSourceData.CaptionZusatzLieferterminKanzlei)) {
@@ -601,7 +604,9 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements {
 				gridViewVorgaenge.Columns[_colNameVorgang].GroupIndex = 1;
 				gridViewVorgaenge.ExpandAllGroups();
 
+				gridViewVorgaenge.CellValueChanging -= this.GridViewVorgaenge_CellValueChanging;
 				gridViewVorgaenge.CellValueChanging += this.GridViewVorgaenge_CellValueChanging;
+				gridViewVorgaenge.KeyDown -= this.GridViewVorgaenge_KeyDown;
 				gridViewVorgaenge.KeyDown += this.GridViewVorgaenge_KeyDown;
 			}
 		}
@@ -1265,11 +1270,12 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements {
 				//Bei der Stapelverarbeitung wurden die im ersten Wizardschritt ermittelten 
 				//Daten nicht befüllt. Frames und Vorgänge werden daher hier ermittelt.
 				_framesCheck = new FramesCheck(_serviceAgreementSourceData.MandantNummer, _kalenderjahreToCreate, _wirtschaftsjahreToCreate);
+				_mandantenDaten = null;
 				EnumsWizard.Buchungsperiode? bp = null;
 				bool buchungsperiodeExists;
 				bool wirtschaftsjahrExists;
 				var framesForSachgebiet = GetFramesForSachgebiet(out buchungsperiodeExists, out wirtschaftsjahrExists);
-				var fr1 = framesForSachgebiet.FirstOrDefault(f => f.Buchungsperiode != null);
+				var fr1 = framesForSachgebiet?.FirstOrDefault(f => f.Buchungsperiode != null);
 				if (fr1 != null) {
 					bp = fr1.Buchungsperiode;
 				}
