@@ -128,14 +128,17 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       }
 
       private DataSet mExecuteDataSet(string sSQLCommand) {
+         mConnect();
          var resultDataSet = _dataAccess.ExecuteDataset(sSQLCommand);
          return resultDataSet;
       }
       private object mExecuteScalar(string sSQLCommand) {
+         mConnect();
          var scalar = _dataAccess.ExecuteScalar(sSQLCommand);
          return scalar;
       }
       private DataSet mExecuteReaderDataSet(string sSQLCommand) {
+         mConnect();
          return _dataAccess.ExecuteDataset(sSQLCommand);
       }
       /// <summary>
@@ -540,6 +543,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             this.mDeletePlanungEntry("dataKM2MtlSummen", "Planungid", planungid);
             this.mDeletePlanungEntry("dataPlanung", "id", planungid);
             this.mDeletePlanungEntry("dataSTMMtlAuswertungen", "planungid", planungid);
+            this.mlPlanungID = 0;
          }
          return erg;
       }
@@ -2275,10 +2279,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private long mlSavePlanungKonsolidierungsKreisKostenAnteil(long kreisID, long idSachKosten, CPlanungKonsolidierungsKreisKostenKanzleiAnteil element, long typeKosten) {
          long lResult = 0;
          // SELECT @@IDENTITY in the same batch returns the new id. The number goes in through
-         // ToString, so its text depends on the current culture.
+         // ToString with the invariant culture.
          string command = "INSERT INTO dataPlanungKonsolidierungKostenAnteil (idSachkosten, idkons, kostenart, kanzid, Anteil) VALUES ("+
                           idSachKosten.ToString()+", "+kreisID.ToString() + ", " + typeKosten.ToString() + ", " + element.idKanzlei.ToString() +", "+
-                          element.Anteil.ToString() + "); SELECT @@IDENTITY;";
+                          element.Anteil.ToString(System.Globalization.CultureInfo.InvariantCulture) + "); SELECT @@IDENTITY;";
          var o = mExecuteScalar(command);
          if (o != null) {
             lResult = Convert.ToInt32(o);
@@ -2293,8 +2297,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                                                 sachkosten.idSTMKanzlei.ToString() +", "+
                                                 sachkosten.Nr.ToString() + ", '" +
                                                 XMLConnect.gsMaskSQL(sachkosten.Bezeichnung) + "', " +
-                                                sachkosten.Betrag.ToString() + ", " +
-                                                sachkosten.Betrag_VJ.ToString() + "); SELECT @@IDENTITY;";
+                                                sachkosten.Betrag.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " +
+                                                sachkosten.Betrag_VJ.ToString(System.Globalization.CultureInfo.InvariantCulture) + "); SELECT @@IDENTITY;";
          var o = mExecuteScalar(command);
          if (o != null) {
             lResult = Convert.ToInt32(o);

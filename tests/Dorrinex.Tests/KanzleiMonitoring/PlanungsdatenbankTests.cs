@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DevExpress.XtraEditors;
 using Dorrinex.Business.Kanzlei.KanzleiMonitoring;
@@ -82,6 +83,37 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             Assert.True(db.gbPlanungDelete(7, "Plan A", 2024));
             Assert.False(XMLConnect.gbReadXMLDataTable(Path.Combine(_ordner, "km.vdb5"), gelesen, "settings.xml", "Plan A", 2024, true, 7));
             Assert.False(Oeffnen().gbPlanungDelete(7, "Plan A", 2024));
+
+            // The same connection, once dropped, saves the deleted plan anew and lists it.
+            db.SetXMLString(7, "Plan A", 2024, "settings.xml", xml.ToString());
+            db.gDisconnect();
+            liste.Clear();
+            db.gListPlanungen(liste, 7);
+            Assert.Equal(1, liste.Rows.Count);
+            Assert.True(XMLConnect.gbReadXMLDataTable(Path.Combine(_ordner, "km.vdb5"), gelesen, "settings.xml", "Plan A", 2024, true, 7));
+        }
+
+        [Fact]
+        public void Kosten_eines_Konsolidierungskreises_werden_mit_Nachkommastellen_gespeichert()
+        {
+            CultureInfo vorher = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                DBConnect db = Oeffnen();
+                var kreis = new CPlanungKonsolidierungsKreis(0, 2024, "Nord");
+                var miete = new CPlanungKonsolidierungsKreisKosten(0, 0, 4100, "Miete", 0, "", 1234.5, 1000.25);
+                miete.Anteile.Add(new CPlanungKonsolidierungsKreisKostenKanzleiAnteil(0, 7, 0.25));
+                kreis.SachKosten.Add(miete);
+
+                CPlanungKonsolidierungsKreisKosten gelesen = db.gLoadPlanungKonsolidierungsKreis(db.glSavePlanungKonsolidierungsKreis(kreis)).SachKosten.Single();
+
+                Assert.Equal((1234.5, 1000.25, 0.25), (gelesen.Betrag, gelesen.Betrag_VJ, gelesen.Anteile.Single().Anteil));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = vorher;
+            }
         }
 
         [Fact]
