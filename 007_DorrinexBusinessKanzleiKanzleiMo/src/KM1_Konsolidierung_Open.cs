@@ -166,6 +166,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                         if (Convert.ToString(dr.ItemArray[1]) == sName)
                         {
                             bAlreadyExists = true;
+                            plIdKonsolidierung = Convert.ToInt32(dr.ItemArray[2]);
                             break;
                         }
                     }

@@ -129,6 +129,16 @@ namespace Dorrinex.Tests.KanzleiMonitoring
             });
             Klicke(maske, "barButtonItemOpen");
             Assert.Empty(XMLConnect.GetKM1Konsolidierungen("", false));
+
+            // Saved under the name of another entry while "Nord" is focused, "Süd" is overwritten and "Nord" stays.
+            foreach (string name in new[] { "Nord", "Süd" }) {
+                Antworte("Konsolidierung speichern", f => { Feld<Control>(f, "txtName").Text = name; Feld<Button>(f, "cmdOK").PerformClick(); });
+                Klicke(maske, "barButtonItemSave");
+            }
+            Antworte("? Speichern", Ja);
+            Antworte("Konsolidierung speichern", f => { Waehle(f); Feld<Control>(f, "txtName").Text = "Süd"; Feld<Button>(f, "cmdOK").PerformClick(); });
+            Klicke(maske, "barButtonItemSave");
+            Assert.Equal(new[] { "Nord", "Süd" }, XMLConnect.GetKM1Konsolidierungen("", false).Values.OrderBy(n => n));
             Assert.Empty(_meldungen);
         }
 
