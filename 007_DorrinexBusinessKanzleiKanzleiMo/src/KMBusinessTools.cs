@@ -258,6 +258,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             int num = 7;
             dSonstiges.Clear();
             int num2 = 0;
+            int num6 = 0;
             foreach (KaMonKonsolidierungSelected item in aoKonsolidierungSelected)
             {
                 DataTable dataTable = adtKonsolidierungSubtables[num2];
@@ -296,11 +297,11 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     if (sSonstiges.Length > 0)
                     {
                         // For amount rows, "other" is the sum of the office's remaining value
-                        // cells from index num+2 onward, stepping over the unit columns. Each sum
+                        // cells from index num onward, stepping over the unit columns. Each sum
                         // is also returned in dSonstiges for the later ratio rows.
                         if (!bProzent)
                         {
-                            num3 = num + 2;
+                            num3 = num;
                             decimal num5 = 0m;
                             while (num3 < dataTable.Columns.Count)
                             {
@@ -335,7 +336,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     {
                         dataRow2[i] = array[i];
                     }
-                    oOutputDataSet.Rows.InsertAt(dataRow2, lParentRowIndex + 1 + num2);
+                    oOutputDataSet.Rows.InsertAt(dataRow2, lParentRowIndex + 1 + num6);
+                    num6++;
+                }
+                else
+                {
+                    dSonstiges.Add(0m);
                 }
                 num2++;
             }
@@ -806,6 +812,17 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             // Duplicate names must be made unique here because each name becomes a DataTable
             // column name, and duplicate column names throw.
             mDoppelteNamenLoeschen(dataTable);
+            if (list.Count > 0)
+            {
+                asGroupNamesToHide.Clear();
+                foreach (DataRow rowHide in dataTable.Rows)
+                {
+                    if (list.Contains(Convert.ToInt32(rowHide["Id"].ToString())))
+                    {
+                        asGroupNamesToHide.Add(rowHide["Auswertungsgruppen_Bezeichnung"].ToString());
+                    }
+                }
+            }
             int num6 = 1;
             int num7 = 0;
             if (dataTable != null && dataTable3 != null)
@@ -1156,7 +1173,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                         array11[5] = 0m;
                     }
                 }
-                else if (array11[2] > decimal.Zero)
+                else if (array11[0] > decimal.Zero)
                 {
                     array11[3] = array11[2] / array11[0] * 100m;
                 }
