@@ -237,8 +237,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
         /// <summary>
         /// When the year changes, employees whose entry and exit years no longer enclose the new
-        /// year are removed first. The checks use the old year, because the field is assigned only
-        /// after removal.
+        /// year are removed first. The checks use the new year, because the field is assigned
+        /// before removal.
         /// </summary>
         public int plKP01_103_Planjahr
         {
@@ -250,6 +250,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             {
                 if (this.mlKP01_103_Planjahr != value)
                 {
+                    this.mlKP01_103_Planjahr = value;
                     List<long> alRemove = new List<long>();
                     foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.maoSTMMA)
                     {
