@@ -449,8 +449,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 						mbWochenStundenDetailsRead = true;
 					}
 				}
-				// Zero weekly hours fall back to the firm's default. dZw is read before the detail
-				// scan above, so a value found in that scan is returned only from the next call.
+				// Zero weekly hours fall back to the firm's default. dZw is read again after the
+				// detail scan above, so a value found in that scan is returned at once.
+				dZw = mdKP12_105_WochenStunden;
 				if(dZw == decimal.Zero && poParent != null)
 				{
 					dZw = poParent.pdKP01_202_WochenStunden;
@@ -931,7 +932,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 			{
 				decimal dZwErgebnis =
 					pdKP14_105_Brutto_Gesamt_Monat + pdKP14_106_AG_Kosten_Monat +
-					mdGetPKZeitraum(paoKP14_107_SonstigeNettoZahlungen_Monat, pdtKP12_101_Planung_Beginn, pdtKP12_102_Planung_Ende, pdKP12_103_Monate, pdKP14_107_SonstigeNettoZahlungen_Monat, false);
+					mdGetPKZeitraum(paoKP14_107_SonstigeNettoZahlungen_Monat, pdtKP12_101_Planung_Beginn, pdtKP12_102_Planung_Ende, pdKP12_103_Monate, pdKP14_107_SonstigeNettoZahlungen_Monat, true);
 				return dZwErgebnis;
 			}
 		}
