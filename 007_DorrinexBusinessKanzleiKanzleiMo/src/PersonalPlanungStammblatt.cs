@@ -162,7 +162,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 			#region Arbeitgeberanteil zu den Bruttolöhnen und -gehältern
 			// An activity type outside the three cases, including the 0 returned for an unknown
 			// name, falls back to the employee rate.
-			switch (mlGetTaetigkeitTyp (msTaetigkeit))
+			switch (mlTaetigkeitTyp = mlGetTaetigkeitTyp (msTaetigkeit))
 			{
 				#region Kanzleinhaber
 				case (int)eTaetigkeit.Kanzleiinhaber:
