@@ -178,9 +178,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
         /// <summary>
         /// Exports every saved plan found in the plan directory into xData; showprogress controls
-        /// whether a status popup is shown.
+        /// whether a status popup is shown. Returns true when the user aborted the export.
         /// </summary>
-        public static void ExportPlanungen(bool b10it, System.Windows.Forms.IWin32Window owner, bool showprogress, List<MitarbeiterPlandaten> xData)
+        public static bool ExportPlanungen(bool b10it, System.Windows.Forms.IWin32Window owner, bool showprogress, List<MitarbeiterPlandaten> xData)
         {
             int indexProgressPlanung = 1;
 
@@ -247,6 +247,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
             if (_status != null)
                 _status.Hide();
+            return canceled;
         }
 
         /// <summary>
@@ -268,7 +269,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             {
                 showResult = true;
 
-                ExportPlanungen(b10it, owner, true, xData);
+                if (ExportPlanungen(b10it, owner, true, xData))
+                    showResult = false;
             }
             else
             {
@@ -289,9 +291,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     string sBendbankdatei = frm.psDBFileName;
                     int iOpened = frm.plOpened;
 
-                    // A cancellation during the single-plan export still reaches the save below
-                    // with the records gathered so far.
+                    // A cancellation during the single-plan export skips the save below.
                     exportPlanung(b10it, xData, _status, indexProgressPlanung, _planId, iPlanjahr, sNamePlanung, lKanzID, sBendbankdatei, iOpened, ref canceled);
+                    if (canceled)
+                        showResult = false;
                 }
 
             }
@@ -302,8 +305,6 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 string sOutput = "";
                 string sTitle = "SDN-Export";
 
-                // The success message counts every record in xData, including those from a
-                // cancelled run.
                 if (SaveData(xData, out sMessage))
                 {
                     sOutput = "Es wurden " + xData.Count.ToString() + " Datensätze erfolgreich gespeichert.";
