@@ -115,10 +115,10 @@ namespace WeldeVia.Definitions
                         }
 
                         // Ordinal tokens fall through to the street-first parsing below, which
-                        // then takes the first digit run as the number.
+                        // then takes the first digit run after the ordinal as the number.
                         if (strHausNr1 == "1st" || strHausNr1 == "2nd" || strHausNr1 == "3rd" || (strHausNr1.Length > 2 && Char.IsDigit(strHausNr1[strHausNr1.Length - 3]) && strHausNr1.EndsWith("th")))
                         {
-                            i++;
+                            i = strHausNr1.Length;
                         }
                         else
                         {
@@ -139,7 +139,6 @@ namespace WeldeVia.Definitions
                         }
                     }
 
-                    i = 0;
                     // Skips to the first digit; if there is none, i equals the length and number
                     // and suffix stay empty.
                     for (; i < strStasse1.Length && !Char.IsDigit(strStasse1[i]); i++)
@@ -149,8 +148,8 @@ namespace WeldeVia.Definitions
                     string str = strStasseHausNr.Substring(i);
                     for (; j1 < str.Length && Char.IsDigit(str[j1]); j1++)
                     { }
-                    // With i == 0 the whole string is the street, which covers the ordinal case
-                    // where the string starts with a digit.
+                    // With i == 0 the whole string is the street; an ordinal prefix stays part of
+                    // the street.
                     strStrasse = (i == 0 ? strStasseHausNr : (strStasseHausNr.Substring(0, i))).Trim();
                     strHausNr = str.Substring(0, j1).Trim();
                     // Everything after the digit run is the suffix, including text such as "-14"

@@ -9,7 +9,7 @@ namespace Dorrinex.Tests.WeldeVia
         [InlineData("Hauptstr. 12 a", "Hauptstr.", "12", "a")]
         [InlineData("Hauptstr. 12-14", "Hauptstr.", "12", "-14")]
         [InlineData("12a Main St", "Main St", "12", "a")]
-        [InlineData("5th Avenue 10", "5th Avenue 10", "5", "th Avenue 10")]
+        [InlineData("5th Avenue 10", "5th Avenue", "10", "")]
         [InlineData("Am Markt", "Am Markt", "", "")]
         public void SplitStrasseHausnummer_trennt_Strasse_Nummer_und_Zusatz(string eingabe, string strasse, string nummer, string zusatz)
         {
