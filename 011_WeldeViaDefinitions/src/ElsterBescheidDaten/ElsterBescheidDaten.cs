@@ -239,10 +239,9 @@ namespace WeldeVia.Definitions.ElsterBescheidDaten
                                 Datum = DateTime.ParseExact(buffer, "ddMMyyyy", new CultureInfo("de-DE"))
                             });
                         }
-                        // A date field that is not in _nonValueFields also reaches the else
-                        // branch, where double.Parse runs on the date digits. Such fields end up
-                        // stored both as a date and as a number.
-                        if (_nonValueFields.Contains(id))
+                        // A date field is stored only as a date; other fields go to the
+                        // non-value or numeric branches below.
+                        else if (_nonValueFields.Contains(id))
                         {
                             elsterBescheid.ElsterBescheidItems.Add(new ElsterBescheidOther() { Id = id, Buffer = buffer });
                         }

@@ -50,6 +50,7 @@ namespace Dorrinex.Tests.WeldeVia
             Assert.Equal(new DateTime(2024, 3, 15), bescheid.BescheidDatum);
             Assert.Equal("Vorbehalt der Nachprüfung" + Environment.NewLine + "Berichtigung", bescheid.BescheidStatus);
             Assert.Equal(-123.45, bescheid.ElsterBescheidWerte.Single(w => w.Id == "0100000001").Value, 6);
+            Assert.Equal(new[] { "0100000001" }, bescheid.ElsterBescheidWerte.Select(w => w.Id));
             Assert.Equal(123, bescheid.MandantId);
             Assert.Equal("Muster", bescheid.MandantName);
             Assert.Equal("Erster Teil zweiter Teil", bescheid.ErläuterungsTexte.Single().Text);
