@@ -129,13 +129,11 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
 
       private DataSet mExecuteDataSet(string sSQLCommand) {
          mConnect();
-         var resultDataSet = _dataAccess.ExecuteDataset(sSQLCommand);
-         return resultDataSet;
+         return _dataAccess.ExecuteDataset(sSQLCommand);
       }
       private object mExecuteScalar(string sSQLCommand) {
          mConnect();
-         var scalar = _dataAccess.ExecuteScalar(sSQLCommand);
-         return scalar;
+         return _dataAccess.ExecuteScalar(sSQLCommand);
       }
       private DataSet mExecuteReaderDataSet(string sSQLCommand) {
          mConnect();
@@ -184,10 +182,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          if (erg != null) {
             string command = "Update status Set " + values.gsGetValueSQLUpdate() +
                              " where status.name like '" + XMLConnect.gsMaskSQL(name) + "';";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          } else {
             string command = "Insert Into status " + values.gsGetValueSQLInsert() + ";";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
 
@@ -286,10 +284,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          if (erg != null) {
             string command = "Update status Set " + values.gsGetValueSQLUpdate() +
                              " where status.name like '" + XMLConnect.gsMaskSQL("kanzNr") + "';";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          } else {
             string command = "Insert Into status " + values.gsGetValueSQLInsert() + ";";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
       #endregion Member
@@ -317,7 +315,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                if (lCount > 256) {
                   string myCommand = sSQLCommandToExecute;
                   myCommand = myCommand.Replace(DBConnect.msINVALUES_PLACEHOLDER, sSet);
-                  var result = mExecuteScalar(myCommand);
+                  mExecuteScalar(myCommand);
                   sSet = "";
                   lCount = 0;
                }
@@ -325,7 +323,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          }
          // Runs the remaining partial batch. An empty list runs nothing.
          if (sSQLCommandToExecute.Length > 0 && sSet.Length > 0) {
-            var lastResult = mExecuteScalar(sSQLCommandToExecute.Replace(DBConnect.msINVALUES_PLACEHOLDER, sSet));
+            mExecuteScalar(sSQLCommandToExecute.Replace(DBConnect.msINVALUES_PLACEHOLDER, sSet));
             sSet = "";
          }
          return sSet;
@@ -353,10 +351,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          if (erg != null) {
             string command = "Update status Set " + values.gsGetValueSQLUpdate() +
                              " where status.name like '" + XMLConnect.gsMaskSQL(sValueName) + "';";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          } else {
             string command = "Insert Into status " + values.gsGetValueSQLInsert() + ";";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
       private string msGetStateValue(string sValueName) {
@@ -442,10 +440,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             string command = "Update dataXML Set " + values.gsGetValueSQLUpdate() +
                              " Where Planungid = " + planungID.ToString() + " AND kanzid = " + kanzID.ToString() +
                              " AND name = '" + XMLConnect.gsMaskSQL(dataName) + "';";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          } else {
             string command = "Insert Into dataXML " + values.gsGetValueSQLInsert() + ";";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
       private void mDeleteXMLString(long kanzid, string namePlanung, int planjahr, string dataName) {
@@ -512,16 +510,16 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          if (planungid != 0) {
             string command = "Update dataPlanung Set " + values.gsGetValueSQLUpdate() + " where id = " +
                              planungid.ToString() + "; ";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          } else {
             string command = "Insert Into dataPlanung " + values.gsGetValueSQLInsert() + ";";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
       private void mDeletePlanungEntry(string sTableName, string sFieldName, long lPlanungID) {
          string command = "Delete From " + sTableName + " where " + sFieldName + " = " +
                           lPlanungID.ToString() + "; ";
-         var resultDataSet = mExecuteDataSet(command);
+         mExecuteDataSet(command);
       }
       /// <summary>
       /// Removes rows in the dependent tables before the plan row itself. Returns false, and
@@ -607,7 +605,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             values.gAddValue("Zustand", (int)eStatus);
             string command = "Update dataPlanung Set " + values.gsGetValueSQLUpdate() + " where id = " +
                              planungid.ToString() + "; ";
-            var resultDataSet = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
 
@@ -682,7 +680,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mplanungSaveSTMData(long kanzid, string namePlanung, int planjahr, KaMonDataSet.Plan_MA_STMDataTable oData) {
          long lPlanungID = this.mlPlanungGetID(kanzid, namePlanung, planjahr, true);
          if (lPlanungID != 0) {
-            var o = mExecuteScalar("Delete From dataSTM where dataSTM.Planungid = " + lPlanungID.ToString() + ";");
+            mExecuteScalar("Delete From dataSTM where dataSTM.Planungid = " + lPlanungID.ToString() + ";");
             long lCount = 0;
             string sCommand = "";
 
@@ -742,14 +740,14 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                // Statements are sent in batches of sMaxSQLCount, 20 by default. For example, 45
                // rows make three calls, with 20, 20 and 5 inserts.
                if (iCommandCount == iMaxCount) {
-                  var resultDataSet = mExecuteScalar(sCommand);
+                  mExecuteScalar(sCommand);
                   sCommand = "";
                   iCommandCount = 0;
                }
             }
             // Sends the final partial batch. An empty table sends nothing after the delete.
             if (sCommand.Length > 0) {
-               var resultDataSet = mExecuteScalar(sCommand);
+               mExecuteScalar(sCommand);
             }
          }
       }
@@ -799,7 +797,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mplanungSaveSTMData2(long kanzid, string namePlanung, int planjahr, KaMonDataSet.plan_ma_stammdatenDataTable oData) {
          long lPlanungID = this.mlPlanungGetID(kanzid, namePlanung, planjahr, true);
          if (lPlanungID != 0) {
-            var o = mExecuteScalar("Delete From dataSTMZusatz where dataSTMZusatz.Planungid = " + lPlanungID.ToString() + ";");
+            mExecuteScalar("Delete From dataSTMZusatz where dataSTMZusatz.Planungid = " + lPlanungID.ToString() + ";");
             long lCount = 0;
 
             foreach (KaMonDataSet.plan_ma_stammdatenRow row in oData) {
@@ -826,10 +824,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                if (lNewID != 0) {
                   string command = "Update dataSTMZusatz Set " + values.gsGetValueSQLUpdate() + " where id = " +
                                    lNewID.ToString() + "; ";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                } else {
                   string command = "Insert Into dataSTMZusatz" + values.gsGetValueSQLInsert() + ";";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                }
             }
          }
@@ -871,7 +869,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mplanungSaveSTMDataZahlungen(long kanzid, string namePlanung, int planjahr, KaMonDataSet.Plan_MA_STM_ZahlungenDataTable oData) {
          long lPlanungID = this.mlPlanungGetID(kanzid, namePlanung, planjahr, true);
          if (lPlanungID != 0) {
-            var o = mExecuteScalar("Delete From dataSTMZahlungen where dataSTMZahlungen.Planungid = " + lPlanungID.ToString() + ";");
+            mExecuteScalar("Delete From dataSTMZahlungen where dataSTMZahlungen.Planungid = " + lPlanungID.ToString() + ";");
             long lCount = 0;
 
             foreach (KaMonDataSet.Plan_MA_STM_ZahlungenRow row in oData) {
@@ -890,10 +888,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                if (lNewID != 0) {
                   string command = "Update dataSTMZahlungen Set " + values.gsGetValueSQLUpdate() + " where id = " +
                                    lNewID.ToString() + "; ";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                } else {
                   string command = "Insert Into dataSTMZahlungen" + values.gsGetValueSQLInsert() + ";";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                }
             }
          }
@@ -939,13 +937,13 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             }
             if (!bFound) {
                command = "Delete From dataSTMWochenstunden Where kanzid=" + kanzid.ToString() + " AND persNr=" + row.PersNr.ToString() + ";";
-               var resultDataSet = mExecuteDataSet(command);
+               mExecuteDataSet(command);
                aiProtokoll.Add(row.PersNr);
 
                command = "Delete From dataSTMWochenstunden2 Where kanzid=" + kanzid.ToString() + " AND planungid=" + planungID.ToString() + " AND persNr=" + row.PersNr.ToString() + ";";
-               resultDataSet = mExecuteDataSet(command);
+               mExecuteDataSet(command);
                command = "Delete From dataSTMMtlAuswertungen Where kanzid=" + kanzid.ToString() + " AND persNr=" + row.PersNr.ToString() + ";";
-               resultDataSet = mExecuteDataSet(command);
+               mExecuteDataSet(command);
                aiProtokoll.Add(row.PersNr);
             }
 
@@ -964,7 +962,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             values.gAddValue("cSo", row.StundenSo);
 
             command = "Insert Into dataSTMWochenstunden" + values.gsGetValueSQLInsert() + ";";
-            var resultDataSetLast = mExecuteDataSet(command);
+            mExecuteDataSet(command);
          }
       }
       /// <summary>
@@ -976,7 +974,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
 
          string command = "Update dataSTM Set " + values.gsGetValueSQLUpdate() + " where Planungid = " +
                                    planungID.ToString() + " AND persNr = " + persNr.ToString() + "; ";
-         var resultDataSet = mExecuteDataSet(command);
+         mExecuteDataSet(command);
          return true;
       }
       /// <summary>
@@ -1059,7 +1057,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          values.gAddValue("IstKostenVJ", 0);
 
          string command = "Insert Into dataSTM" + values.gsGetValueSQLInsert() + ";";
-         var resultDataSet = mExecuteDataSet(command);
+         mExecuteDataSet(command);
       }
 
       /// <summary>
@@ -1299,21 +1297,21 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                           " AND dataSTMWochenstunden2.persNr = " + lPersNr.ToString() +
                           " AND dataSTMWochenstunden2.Monat = " + lMonat.ToString() +
                           " AND dataSTMWochenstunden2.Jahr = " + lJahr.ToString() + ";";
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       private void mSTMWochenstunden2DeleteJahr(long kanzid, long planungID, long lPersNr, int lJahr) {
          string command = "Delete From dataSTMWochenstunden2 where dataSTMWochenstunden2.kanzid = " + kanzid.ToString() +
                           " AND dataSTMWochenstunden2.planungid = " + planungID.ToString() +
                           " AND dataSTMWochenstunden2.persNr = " + lPersNr.ToString() +
                           " AND dataSTMWochenstunden2.Jahr = " + lJahr.ToString() + ";";
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       private void mSTMMtlAuswertungenDeleteJahr(long kanzid, long planungID, long lPersNr, int lJahr) {
          string command = "Delete From dataSTMMtlAuswertungen where dataSTMMtlAuswertungen.kanzid = " + kanzid.ToString() +
                           " AND dataSTMMtlAuswertungen.planungid = " + planungID.ToString() +
                           " AND dataSTMMtlAuswertungen.persNr = " + lPersNr.ToString() +
                           " AND dataSTMMtlAuswertungen.Jahr = " + lJahr.ToString() + ";";
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       /// <summary>
       /// Like mSaveSTMWochenstunden2, this returns the statement without running it.
@@ -1491,12 +1489,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                           " AND dataSTMWochenstunden2.planungid = " + planungID.ToString() +
                           " AND dataSTMWochenstunden2.ZeitraumVon >= '" + sZeitraumVon +
                           "' AND dataSTMWochenstunden2.ZeitraumBis <= '" + sZeitraumBis + "';";
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
          command = "Delete From dataSTMMtlAuswertungen where dataSTMMtlAuswertungen.kanzid = " + kanzid.ToString() +
                    " AND dataSTMMtlAuswertungen.planungid = " + planungID.ToString() +
                    " AND dataSTMMtlAuswertungen.ZeitraumVon >= '" + sZeitraumVon +
                    "' AND dataSTMMtlAuswertungen.ZeitraumBis <= '" + sZeitraumBis + "';";
-         o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
 
       /// <summary>
@@ -1538,7 +1536,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mplanungSaveUmsatzbereiche(long kanzid, string namePlanung, int planjahr, KaMonDataSet.Plan_UmsatzbereichDataTable oData) {
          long lPlanungID = this.mlPlanungGetID(kanzid, namePlanung, planjahr, true);
          if (lPlanungID != 0) {
-            var o = mExecuteScalar("Delete From dataUmsatzbereiche where dataUmsatzbereiche.Planungid = " + lPlanungID.ToString() + ";");
+            mExecuteScalar("Delete From dataUmsatzbereiche where dataUmsatzbereiche.Planungid = " + lPlanungID.ToString() + ";");
             long lCount = 0;
 
             foreach (KaMonDataSet.Plan_UmsatzbereichRow row in oData) {
@@ -1559,10 +1557,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
 
                if (lNewID != 0) {
                   string command = "Update dataUmsatzbereiche Set " + values.gsGetValueSQLUpdate() + " where id = " + lNewID.ToString() + "; ";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                } else {
                   string command = "Insert Into dataUmsatzbereiche" + values.gsGetValueSQLInsert() + ";";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                }
             }
          }
@@ -1602,7 +1600,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mplanungSaveErgplanung(long kanzid, string namePlanung, int planjahr, KaMonDataSet.ErgebnisplanungDataTable oData) {
          long lPlanungID = this.mlPlanungGetID(kanzid, namePlanung, planjahr, true);
          if (lPlanungID != 0) {
-            var o = mExecuteScalar("Delete From dataErgPlanung where dataErgPlanung.Planungid = " + lPlanungID.ToString() + ";");
+            mExecuteScalar("Delete From dataErgPlanung where dataErgPlanung.Planungid = " + lPlanungID.ToString() + ";");
             long lCount = 0;
 
             foreach (KaMonDataSet.ErgebnisplanungRow row in oData) {
@@ -1622,10 +1620,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                if (lNewID != 0) {
                   string command = "Update dataErgPlanung Set " + values.gsGetValueSQLUpdate() + " where id = " +
                                    lNewID.ToString() + "; ";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                } else {
                   string command = "Insert Into dataErgPlanung" + values.gsGetValueSQLInsert() + ";";
-                  var resultDataSet = mExecuteDataSet(command);
+                  mExecuteDataSet(command);
                }
             }
          }
@@ -1663,7 +1661,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mSaveTaetigkeiten(long kanzid, string namePlanung, int planjahr, KaMonDataSet.Taetigkeiten_ListeDataTable oData) {
          long lPlanungID = this.mlPlanungGetID(kanzid, namePlanung, planjahr, false);
          if (lPlanungID != 0) {
-            var o = mExecuteScalar("Delete From dataTaetigkeiten where dataTaetigkeiten.Planungid = " + lPlanungID.ToString() + ";");
+            mExecuteScalar("Delete From dataTaetigkeiten where dataTaetigkeiten.Planungid = " + lPlanungID.ToString() + ";");
 
             foreach (KaMonDataSet.Taetigkeiten_ListeRow row in oData) {
                var values = new DBValuesList();
@@ -1672,7 +1670,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                values.gAddValue("Typ", row.Typ);
 
                string command = "Insert Into dataTaetigkeiten" + values.gsGetValueSQLInsert() + ";";
-               var resultDataSet = mExecuteDataSet(command);
+               mExecuteDataSet(command);
             }
          }
       }
@@ -1937,7 +1935,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mChangeKanzNr(string sTabelle, string sFeld, long kanzNrOld, long kanzNrNew) {
          string command = "Update " + sTabelle + " Set " + sTabelle + "." + sFeld + " = " + kanzNrNew.ToString() +
                              " where " + sTabelle + "." + sFeld + " = " + kanzNrOld.ToString() + ";";
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       /// <summary>
       /// New tables with a kanzid column must be added here, or a copied database keeps the old
@@ -1984,7 +1982,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
 
       private void mSaveAusgeblendeteAngelegenheiten(long lKanzID, Dictionary<string, CAngelegenheitenProperties> aoAngelegenheiten) {
          string command = "Delete From dataAng_Ausgeblendet Where kanzid=" + lKanzID.ToString() + ";";
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
          foreach (KeyValuePair<string, CAngelegenheitenProperties> entry in aoAngelegenheiten) {
             var values = new DBValuesList();
             values.gAddValue("kanzid", lKanzID);
@@ -1992,7 +1990,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             values.gAddValue("ang_nr", entry.Value.plAngelegenheitNr);
 
             command = "Insert Into dataAng_Ausgeblendet " + values.gsGetValueSQLInsert() + ";";
-            o1 = mExecuteScalar(command);
+            mExecuteScalar(command);
          }
       }
 
@@ -2020,10 +2018,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mClearDataZeitraum(long lKanzID, DateTime dtZeitraumVon, DateTime dtZeitraumBis) {
          string command = "Delete From dataUmsaetzeZeitraum Where kanzid=" + lKanzID.ToString() + " AND ZeitraumVon='" + XMLConnect.gsMaskSQL(dtZeitraumVon.ToString()) +
                                                                                          "' AND ZeitraumBis='" + XMLConnect.gsMaskSQL(dtZeitraumBis.ToString()) + "';";
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
          command = "Delete From dataMitarbeiterProperties Where kanzid=" + lKanzID.ToString() + " AND ZeitraumVon='" + XMLConnect.gsMaskSQL(dtZeitraumVon.ToString()) +
                                                                                         "' AND ZeitraumBis='" + XMLConnect.gsMaskSQL(dtZeitraumBis.ToString()) + "';";
-         var o2 = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       /// <summary>
       /// Appends rows only. gSaveZeitraumData clears the period first so that saving twice does not
@@ -2046,7 +2044,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             values.gAddValue("Type", lType);
 
             string command = "Insert Into dataUmsaetzeZeitraum " + values.gsGetValueSQLInsert() + ";";
-            var o = mExecuteScalar(command);
+            mExecuteScalar(command);
          }
       }
       private void mSaveZeitraumDataMitarbeiter(long lKanzID,
@@ -2067,7 +2065,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             values.gAddValue("KostenVerrech", entry.KostenVerrechnet);
 
             string command = "Insert Into dataMitarbeiterProperties " + values.gsGetValueSQLInsert() + ";";
-            var o = mExecuteScalar(command);
+            mExecuteScalar(command);
          }
       }
       /// <summary>
@@ -2237,7 +2235,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       /// </summary>
       private void mSaveUmsatzartenDetails(long lKanzID, List<AuftragsArtAuswahl> aoAArten) {
          string command = "Delete From dataUmsatzArt_Details Where kanzid=" + lKanzID.ToString() + ";";
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
 
          int iCount = 0;
          foreach (AuftragsArtAuswahl NArt in aoAArten) {
@@ -2247,7 +2245,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             values.gAddValue("listIndex", iCount);
 
             command = "Insert Into dataUmsatzArt_Details " + values.gsGetValueSQLInsert() + ";";
-            o1 = mExecuteScalar(command);
+            mExecuteScalar(command);
             iCount++;
          }
       }
@@ -2257,7 +2255,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
 
       private void mDeletePlanungKonsolidierungsKreisElementes(long kreisID) {
          string command = "Delete From dataPlanungKonsolidierungElement Where idkons=" + kreisID.ToString() + ";";
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       private void mDeletePlanungSachkostenAnteile(long kreisID) {
          mDeletePlanungSachkostenAnteile(kreisID, 0);
@@ -2272,9 +2270,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
             masterCommand = " AND kostenart=" + typeKosten.ToString();
          }
          string command = "Delete From dataPlanungKonsolidierungKosten Where idkons=" + kreisID.ToString() + masterCommand + ";";
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
          command = "Delete From dataPlanungKonsolidierungKostenAnteil Where idkons=" + kreisID.ToString() + masterCommand + ";";
-         o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
       private long mlSavePlanungKonsolidierungsKreisKostenAnteil(long kreisID, long idSachKosten, CPlanungKonsolidierungsKreisKostenKanzleiAnteil element, long typeKosten) {
          long lResult = 0;
@@ -2461,7 +2459,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       private void mDeletePlanungKonsolidierung(long id) {
          string command = "";
          command = "Delete From dataPlanungKonsolidierung Where id=" + id.ToString() + ";";
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
          this.mDeletePlanungKonsolidierungsKreisElementes(id);
          this.mDeletePlanungSachkostenAnteile(id);
       }
@@ -2488,13 +2486,13 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
          }
       
 
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
 
          if (_id == 0) {
             _id = this.getKM1KonsolidierungID(_name);
          } else {
             command = "Delete From dataKM1KonsolidierungKanzlei Where idKons=" + _id.ToString() + ";";
-            o1 = mExecuteScalar(command);
+            mExecuteScalar(command);
          }
 
          if (_id != 0 && _kanzIDs != null) {
@@ -2506,7 +2504,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                values.gAddValue("idKanzlei", val);
 
                command = "Insert Into dataKM1KonsolidierungKanzlei " + values.gsGetValueSQLInsert() + ";";
-               o1 = mExecuteScalar(command);
+               mExecuteScalar(command);
             }
          }
       }
@@ -2530,10 +2528,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
 
       private void deleteKM1Konsolidierung(int _id) {
          string command = "Delete From dataKM1KonsolidierungKanzlei Where idKons=" + _id.ToString();
-         var o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
 
          command = "Delete From dataKM1Konsolidierung Where id=" + _id.ToString();
-         o1 = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
 
       private int getKM1KonsolidierungID(string _name) {
@@ -2641,7 +2639,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                                           decimal WochenStunden, decimal Arbeitstage, decimal BezahlteStunden, decimal AnwesenheitsStunden, bool bInsert) {
          string command = this.mSaveSTMWochenstunden2(kanzid, planungID, lPersNr, ZeitraumVon, ZeitraumBis, lMonat, lJahr, WochenStunden, Arbeitstage,
                                                       BezahlteStunden, AnwesenheitsStunden, bInsert);
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
 
       /// <summary>
@@ -2696,7 +2694,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
                                           decimal Personalkosten, decimal VerrechenbareStunden, decimal VerrechenbareKosten, decimal GeplanteZielumsaetze, bool bInsert) {
          string command = this.mSaveSTMMtlAuswertungen(kanzid, planungID, lPersNr, lMonat, lJahr, BerechneteStunden, Personalkosten, VerrechenbareStunden, 
                                                        VerrechenbareKosten, GeplanteZielumsaetze, bInsert);
-         var o = mExecuteDataSet(command);
+         mExecuteDataSet(command);
 
       }
       public string gSaveSTMMtlAuswertungen(long kanzid, long planungID, long lPersNr, KaMonDataSet.plan_ma_mtlAuswertungenDataTable oMonatlicheAuswertungen, bool bInsert) {
@@ -2730,7 +2728,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring {
       public void gSTMMtlAuswertungenDeleteJahr(long kanzid, long planungID) {
          string command = "Delete From dataSTMMtlAuswertungen where dataSTMMtlAuswertungen.kanzid = " + kanzid.ToString() +
                           " AND dataSTMMtlAuswertungen.planungid = " + planungID.ToString() + ";";
-         var o = mExecuteScalar(command);
+         mExecuteScalar(command);
       }
 
       public bool gbReadSTMMtlAuswertungen(long kanzid, long planungID, long lPersNr, DateTime ZeitraumVon, DateTime ZeitraumBis, KaMonDataSet.plan_ma_mtlAuswertungenDataTable oData) {
