@@ -66,9 +66,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         private static bool mbColFound(List<string> asColNames, string sColName)
         {
             bool result = false;
-            foreach (string item in asColNames)
+            foreach (string sKnownColName in asColNames)
             {
-                if (item == sColName)
+                if (sKnownColName == sColName)
                 {
                     result = true;
                     break;
@@ -83,31 +83,31 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private static void mDoppelteNamenLoeschen(DataTable tableGruppenBezeichnung)
         {
-            List<string> list = new List<string>();
+            List<string> asUsedNames = new List<string>();
             if (tableGruppenBezeichnung != null)
             {
-                foreach (DataRow item in tableGruppenBezeichnung.Rows)
+                foreach (DataRow drGruppe in tableGruppenBezeichnung.Rows)
                 {
-                    string text = item["Auswertungsgruppen_Bezeichnung"].ToString();
-                    bool flag = mbColFound(list, text);
-                    if (flag)
+                    string sGruppenName = drGruppe["Auswertungsgruppen_Bezeichnung"].ToString();
+                    bool bNameUsed = mbColFound(asUsedNames, sGruppenName);
+                    if (bNameUsed)
                     {
-                        long num = 0L;
-                        while (flag)
+                        long lSuffix = 0L;
+                        while (bNameUsed)
                         {
-                            num++;
-                            string text2 = text + "_" + num;
-                            flag = mbColFound(list, text2);
-                            if (!flag)
+                            lSuffix++;
+                            string sNameWithSuffix = sGruppenName + "_" + lSuffix;
+                            bNameUsed = mbColFound(asUsedNames, sNameWithSuffix);
+                            if (!bNameUsed)
                             {
-                                item["Auswertungsgruppen_Bezeichnung"] = text2;
-                                list.Add(text2);
+                                drGruppe["Auswertungsgruppen_Bezeichnung"] = sNameWithSuffix;
+                                asUsedNames.Add(sNameWithSuffix);
                             }
                         }
                     }
                     else
                     {
-                        list.Add(text);
+                        asUsedNames.Add(sGruppenName);
                     }
                 }
             }
@@ -119,30 +119,30 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private static string msGetNameSonstiges(DataTable oData)
         {
-            string text = "Sonstiges";
-            int num = 0;
-            bool flag = true;
-            while (flag)
+            string sNameSonstiges = "Sonstiges";
+            int lCollisionCount = 0;
+            bool bNameUsed = true;
+            while (bNameUsed)
             {
-                flag = false;
+                bNameUsed = false;
                 for (int i = 0; i < oData.Columns.Count; i++)
                 {
-                    if (oData.Columns[i].Caption == text)
+                    if (oData.Columns[i].Caption == sNameSonstiges)
                     {
-                        flag = true;
-                        num++;
-                        if (num == 1)
+                        bNameUsed = true;
+                        lCollisionCount++;
+                        if (lCollisionCount == 1)
                         {
-                            text = "Weitere";
+                            sNameSonstiges = "Weitere";
                         }
                         else
                         {
-                            text = "Sonstiges_" + num;
+                            sNameSonstiges = "Sonstiges_" + lCollisionCount;
                         }
                     }
                 }
             }
-            return text;
+            return sNameSonstiges;
         }
 
         /// <summary>
@@ -175,9 +175,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         private static bool mbCheckUmsatzBereichName(DataTable oDataTable, string sName)
         {
             bool result = false;
-            foreach (DataRow row in oDataTable.Rows)
+            foreach (DataRow drGruppe in oDataTable.Rows)
             {
-                if (Convert.ToString(row["Auswertungsgruppen_Bezeichnung"]) == sName)
+                if (Convert.ToString(drGruppe["Auswertungsgruppen_Bezeichnung"]) == sName)
                 {
                     result = true;
                     break;
@@ -190,17 +190,17 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// Maps a display position to the child row index of the group sorted into that position.
         /// Positions beyond the list, or a null list, map to themselves.
         /// </summary>
-        private static int mlGetSortedIndex(int i, List<WerteEigenschaften> adWerte)
+        private static int mlGetSortedIndex(int lPosition, List<WerteEigenschaften> adWerte)
         {
             if (adWerte != null)
             {
-                if (i < adWerte.Count)
+                if (lPosition < adWerte.Count)
                 {
-                    return adWerte[i].lArrayIndex;
+                    return adWerte[lPosition].lArrayIndex;
                 }
-                return i;
+                return lPosition;
             }
-            return i;
+            return lPosition;
         }
 
         private static bool mbGroupToDelete(string sCaption, List<string> asCaptionsToDelete)
@@ -208,9 +208,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             bool result = false;
             if (asCaptionsToDelete != null)
             {
-                foreach (string item in asCaptionsToDelete)
+                foreach (string sCaptionToDelete in asCaptionsToDelete)
                 {
-                    if (item == sCaption)
+                    if (sCaptionToDelete == sCaption)
                     {
                         result = true;
                         break;
@@ -227,22 +227,22 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private static void mDeleteColumns(DataTable oTableDataSet, List<string> asGroupNamesToHide)
         {
-            bool flag = false;
+            bool bColumnRemoved = false;
             do
             {
-                flag = false;
+                bColumnRemoved = false;
                 for (int i = 0; i < oTableDataSet.Columns.Count; i++)
                 {
                     if (mbGroupToDelete(oTableDataSet.Columns[i].ColumnName, asGroupNamesToHide))
                     {
                         oTableDataSet.Columns.Remove(oTableDataSet.Columns[i + 1]);
                         oTableDataSet.Columns.Remove(oTableDataSet.Columns[i]);
-                        flag = true;
+                        bColumnRemoved = true;
                         break;
                     }
                 }
             }
-            while (flag);
+            while (bColumnRemoved);
         }
 
         /// <summary>
@@ -252,44 +252,44 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private static void mAddKanzleiRows(DataTable oOutputDataSet, List<KaMonKonsolidierungSelected> aoKonsolidierungSelected, List<DataTable> adtKonsolidierungSubtables, int lSubRowIndex, int lParentRowIndex, int lParentRowID, NumberFormatInfo oProvider, Dictionary<int, string> asErloesartenMain, Dictionary<int, Dictionary<int, string>> asErloesarten, string sSonstiges, bool bInt, ref List<decimal> dSonstiges, List<decimal> dSonstigesProzent, bool bProzent, string sEinheitToShow, bool bMitNachkommaStellen)
         {
-            object[] array = new object[oOutputDataSet.Columns.Count];
+            object[] aoRowValues = new object[oOutputDataSet.Columns.Count];
             // In subtables, values start at column 7 and the total sits at column 5, matching the
             // main table layout.
-            int num = 7;
+            int lFirstValueCol = 7;
             dSonstiges.Clear();
-            int num2 = 0;
-            int num6 = 0;
-            foreach (KaMonKonsolidierungSelected item in aoKonsolidierungSelected)
+            int lKanzleiIndex = 0;
+            int lInsertedRows = 0;
+            foreach (KaMonKonsolidierungSelected oKanzlei in aoKonsolidierungSelected)
             {
-                DataTable dataTable = adtKonsolidierungSubtables[num2];
-                if (dataTable.Rows.Count > 0)
+                DataTable dtKanzlei = adtKonsolidierungSubtables[lKanzleiIndex];
+                if (dtKanzlei.Rows.Count > 0)
                 {
-                    DataRow dataRow = dataTable.Rows[lSubRowIndex];
-                    array[0] = oOutputDataSet.Rows.Count + 1;
-                    array[1] = lParentRowID;
-                    array[2] = 0;
-                    array[3] = 0;
-                    array[4] = item.psKanzleiName;
-                    int num3 = num;
-                    decimal num4 = 0m + mdConvertToDecimal(dataRow.ItemArray[num - 2].ToString(), oProvider);
+                    DataRow drSubtableRow = dtKanzlei.Rows[lSubRowIndex];
+                    aoRowValues[0] = oOutputDataSet.Rows.Count + 1;
+                    aoRowValues[1] = lParentRowID;
+                    aoRowValues[2] = 0;
+                    aoRowValues[3] = 0;
+                    aoRowValues[4] = oKanzlei.psKanzleiName;
+                    int lColIndex = lFirstValueCol;
+                    decimal dSumme = 0m + mdConvertToDecimal(drSubtableRow.ItemArray[lFirstValueCol - 2].ToString(), oProvider);
                     // Each consumed cell is zeroed. After the named areas have been read, whatever
                     // is left non-zero is summed into "other", so no amount is counted twice.
-                    dataRow[dataTable.Columns[num - 2].ColumnName] = 0;
-                    string text = dataRow.ItemArray[dataTable.Columns.Count - 1].ToString();
-                    array[5] = msFormatColValue(num4, bInt, bMitNachkommaStellen);
-                    array[6] = text;
-                    num3 = 7;
+                    drSubtableRow[dtKanzlei.Columns[lFirstValueCol - 2].ColumnName] = 0;
+                    string sEinheit = drSubtableRow.ItemArray[dtKanzlei.Columns.Count - 1].ToString();
+                    aoRowValues[5] = msFormatColValue(dSumme, bInt, bMitNachkommaStellen);
+                    aoRowValues[6] = sEinheit;
+                    lColIndex = 7;
                     // The office columns follow the main table's area order, matched by caption
                     // and not by position, because each office subtable can order its areas
                     // differently.
-                    foreach (KeyValuePair<int, string> asErloesartenMain2 in asErloesartenMain)
+                    foreach (KeyValuePair<int, string> oErloesArtMain in asErloesartenMain)
                     {
-                        if (asErloesartenMain2.Value != sSonstiges)
+                        if (oErloesArtMain.Value != sSonstiges)
                         {
-                            decimal rowValue = mdGetRowValue(dataRow, dataTable, asErloesartenMain2.Value, asErloesarten[num2], oProvider);
-                            array[num3] = (msFormatColValue(rowValue, bInt, bMitNachkommaStellen));
-                            array[num3 + 1] = text;
-                            num3 += 2;
+                            decimal rowValue = mdGetRowValue(drSubtableRow, dtKanzlei, oErloesArtMain.Value, asErloesarten[lKanzleiIndex], oProvider);
+                            aoRowValues[lColIndex] = (msFormatColValue(rowValue, bInt, bMitNachkommaStellen));
+                            aoRowValues[lColIndex + 1] = sEinheit;
+                            lColIndex += 2;
                         }
                     }
                     // An empty sSonstiges means the main table has no "other" column, so no value
@@ -297,24 +297,24 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     if (sSonstiges.Length > 0)
                     {
                         // For amount rows, "other" is the sum of the office's remaining value
-                        // cells from index num onward, stepping over the unit columns. Each sum
-                        // is also returned in dSonstiges for the later ratio rows.
+                        // cells from index lFirstValueCol onward, stepping over the unit columns.
+                        // Each sum is also returned in dSonstiges for the later ratio rows.
                         if (!bProzent)
                         {
-                            num3 = num;
-                            decimal num5 = 0m;
-                            while (num3 < dataTable.Columns.Count)
+                            lColIndex = lFirstValueCol;
+                            decimal dSonstigesSumme = 0m;
+                            while (lColIndex < dtKanzlei.Columns.Count)
                             {
-                                num5 += mdConvertToDecimal(dataRow.ItemArray[num3].ToString(), oProvider);
-                                if (num3 + 1 < dataTable.Columns.Count)
+                                dSonstigesSumme += mdConvertToDecimal(drSubtableRow.ItemArray[lColIndex].ToString(), oProvider);
+                                if (lColIndex + 1 < dtKanzlei.Columns.Count)
                                 {
-                                    text = dataRow.ItemArray[num3 + 1].ToString();
+                                    sEinheit = drSubtableRow.ItemArray[lColIndex + 1].ToString();
                                 }
-                                num3 += 2;
+                                lColIndex += 2;
                             }
-                            dSonstiges.Add(num5);
-                            array[array.Length - 2] = msFormatColValue(num5, bInt, bMitNachkommaStellen);
-                            array[array.Length - 1] = text;
+                            dSonstiges.Add(dSonstigesSumme);
+                            aoRowValues[aoRowValues.Length - 2] = msFormatColValue(dSonstigesSumme, bInt, bMitNachkommaStellen);
+                            aoRowValues[aoRowValues.Length - 1] = sEinheit;
                         }
                         else
                         {
@@ -322,28 +322,28 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                             // dSonstigesProzent, indexed by the office's list position.
                             if (sEinheitToShow == "%")
                             {
-                                array[array.Length - 2] = msFormatColValueProzent(dSonstigesProzent[num2], bInt: false, bMitNachkommaStellen);
+                                aoRowValues[aoRowValues.Length - 2] = msFormatColValueProzent(dSonstigesProzent[lKanzleiIndex], bInt: false, bMitNachkommaStellen);
                             }
                             else
                             {
-                                array[array.Length - 2] = msFormatColValue(dSonstigesProzent[num2], bInt: false, bMitNachkommaStellen);
+                                aoRowValues[aoRowValues.Length - 2] = msFormatColValue(dSonstigesProzent[lKanzleiIndex], bInt: false, bMitNachkommaStellen);
                             }
-                            array[array.Length - 1] = sEinheitToShow;
+                            aoRowValues[aoRowValues.Length - 1] = sEinheitToShow;
                         }
                     }
-                    DataRow dataRow2 = oOutputDataSet.NewRow();
-                    for (int i = 0; i < dataRow2.ItemArray.Length; i++)
+                    DataRow drOutputRow = oOutputDataSet.NewRow();
+                    for (int i = 0; i < drOutputRow.ItemArray.Length; i++)
                     {
-                        dataRow2[i] = array[i];
+                        drOutputRow[i] = aoRowValues[i];
                     }
-                    oOutputDataSet.Rows.InsertAt(dataRow2, lParentRowIndex + 1 + num6);
-                    num6++;
+                    oOutputDataSet.Rows.InsertAt(drOutputRow, lParentRowIndex + 1 + lInsertedRows);
+                    lInsertedRows++;
                 }
                 else
                 {
                     dSonstiges.Add(0m);
                 }
-                num2++;
+                lKanzleiIndex++;
             }
         }
 
@@ -352,12 +352,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private static Dictionary<int, string> masGetErloesArten(DataTable oTableDataSet)
         {
-            Dictionary<int, string> dictionary = new Dictionary<int, string>();
+            Dictionary<int, string> asErloesArten = new Dictionary<int, string>();
             for (int i = 7; i < oTableDataSet.Columns.Count; i += 2)
             {
-                dictionary.Add(i, oTableDataSet.Columns[i].Caption);
+                asErloesArten.Add(i, oTableDataSet.Columns[i].Caption);
             }
-            return dictionary;
+            return asErloesArten;
         }
 
         /// <summary>
@@ -368,16 +368,16 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         private static decimal mdGetRowValue(DataRow oRow, DataTable dtKanzTable, string sErloesArt, Dictionary<int, string> asErloesarten, NumberFormatInfo oProvider)
         {
             decimal result = 0m;
-            foreach (KeyValuePair<int, string> asErloesarten2 in asErloesarten)
+            foreach (KeyValuePair<int, string> oErloesArt in asErloesarten)
             {
-                if (asErloesarten2.Value != sErloesArt)
+                if (oErloesArt.Value != sErloesArt)
                 {
                     continue;
                 }
                 try
                 {
-                    result = mdConvertToDecimal(oRow.ItemArray[asErloesarten2.Key].ToString(), oProvider);
-                    oRow[dtKanzTable.Columns[asErloesarten2.Key].ColumnName] = 0;
+                    result = mdConvertToDecimal(oRow.ItemArray[oErloesArt.Key].ToString(), oProvider);
+                    oRow[dtKanzTable.Columns[oErloesArt.Key].ColumnName] = 0;
                 }
                 catch (Exception)
                 {
@@ -389,12 +389,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
         private static List<decimal> copyList(List<decimal> src)
         {
-            List<decimal> list = new List<decimal>();
-            foreach (decimal item in src)
+            List<decimal> adCopy = new List<decimal>();
+            foreach (decimal dValue in src)
             {
-                list.Add(item);
+                adCopy.Add(dValue);
             }
-            return list;
+            return adCopy;
         }
 
         private static int getColIndex(DataTable table, string colName)
@@ -418,159 +418,159 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private static void sortAbrechnungsTable(KaMonStdSatzCalcBO oBO, bool bAuftraege_Abrechnung, DataTable tableGruppenBezeichnung, DataTable tableAWZeile, DataTable tableGruppenWerte, List<WerteEigenschaften> adWerte, bool bHideColsWithZeroValues, NumberFormatInfo oProvider, List<int> alGroupIDsToDelete, List<string> asGroupNamesToHide, List<AuftragsArtAuswahl> auftragsArtenDetails, eAbrechnungSortField eSortMode, List<string> sortedUmsatzArten, ref int maxColumnsDetails)
         {
-            List<AuftragsArtAuswahl> list = auftragsArtenDetails;
+            List<AuftragsArtAuswahl> aoAuftragsArten = auftragsArtenDetails;
             // A non-empty preset name list forces sorting by that list and replaces the contents
             // of auftragsArtenDetails.
             if (sortedUmsatzArten != null && sortedUmsatzArten.Count > 0)
             {
                 eSortMode = eAbrechnungSortField.eUmsatzArten;
-                list.Clear();
-                long num = 0L;
-                foreach (string sortedUmsatzArten2 in sortedUmsatzArten)
+                aoAuftragsArten.Clear();
+                long lArtNr = 0L;
+                foreach (string sUmsatzArt in sortedUmsatzArten)
                 {
-                    list.Add(new AuftragsArtAuswahl(num, sortedUmsatzArten2));
-                    num++;
+                    aoAuftragsArten.Add(new AuftragsArtAuswahl(lArtNr, sUmsatzArt));
+                    lArtNr++;
                 }
             }
-            DataRow dataRow = null;
-            DataRow dataRow2 = null;
-            DataRow dataRow3 = null;
-            DataRow dataRow4 = null;
-            foreach (DataRow row in tableAWZeile.Rows)
+            DataRow drErloese = null;
+            DataRow drAuslagenSoll = null;
+            DataRow drAuslagenIst = null;
+            DataRow drKosten = null;
+            foreach (DataRow drAWZeile in tableAWZeile.Rows)
             {
                 if (bAuftraege_Abrechnung)
                 {
-                    if (row["Text"].ToString() == "Fakturierte Erlöse")
+                    if (drAWZeile["Text"].ToString() == "Fakturierte Erlöse")
                     {
-                        dataRow = row;
+                        drErloese = drAWZeile;
                     }
-                    if (row["Text"].ToString() == "zzgl. Auslagen §16 (Soll)")
+                    if (drAWZeile["Text"].ToString() == "zzgl. Auslagen §16 (Soll)")
                     {
-                         dataRow2 = row;
+                         drAuslagenSoll = drAWZeile;
                     }
-                    if (row["Text"].ToString() == "abzgl. Auslagen §16 (Ist)")
+                    if (drAWZeile["Text"].ToString() == "abzgl. Auslagen §16 (Ist)")
                     {
-                         dataRow3 = row;
+                         drAuslagenIst = drAWZeile;
                     }
                 }
                 else
                 {
-                    if (row["Text"].ToString() == "Fakturierte Erlöse incl. §16")
+                    if (drAWZeile["Text"].ToString() == "Fakturierte Erlöse incl. §16")
                     {
-                        dataRow = row;
+                        drErloese = drAWZeile;
                     }
-                    if (row["Text"].ToString() == "Erfasste Kosten")
+                    if (drAWZeile["Text"].ToString() == "Erfasste Kosten")
                     {
-                         dataRow4 = row;
+                         drKosten = drAWZeile;
                     }
                 }
             }
             // Without a revenue line there is nothing to sort by, and the group order is left
             // unchanged.
-            if (dataRow == null || tableGruppenWerte == null)
+            if (drErloese == null || tableGruppenWerte == null)
             {
                 return;
             }
-            int num2 = -1;
-            int num3 = -1;
-            int num4 = -1;
-            int num5 = -1;
-            if (dataRow != null)
+            int lErloeseZeilenID = -1;
+            int lAuslagenSollZeilenID = -1;
+            int lAuslagenIstZeilenID = -1;
+            int lKostenZeilenID = -1;
+            if (drErloese != null)
             {
-                num2 = Convert.ToInt32(dataRow["Id"].ToString());
+                lErloeseZeilenID = Convert.ToInt32(drErloese["Id"].ToString());
             }
-            if (dataRow2 != null)
+            if (drAuslagenSoll != null)
             {
-                num3 = Convert.ToInt32(dataRow2["Id"].ToString());
+                lAuslagenSollZeilenID = Convert.ToInt32(drAuslagenSoll["Id"].ToString());
             }
-            if (dataRow3 != null)
+            if (drAuslagenIst != null)
             {
-                num4 = Convert.ToInt32(dataRow3["Id"].ToString());
+                lAuslagenIstZeilenID = Convert.ToInt32(drAuslagenIst["Id"].ToString());
             }
-            if (dataRow4 != null)
+            if (drKosten != null)
             {
-                num5 = Convert.ToInt32(dataRow4["Id"].ToString());
+                lKostenZeilenID = Convert.ToInt32(drKosten["Id"].ToString());
             }
-            Dictionary<string, int> dictionary = new Dictionary<string, int>();
-            foreach (DataRow row2 in tableGruppenWerte.Rows)
+            Dictionary<string, int> alIndexByGruppenID = new Dictionary<string, int>();
+            foreach (DataRow drGruppenWert in tableGruppenWerte.Rows)
             {
-                WerteEigenschaften werteEigenschaften = null;
-                int num6 = Convert.ToInt32(row2["gruppenId"].ToString());
-                int value;
+                WerteEigenschaften oGruppenWerte = null;
+                int lWertGruppenID = Convert.ToInt32(drGruppenWert["gruppenId"].ToString());
+                int lWerteIndex;
                 try
                 {
-                    value = dictionary[num6.ToString()];
+                    lWerteIndex = alIndexByGruppenID[lWertGruppenID.ToString()];
                 }
                 catch
                 {
-                    value = -1;
+                    lWerteIndex = -1;
                 }
-                if (value < 0)
+                if (lWerteIndex < 0)
                 {
-                    werteEigenschaften = new WerteEigenschaften
+                    oGruppenWerte = new WerteEigenschaften
                     {
                         lArrayIndex = adWerte.Count,
-                        lGruppenID = num6
+                        lGruppenID = lWertGruppenID
                     };
-                    adWerte.Add(werteEigenschaften);
-                    dictionary.Add(num6.ToString(), werteEigenschaften.lArrayIndex);
+                    adWerte.Add(oGruppenWerte);
+                    alIndexByGruppenID.Add(lWertGruppenID.ToString(), oGruppenWerte.lArrayIndex);
                 }
                 else
                 {
-                    werteEigenschaften = adWerte[value];
+                    oGruppenWerte = adWerte[lWerteIndex];
                 }
-                int num7 = Convert.ToInt32(row2["zeilenId"].ToString());
-                decimal num8 = mdConvertToDecimal2(row2["Auswertungsgruppen_Wert"].ToString(), oProvider);
-                if (num7 == num2)
+                int lZeilenID = Convert.ToInt32(drGruppenWert["zeilenId"].ToString());
+                decimal dGruppenWert = mdConvertToDecimal2(drGruppenWert["Auswertungsgruppen_Wert"].ToString(), oProvider);
+                if (lZeilenID == lErloeseZeilenID)
                 {
-                    werteEigenschaften.dWertErloese = num8;
+                    oGruppenWerte.dWertErloese = dGruppenWert;
                 }
-                if (num7 == num3)
+                if (lZeilenID == lAuslagenSollZeilenID)
                 {
-                    werteEigenschaften.dWertAuslagenSoll = num8;
+                    oGruppenWerte.dWertAuslagenSoll = dGruppenWert;
                 }
-                if (num7 == num4)
+                if (lZeilenID == lAuslagenIstZeilenID)
                 {
-                    werteEigenschaften.dWertAuslagenIst = num8;
+                    oGruppenWerte.dWertAuslagenIst = dGruppenWert;
                 }
-                if (num7 == num5)
+                if (lZeilenID == lKostenZeilenID)
                 {
-                    werteEigenschaften.dWertKosten = num8;
+                    oGruppenWerte.dWertKosten = dGruppenWert;
                 }
             }
             // Groups named in the list come first, in list order. All other groups follow in their
             // existing order. The list length becomes the visible-column limit.
             if (eSortMode == eAbrechnungSortField.eUmsatzArten)
             {
-                bool flag = false;
-                if (list != null && list.Count > 0)
+                bool bSortedByList = false;
+                if (aoAuftragsArten != null && aoAuftragsArten.Count > 0)
                 {
-                    flag = true;
-                    maxColumnsDetails = list.Count;
-                    int colIndex = getColIndex(tableGruppenBezeichnung, "Id");
-                    int colIndex2 = getColIndex(tableGruppenBezeichnung, "Auswertungsgruppen_Bezeichnung");
-                    List<WerteEigenschaften> list2 = new List<WerteEigenschaften>();
-                    foreach (AuftragsArtAuswahl item in list)
+                    bSortedByList = true;
+                    maxColumnsDetails = aoAuftragsArten.Count;
+                    int lIdColIndex = getColIndex(tableGruppenBezeichnung, "Id");
+                    int lBezeichnungColIndex = getColIndex(tableGruppenBezeichnung, "Auswertungsgruppen_Bezeichnung");
+                    List<WerteEigenschaften> aoSortedWerte = new List<WerteEigenschaften>();
+                    foreach (AuftragsArtAuswahl oAuftragsArt in aoAuftragsArten)
                     {
-                        foreach (DataRow row3 in tableGruppenBezeichnung.Rows)
+                        foreach (DataRow drListedGruppe in tableGruppenBezeichnung.Rows)
                         {
-                            if (row3.ItemArray[colIndex2].ToString() != item.Name)
+                            if (drListedGruppe.ItemArray[lBezeichnungColIndex].ToString() != oAuftragsArt.Name)
                             {
                                 continue;
                             }
-                            int num9 = Convert.ToInt32(row3.ItemArray[colIndex]);
-                            bool flag2 = true;
-                            while (flag2)
+                            int lListGruppenID = Convert.ToInt32(drListedGruppe.ItemArray[lIdColIndex]);
+                            bool bMoved = true;
+                            while (bMoved)
                             {
-                                flag2 = false;
+                                bMoved = false;
                                 for (int i = 0; i < adWerte.Count; i++)
                                 {
-                                    WerteEigenschaften werteEigenschaften2 = adWerte[i];
-                                    if (werteEigenschaften2.lGruppenID == num9)
+                                    WerteEigenschaften oWerteToMove = adWerte[i];
+                                    if (oWerteToMove.lGruppenID == lListGruppenID)
                                     {
-                                        list2.Add(werteEigenschaften2);
+                                        aoSortedWerte.Add(oWerteToMove);
                                         adWerte.RemoveAt(i);
-                                        flag2 = true;
+                                        bMoved = true;
                                     }
                                 }
                             }
@@ -579,15 +579,15 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     }
                     for (int j = 0; j < adWerte.Count; j++)
                     {
-                        list2.Add(adWerte[j]);
+                        aoSortedWerte.Add(adWerte[j]);
                     }
                     adWerte.Clear();
-                    for (int k = 0; k < list2.Count; k++)
+                    for (int k = 0; k < aoSortedWerte.Count; k++)
                     {
-                        adWerte.Add(list2[k]);
+                        adWerte.Add(aoSortedWerte[k]);
                     }
                 }
-                if (!flag)
+                if (!bSortedByList)
                 {
                     eSortMode = eAbrechnungSortField.eUmsatzArten;
                 }
@@ -598,34 +598,34 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             {
                 adWerte.Sort(new WerteCompairer(eSortMode));
             }
-            int num10 = 1;
-            List<GruppenEigenschaften> list3 = new List<GruppenEigenschaften>();
-            foreach (DataRow row4 in tableGruppenBezeichnung.Rows)
+            int lMaxGruppenID = 1;
+            List<GruppenEigenschaften> aoGruppen = new List<GruppenEigenschaften>();
+            foreach (DataRow drGruppe in tableGruppenBezeichnung.Rows)
             {
-                GruppenEigenschaften gruppenEigenschaften = new GruppenEigenschaften();
-                gruppenEigenschaften.plID = Convert.ToInt32(row4["Id"].ToString());
-                gruppenEigenschaften.psName = row4["Auswertungsgruppen_Bezeichnung"].ToString();
-                list3.Add(gruppenEigenschaften);
-                if (num10 < gruppenEigenschaften.plID)
+                GruppenEigenschaften oGruppe = new GruppenEigenschaften();
+                oGruppe.plID = Convert.ToInt32(drGruppe["Id"].ToString());
+                oGruppe.psName = drGruppe["Auswertungsgruppen_Bezeichnung"].ToString();
+                aoGruppen.Add(oGruppe);
+                if (lMaxGruppenID < oGruppe.plID)
                 {
-                    num10 = gruppenEigenschaften.plID;
+                    lMaxGruppenID = oGruppe.plID;
                 }
-                foreach (WerteEigenschaften item2 in adWerte)
+                foreach (WerteEigenschaften oWerteOfGruppe in adWerte)
                 {
-                    if (item2.lGruppenID == gruppenEigenschaften.plID)
+                    if (oWerteOfGruppe.lGruppenID == oGruppe.plID)
                     {
-                        decimal num11 = decimal.Zero;
+                        decimal dPlanwert = decimal.Zero;
                         if (oBO != null)
                         {
                             bool pbIstEigen = true;
-                            num11 = oBO.gdGetPlanwertUmsatzBereich(row4["Auswertungsgruppen_Bezeichnung"].ToString(), ref pbIstEigen);
+                            dPlanwert = oBO.gdGetPlanwertUmsatzBereich(drGruppe["Auswertungsgruppen_Bezeichnung"].ToString(), ref pbIstEigen);
                         }
                         // A group is hidden only if all its values and its plan value are zero.
-                        if (bHideColsWithZeroValues && item2.dWertErloese == decimal.Zero && item2.dWertAuslagenSoll == decimal.Zero && item2.dWertAuslagenIst == decimal.Zero && item2.dWertKosten == decimal.Zero && num11 == decimal.Zero)
+                        if (bHideColsWithZeroValues && oWerteOfGruppe.dWertErloese == decimal.Zero && oWerteOfGruppe.dWertAuslagenSoll == decimal.Zero && oWerteOfGruppe.dWertAuslagenIst == decimal.Zero && oWerteOfGruppe.dWertKosten == decimal.Zero && dPlanwert == decimal.Zero)
                         {
-                            alGroupIDsToDelete.Add(item2.lGruppenID);
-                            asGroupNamesToHide.Add(gruppenEigenschaften.psName);
-                            gruppenEigenschaften.pbShow = false;
+                            alGroupIDsToDelete.Add(oWerteOfGruppe.lGruppenID);
+                            asGroupNamesToHide.Add(oGruppe.psName);
+                            oGruppe.pbShow = false;
                         }
                         break;
                     }
@@ -634,38 +634,38 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             // Ids are first moved above the highest existing Id so that the reassignment below
             // never collides with an Id still in use. The loop then writes the sorted group's Id
             // and name into each row.
-            int num12 = num10 + 1;
-            foreach (DataRow row5 in tableGruppenBezeichnung.Rows)
+            int lTempID = lMaxGruppenID + 1;
+            foreach (DataRow drGruppeToRenumber in tableGruppenBezeichnung.Rows)
             {
-                row5["Id"] = num12;
-                num12++;
+                drGruppeToRenumber["Id"] = lTempID;
+                lTempID++;
             }
             if (eSortMode != eAbrechnungSortField.eUmsatzArten && sortedUmsatzArten != null)
             {
                 sortedUmsatzArten.Clear();
             }
-            int num13 = 0;
-            foreach (DataRow row6 in tableGruppenBezeichnung.Rows)
+            int lPosition = 0;
+            foreach (DataRow drSortedGruppe in tableGruppenBezeichnung.Rows)
             {
-                int num14 = Convert.ToInt32(adWerte[num13].lGruppenID);
-                string text = "";
-                foreach (GruppenEigenschaften item3 in list3)
+                int lSortedGruppenID = Convert.ToInt32(adWerte[lPosition].lGruppenID);
+                string sSortedGruppenName = "";
+                foreach (GruppenEigenschaften oGruppenEintrag in aoGruppen)
                 {
-                    if (item3.plID == num14)
+                    if (oGruppenEintrag.plID == lSortedGruppenID)
                     {
-                        text = item3.psName;
+                        sSortedGruppenName = oGruppenEintrag.psName;
                         break;
                     }
                 }
-                row6["Id"] = num14;
-                row6["Auswertungsgruppen_Bezeichnung"] = text;
+                drSortedGruppe["Id"] = lSortedGruppenID;
+                drSortedGruppe["Auswertungsgruppen_Bezeichnung"] = sSortedGruppenName;
                 // When the order was not preset, the first four names in the computed order are
                 // returned to the caller.
-                if (eSortMode != eAbrechnungSortField.eUmsatzArten && sortedUmsatzArten != null && num13 < 4)
+                if (eSortMode != eAbrechnungSortField.eUmsatzArten && sortedUmsatzArten != null && lPosition < 4)
                 {
-                    sortedUmsatzArten.Add(text);
+                    sortedUmsatzArten.Add(sSortedGruppenName);
                 }
-                num13++;
+                lPosition++;
             }
         }
 
@@ -689,517 +689,520 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         {
             // Number of area columns that stay visible before the rest are merged into "other".
             // sortAbrechnungsTable overwrites it with the count of a preset area list.
-            int num = 4;
-            decimal[] array = null;
-            decimal[] array2 = null;
-            string sTableName = "Gruppe";
-            string sTableName2 = "Zeile";
-            string text = "€";
+            int lMaxUmsatzbereiche = 4;
+            decimal[] adErloese = null;
+            decimal[] adStunden = null;
+            string sGruppeRelationName = "Gruppe";
+            string sZeileRelationName = "Zeile";
+            string sEinheit = "€";
             string sPartialName = "";
-            List<int> list = new List<int>();
+            List<int> alGroupIDsToDelete = new List<int>();
             List<string> asGroupNamesToHide = new List<string>();
-            DataTable dataTable = ds.Tables[sTablePrefix + "Auswertungsgruppenbezeichnung"];
-            DataTable dataTable2 = ds.Tables[sTablePrefix + "Auswertungszeile"];
-            DataTable dataTable3 = ds.Tables[sTablePrefix + "Auswertungsgruppenwerte"];
-            DataTable dataTable4 = new DataTable("tmp");
-            dataTable4.Columns.Add("Id");
-            dataTable4.Columns.Add("parentId");
-            dataTable4.Columns.Add("gruppenId");
-            dataTable4.Columns.Add("zeilenId");
-            dataTable4.Columns.Add("Text");
-            dataTable4.Columns.Add("Summe", typeof(string));
-            DataColumn dataColumn = dataTable4.Columns.Add("Einheit");
-            dataColumn.Caption = " ";
+            DataTable dtGruppenBezeichnung = ds.Tables[sTablePrefix + "Auswertungsgruppenbezeichnung"];
+            DataTable dtAWZeile = ds.Tables[sTablePrefix + "Auswertungszeile"];
+            DataTable dtGruppenWerte = ds.Tables[sTablePrefix + "Auswertungsgruppenwerte"];
+            DataTable dtOutput = new DataTable("tmp");
+            dtOutput.Columns.Add("Id");
+            dtOutput.Columns.Add("parentId");
+            dtOutput.Columns.Add("gruppenId");
+            dtOutput.Columns.Add("zeilenId");
+            dtOutput.Columns.Add("Text");
+            dtOutput.Columns.Add("Summe", typeof(string));
+            DataColumn dcEinheit = dtOutput.Columns.Add("Einheit");
+            dcEinheit.Caption = " ";
             // Adds every expected revenue area that has no group yet, so each known area gets a
             // column even without data.
             if (oBO != null)
             {
-                List<string> list2 = new List<string>();
+                List<string> asFehlendeUmsatzBereiche = new List<string>();
                 if (!oBO.poVJVergleichValuesUmsatz.pbUmsatzItemsUseDefault)
                 {
                     for (int i = 0; i < oBO.poVJVergleichValuesUmsatz.plUmsatzItemsCount; i++)
                     {
                         string psName = oBO.poVJVergleichValuesUmsatz.paoUmsatzBereiche[i].psName;
-                        if (!mbCheckUmsatzBereichName(dataTable, psName))
+                        if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, psName))
                         {
-                            list2.Add(psName);
+                            asFehlendeUmsatzBereiche.Add(psName);
                         }
                     }
                 }
                 else
                 {
-                    if (!mbCheckUmsatzBereichName(dataTable, "Fibu"))
+                    if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, "Fibu"))
                     {
-                        list2.Add("Fibu");
+                        asFehlendeUmsatzBereiche.Add("Fibu");
                     }
-                    if (!mbCheckUmsatzBereichName(dataTable, "Lohn"))
+                    if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, "Lohn"))
                     {
-                        list2.Add("Lohn");
+                        asFehlendeUmsatzBereiche.Add("Lohn");
                     }
-                    if (!mbCheckUmsatzBereichName(dataTable, "Abschlüsse"))
+                    if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, "Abschlüsse"))
                     {
-                        list2.Add("Abschlüsse");
+                        asFehlendeUmsatzBereiche.Add("Abschlüsse");
                     }
-                    if (!mbCheckUmsatzBereichName(dataTable, "Steuern"))
+                    if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, "Steuern"))
                     {
-                        list2.Add("Steuern");
+                        asFehlendeUmsatzBereiche.Add("Steuern");
                     }
-                    if (!mbCheckUmsatzBereichName(dataTable, "Beratung"))
+                    if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, "Beratung"))
                     {
-                        list2.Add("Beratung");
+                        asFehlendeUmsatzBereiche.Add("Beratung");
                     }
-                    if (!mbCheckUmsatzBereichName(dataTable, "WP-Tätigkeit"))
+                    if (!mbCheckUmsatzBereichName(dtGruppenBezeichnung, "WP-Tätigkeit"))
                     {
-                        list2.Add("WP-Tätigkeit");
+                        asFehlendeUmsatzBereiche.Add("WP-Tätigkeit");
                     }
                 }
                 // New groups get Ids above the current maximum. Every new group gets one
                 // zero-value row per evaluation line, with unit "€". This keeps the invariant that
                 // each line has one child row per group, which the indexing of childRows below
                 // depends on.
-                if (list2.Count > 0)
+                if (asFehlendeUmsatzBereiche.Count > 0)
                 {
-                    long num2 = 0L;
-                    foreach (DataRow row in dataTable.Rows)
+                    long lMaxGruppenID = 0L;
+                    foreach (DataRow drExistingGruppe in dtGruppenBezeichnung.Rows)
                     {
-                        long num3 = Convert.ToInt32(row["Id"]);
-                        if (num3 > num2)
+                        long lGruppenID = Convert.ToInt32(drExistingGruppe["Id"]);
+                        if (lGruppenID > lMaxGruppenID)
                         {
-                            num2 = num3;
+                            lMaxGruppenID = lGruppenID;
                         }
                     }
-                    long num4 = 0L;
-                    foreach (DataRow row2 in dataTable3.Rows)
+                    long lMaxWertID = 0L;
+                    foreach (DataRow drGruppenWert in dtGruppenWerte.Rows)
                     {
-                        long num5 = Convert.ToInt32(row2["Id"]);
-                        if (num5 > num4)
+                        long lWertID = Convert.ToInt32(drGruppenWert["Id"]);
+                        if (lWertID > lMaxWertID)
                         {
-                            num4 = num5;
+                            lMaxWertID = lWertID;
                         }
                     }
-                    List<long> list3 = new List<long>();
-                    foreach (DataRow row3 in dataTable2.Rows)
+                    List<long> alZeilenIDs = new List<long>();
+                    foreach (DataRow drZeile in dtAWZeile.Rows)
                     {
-                        long item = Convert.ToInt32(row3["Id"]);
-                        list3.Add(item);
+                        long lAWZeilenID = Convert.ToInt32(drZeile["Id"]);
+                        alZeilenIDs.Add(lAWZeilenID);
                     }
-                    foreach (string item2 in list2)
+                    foreach (string sNeuerBereich in asFehlendeUmsatzBereiche)
                     {
-                        num2++;
-                        object[] values = new object[dataTable.Columns.Count];
-                        values[0] = num2;
-                        values[1] = item2;
-                        dataTable.LoadDataRow(values, fAcceptChanges: false);
-                        foreach (long item3 in list3)
+                        lMaxGruppenID++;
+                        object[] aoNeueGruppe = new object[dtGruppenBezeichnung.Columns.Count];
+                        aoNeueGruppe[0] = lMaxGruppenID;
+                        aoNeueGruppe[1] = sNeuerBereich;
+                        dtGruppenBezeichnung.LoadDataRow(aoNeueGruppe, fAcceptChanges: false);
+                        foreach (long lZeilenID in alZeilenIDs)
                         {
-                            num4++;
-                            object[] values2 = new object[dataTable3.Columns.Count];
-                            values2[0] = num4;
-                            values2[1] = -1;
-                            values2[2] = num2;
-                            values2[3] = item3;
-                            values2[4] = 0;
-                            values2[5] = "€";
-                            dataTable3.LoadDataRow(values2, fAcceptChanges: false);
+                            lMaxWertID++;
+                            object[] aoNeuerWert = new object[dtGruppenWerte.Columns.Count];
+                            aoNeuerWert[0] = lMaxWertID;
+                            aoNeuerWert[1] = -1;
+                            aoNeuerWert[2] = lMaxGruppenID;
+                            aoNeuerWert[3] = lZeilenID;
+                            aoNeuerWert[4] = 0;
+                            aoNeuerWert[5] = "€";
+                            dtGruppenWerte.LoadDataRow(aoNeuerWert, fAcceptChanges: false);
                         }
                     }
                 }
             }
-            List<WerteEigenschaften> list4 = new List<WerteEigenschaften>();
-            // Must run before the columns are built: it reorders the group rows, fills list4 in
+            List<WerteEigenschaften> aoWerte = new List<WerteEigenschaften>();
+            // Must run before the columns are built: it reorders the group rows, fills aoWerte in
             // display order, and collects the groups to hide when all their values are zero.
-            sortAbrechnungsTable(oBO, bAuftraege_Abrechnung, dataTable, dataTable2, dataTable3, list4, bHideColsWithZeroValues, oProvider, list, asGroupNamesToHide, auftragsArtenDetails, eSortMode, sortedUmsatzArten, ref num);
+            sortAbrechnungsTable(oBO, bAuftraege_Abrechnung, dtGruppenBezeichnung, dtAWZeile, dtGruppenWerte, aoWerte, bHideColsWithZeroValues, oProvider, alGroupIDsToDelete, asGroupNamesToHide, auftragsArtenDetails, eSortMode, sortedUmsatzArten, ref lMaxUmsatzbereiche);
             // Duplicate names must be made unique here because each name becomes a DataTable
             // column name, and duplicate column names throw.
-            mDoppelteNamenLoeschen(dataTable);
-            if (list.Count > 0)
+            mDoppelteNamenLoeschen(dtGruppenBezeichnung);
+            if (alGroupIDsToDelete.Count > 0)
             {
                 asGroupNamesToHide.Clear();
-                foreach (DataRow rowHide in dataTable.Rows)
+                foreach (DataRow rowHide in dtGruppenBezeichnung.Rows)
                 {
-                    if (list.Contains(Convert.ToInt32(rowHide["Id"].ToString())))
+                    if (alGroupIDsToDelete.Contains(Convert.ToInt32(rowHide["Id"].ToString())))
                     {
                         asGroupNamesToHide.Add(rowHide["Auswertungsgruppen_Bezeichnung"].ToString());
                     }
                 }
             }
-            int num6 = 1;
-            int num7 = 0;
-            if (dataTable != null && dataTable3 != null)
+            int lSonstigesColPairs = 1;
+            int lUnbenannteGruppen = 0;
+            if (dtGruppenBezeichnung != null && dtGruppenWerte != null)
             {
                 // These relations are added to ds itself and stay there after the call.
-                DataRelation dataRelation = new DataRelation(sTableName, dataTable.Columns["Id"], dataTable3.Columns["gruppenId"]);
-                DataRelation dataRelation2 = new DataRelation(sTableName2, dataTable2.Columns["Id"], dataTable3.Columns["zeilenId"]);
-                ds.Relations.Add(dataRelation);
-                ds.Relations.Add(dataRelation2);
-                foreach (DataRow row4 in dataTable.Rows)
+                DataRelation oRelationGruppe = new DataRelation(sGruppeRelationName, dtGruppenBezeichnung.Columns["Id"], dtGruppenWerte.Columns["gruppenId"]);
+                DataRelation oRelationZeile = new DataRelation(sZeileRelationName, dtAWZeile.Columns["Id"], dtGruppenWerte.Columns["zeilenId"]);
+                ds.Relations.Add(oRelationGruppe);
+                ds.Relations.Add(oRelationZeile);
+                foreach (DataRow drGruppe in dtGruppenBezeichnung.Rows)
                 {
-                    string text2 = row4["Auswertungsgruppen_Bezeichnung"].ToString();
+                    string sGruppenName = drGruppe["Auswertungsgruppen_Bezeichnung"].ToString();
                     // An empty name cannot be a column name, so it becomes "AW-Gruppe 1",
                     // "AW-Gruppe 2" and so on.
-                    if (text2.Length == 0)
+                    if (sGruppenName.Length == 0)
                     {
-                        num7++;
-                        text2 = "AW-Gruppe " + num7;
-                        row4["Auswertungsgruppen_Bezeichnung"] = text2;
+                        lUnbenannteGruppen++;
+                        sGruppenName = "AW-Gruppe " + lUnbenannteGruppen;
+                        drGruppe["Auswertungsgruppen_Bezeichnung"] = sGruppenName;
                     }
-                    dataTable4.Columns.Add(text2);
-                    dataTable4.Columns[text2].DataType = typeof(string);
-                    DataColumn dataColumn2 = dataTable4.Columns.Add("Einheit_" + text2);
-                    dataColumn2.Caption = " ";
+                    dtOutput.Columns.Add(sGruppenName);
+                    dtOutput.Columns[sGruppenName].DataType = typeof(string);
+                    DataColumn dcGruppeEinheit = dtOutput.Columns.Add("Einheit_" + sGruppenName);
+                    dcGruppeEinheit.Caption = " ";
                 }
                 // The "other" column is added after all area columns so it is always the last
                 // value/unit pair.
-                sPartialName = msGetNameSonstiges(dataTable4);
+                sPartialName = msGetNameSonstiges(dtOutput);
                 sErloesArtSonstiges = sPartialName;
-                dataTable4.Columns.Add(sErloesArtSonstiges);
-                dataTable4.Columns[sErloesArtSonstiges].DataType = typeof(string);
-                DataColumn dataColumn3 = dataTable4.Columns.Add("Einheit_" + sErloesArtSonstiges);
-                dataColumn3.Caption = " ";
-                KaMonAbrDiff kaMonAbrDiff = new KaMonAbrDiff();
-                object[] array3 = new object[20];
-                decimal[] array4 = new decimal[20];
-                object[] array5 = new object[20];
-                int num8 = 0;
-                foreach (DataRow row5 in dataTable2.Rows)
+                dtOutput.Columns.Add(sErloesArtSonstiges);
+                dtOutput.Columns[sErloesArtSonstiges].DataType = typeof(string);
+                DataColumn dcSonstigesEinheit = dtOutput.Columns.Add("Einheit_" + sErloesArtSonstiges);
+                dcSonstigesEinheit.Caption = " ";
+                KaMonAbrDiff oAbrDiff = new KaMonAbrDiff();
+                object[] aoErloeseRow = new object[20];
+                decimal[] adErloeseRow = new decimal[20];
+                object[] aoErloeseText = new object[20];
+                int lOutputRowIndex = 0;
+                foreach (DataRow drAWZeile in dtAWZeile.Rows)
                 {
-                    decimal num9 = 0m;
-                    DataRow[] childRows = row5.GetChildRows(dataRelation2);
-                    // Rows are sized without the trailing "other" pair (num6 = 1 pair = 2
-                    // columns). LoadDataRow leaves those cells empty until the merge step fills
-                    // them.
-                    object[] array6 = new object[dataTable4.Columns.Count - 2 * num6];
-                    decimal[] array7 = new decimal[dataTable4.Columns.Count - 2 * num6];
-                    // array collects the revenue row and array2 the hours row per column, as raw
-                    // decimals. They are used when merging into "other" to avoid parsing formatted
-                    // strings.
-                    if (array == null)
+                    decimal dZeilenSumme = 0m;
+                    DataRow[] childRows = drAWZeile.GetChildRows(oRelationZeile);
+                    // Rows are sized without the trailing "other" pair (lSonstigesColPairs = 1
+                    // pair = 2 columns). LoadDataRow leaves those cells empty until the merge step
+                    // fills them.
+                    object[] aoRowValues = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                    decimal[] adRowValues = new decimal[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                    // adErloese collects the revenue row and adStunden the hours row per column, as
+                    // raw decimals. They are used when merging into "other" to avoid parsing
+                    // formatted strings.
+                    if (adErloese == null)
                     {
-                        array = new decimal[dataTable4.Columns.Count - 2 * num6];
-                        for (int j = 0; j < array.Length; j++)
+                        adErloese = new decimal[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                        for (int j = 0; j < adErloese.Length; j++)
                         {
-                            array[j] = decimal.Zero;
+                            adErloese[j] = decimal.Zero;
                         }
                     }
-                    if (array2 == null)
+                    if (adStunden == null)
                     {
-                        array2 = new decimal[dataTable4.Columns.Count - 2 * num6];
-                        for (int k = 0; k < array2.Length; k++)
+                        adStunden = new decimal[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                        for (int k = 0; k < adStunden.Length; k++)
                         {
-                            array2[k] = decimal.Zero;
+                            adStunden[k] = decimal.Zero;
                         }
                     }
-                    array6[0] = num8;
-                    array6[1] = -1;
-                    array6[2] = 0;
-                    array6[3] = 0;
-                    array6[4] = row5["Text"];
-                    // Display position l is mapped through list4 to the child row of the group at
-                    // that sorted position. If list4 is shorter, the position itself is used.
-                    for (int l = 0; l < dataTable.Rows.Count; l++)
+                    aoRowValues[0] = lOutputRowIndex;
+                    aoRowValues[1] = -1;
+                    aoRowValues[2] = 0;
+                    aoRowValues[3] = 0;
+                    aoRowValues[4] = drAWZeile["Text"];
+                    // Display position l is mapped through aoWerte to the child row of the group at
+                    // that sorted position. If aoWerte is shorter, the position itself is used.
+                    for (int l = 0; l < dtGruppenBezeichnung.Rows.Count; l++)
                     {
-                        int num10 = mlGetSortedIndex(l, list4);
-                        decimal num11 = mdConvertToDecimal2(childRows[num10][4].ToString(), oProvider);
-                        text = Convert.ToString(childRows[num10][5]);
-                        array6[7 + 2 * l] = (msFormatColValue(num11, bInt: true, bMitNachkommaStellen));
-                        array7[7 + 2 * l] = num11;
-                        // num8 counts output rows, including the derived rows inserted below.
-                        // Output row 4 is billable hours in both modes, so its unit is shown as
-                        // "Std.".
-                        array6[7 + 2 * l + 1] = ((num8 != 4) ? text : "Std.");
-                        num9 += num11;
+                        int lChildIndex = mlGetSortedIndex(l, aoWerte);
+                        decimal dBereichWert = mdConvertToDecimal2(childRows[lChildIndex][4].ToString(), oProvider);
+                        sEinheit = Convert.ToString(childRows[lChildIndex][5]);
+                        aoRowValues[7 + 2 * l] = (msFormatColValue(dBereichWert, bInt: true, bMitNachkommaStellen));
+                        adRowValues[7 + 2 * l] = dBereichWert;
+                        // lOutputRowIndex counts output rows, including the derived rows inserted
+                        // below. Output row 4 is billable hours in both modes, so its unit is shown
+                        // as "Std.".
+                        aoRowValues[7 + 2 * l + 1] = ((lOutputRowIndex != 4) ? sEinheit : "Std.");
+                        dZeilenSumme += dBereichWert;
                     }
-                    array6[5] = msFormatColValue(num9, bInt: true, bMitNachkommaStellen);
+                    aoRowValues[5] = msFormatColValue(dZeilenSumme, bInt: true, bMitNachkommaStellen);
                     // Output row 0 is revenue and row 1 is costs. Their totals are returned
                     // through the ref parameters.
-                    if (num8 == 0)
+                    if (lOutputRowIndex == 0)
                     {
-                        dSummeErloeseGesamt = num9;
+                        dSummeErloeseGesamt = dZeilenSumme;
                     }
-                    if (num8 == 1)
+                    if (lOutputRowIndex == 1)
                     {
-                        dSummeKosten = num9;
+                        dSummeKosten = dZeilenSumme;
                     }
-                    array7[5] = num9;
-                    if (num8 == 4)
+                    adRowValues[5] = dZeilenSumme;
+                    if (lOutputRowIndex == 4)
                     {
-                        dSummeStundenVerrechenbar = num9;
-                        array6[6] = "Std.";
+                        dSummeStundenVerrechenbar = dZeilenSumme;
+                        aoRowValues[6] = "Std.";
                     }
                     else
                     {
-                        array6[6] = text;
+                        aoRowValues[6] = sEinheit;
                     }
-                    dataTable4.LoadDataRow(array6, fAcceptChanges: false);
+                    dtOutput.LoadDataRow(aoRowValues, fAcceptChanges: false);
                     // Order-billing mode. Output rows: 0 revenue, 1 expenses §16 (Soll), 2
                     // expenses §16 (Ist), 3 derived "Potenzial", 4 hours, 5 derived hourly rate.
                     if (bAuftraege_Abrechnung)
                     {
-                        // Keeps the unformatted revenue per column in array4 so the hourly rate
-                        // row can divide by it later.
-                        if (num8 == 0)
+                        // Keeps the unformatted revenue per column in adErloeseRow so the hourly
+                        // rate row can divide by it later.
+                        if (lOutputRowIndex == 0)
                         {
-                            for (int m = 0; m < array.Length; m++)
+                            for (int m = 0; m < adErloese.Length; m++)
                             {
-                                array[m] += array7[m];
+                                adErloese[m] += adRowValues[m];
                             }
-                            decimal num12 = 0m;
-                            array3 = new object[dataTable4.Columns.Count - 2 * num6];
-                            array4 = new decimal[dataTable4.Columns.Count - 2 * num6];
-                            array3[0] = num8;
-                            array3[1] = -1;
-                            array3[2] = 0;
-                            array3[3] = 0;
-                            array3[4] = "";
-                            for (int n = 0; n < dataTable.Rows.Count; n++)
+                            decimal dErloeseSumme = 0m;
+                            aoErloeseRow = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            adErloeseRow = new decimal[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            aoErloeseRow[0] = lOutputRowIndex;
+                            aoErloeseRow[1] = -1;
+                            aoErloeseRow[2] = 0;
+                            aoErloeseRow[3] = 0;
+                            aoErloeseRow[4] = "";
+                            for (int n = 0; n < dtGruppenBezeichnung.Rows.Count; n++)
                             {
-                                int num13 = mlGetSortedIndex(n, list4);
-                                decimal num14 = mdConvertToDecimal2(childRows[num13][4].ToString(), oProvider);
-                                text = Convert.ToString(childRows[num13][5]);
-                                array3[7 + 2 * n] = (msFormatColValue(num14, bInt: true, bMitNachkommaStellen));
-                                array4[7 + 2 * n] = num14;
-                                array3[7 + 2 * n + 1] = text;
-                                num12 += num14;
+                                int lErloeseChildIndex = mlGetSortedIndex(n, aoWerte);
+                                decimal dErloeseWert = mdConvertToDecimal2(childRows[lErloeseChildIndex][4].ToString(), oProvider);
+                                sEinheit = Convert.ToString(childRows[lErloeseChildIndex][5]);
+                                aoErloeseRow[7 + 2 * n] = (msFormatColValue(dErloeseWert, bInt: true, bMitNachkommaStellen));
+                                adErloeseRow[7 + 2 * n] = dErloeseWert;
+                                aoErloeseRow[7 + 2 * n + 1] = sEinheit;
+                                dErloeseSumme += dErloeseWert;
                             }
-                            array3[5] = msFormatColValue(num12, bInt: true, bMitNachkommaStellen);
-                            array4[5] = num12;
-                            array3[6] = text;
+                            aoErloeseRow[5] = msFormatColValue(dErloeseSumme, bInt: true, bMitNachkommaStellen);
+                            adErloeseRow[5] = dErloeseSumme;
+                            aoErloeseRow[6] = sEinheit;
                         }
                         // Potential = row 1 minus row 2, column by column. It is inserted as row
-                        // 3, and num8 is advanced so the next source line lands at index 4.
-                        if (num8 == 2)
+                        // 3, and lOutputRowIndex is advanced so the next source line lands at index
+                        // 4.
+                        if (lOutputRowIndex == 2)
                         {
-                            kaMonAbrDiff.gAdd(dataTable4.Rows[1], dataTable4.Columns.Count - 2 * num6);
-                            kaMonAbrDiff.gSub(dataTable4.Rows[2], dataTable4.Columns.Count - 2 * num6);
-                            num9 = decimal.Zero;
-                            array6 = new object[dataTable4.Columns.Count - 2 * num6];
-                            array6[0] = num8 + 1;
-                            array6[1] = -1;
-                            array6[2] = 0;
-                            array6[3] = 0;
-                            array6[4] = "Potenzial bei Auslagen 100%";
-                            for (int num15 = 0; num15 < dataTable.Rows.Count; num15++)
+                            oAbrDiff.gAdd(dtOutput.Rows[1], dtOutput.Columns.Count - 2 * lSonstigesColPairs);
+                            oAbrDiff.gSub(dtOutput.Rows[2], dtOutput.Columns.Count - 2 * lSonstigesColPairs);
+                            dZeilenSumme = decimal.Zero;
+                            aoRowValues = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            aoRowValues[0] = lOutputRowIndex + 1;
+                            aoRowValues[1] = -1;
+                            aoRowValues[2] = 0;
+                            aoRowValues[3] = 0;
+                            aoRowValues[4] = "Potenzial bei Auslagen 100%";
+                            for (int lPotenzialBereich = 0; lPotenzialBereich < dtGruppenBezeichnung.Rows.Count; lPotenzialBereich++)
                             {
-                                decimal num16 = kaMonAbrDiff.gdGetDiffValue(7 + 2 * num15);
-                                array6[7 + 2 * num15] = (msFormatColValue(num16, bInt: true, bMitNachkommaStellen));
-                                array7[7 + 2 * num15] = num16;
-                                array6[7 + 2 * num15 + 1] = "€";
-                                num9 += num16;
+                                decimal dPotenzialWert = oAbrDiff.gdGetDiffValue(7 + 2 * lPotenzialBereich);
+                                aoRowValues[7 + 2 * lPotenzialBereich] = (msFormatColValue(dPotenzialWert, bInt: true, bMitNachkommaStellen));
+                                adRowValues[7 + 2 * lPotenzialBereich] = dPotenzialWert;
+                                aoRowValues[7 + 2 * lPotenzialBereich + 1] = "€";
+                                dZeilenSumme += dPotenzialWert;
                             }
-                            array6[5] = msFormatColValue(num9, bInt: true, bMitNachkommaStellen);
-                            array7[5] = num9;
-                            array6[6] = "€";
-                            dataTable4.LoadDataRow(array6, fAcceptChanges: false);
-                            sZwischensummeRowID = (num8 + 1).ToString();
-                            num8++;
+                            aoRowValues[5] = msFormatColValue(dZeilenSumme, bInt: true, bMitNachkommaStellen);
+                            adRowValues[5] = dZeilenSumme;
+                            aoRowValues[6] = "€";
+                            dtOutput.LoadDataRow(aoRowValues, fAcceptChanges: false);
+                            sZwischensummeRowID = (lOutputRowIndex + 1).ToString();
+                            lOutputRowIndex++;
                         }
                         // Hourly rate per column = revenue / hours. Example: 12,000 € over 80 h
                         // gives 150.00 €. A column with zero hours shows 0.00. The loop runs to <=
                         // Rows.Count so that index 5 (Summe) is included as well as every area
                         // column.
-                        if (num8 == 4)
+                        if (lOutputRowIndex == 4)
                         {
-                            for (int num17 = 0; num17 < array2.Length; num17++)
+                            for (int lStundenCol = 0; lStundenCol < adStunden.Length; lStundenCol++)
                             {
-                                array2[num17] += array7[num17];
+                                adStunden[lStundenCol] += adRowValues[lStundenCol];
                             }
-                            object[] array10 = new object[dataTable4.Columns.Count - 2 * num6];
-                            array10[0] = num8 + 1;
-                            array10[1] = -1;
-                            array10[2] = 0;
-                            array10[3] = 0;
-                            array10[4] = "Erreichter Std.-Satz";
-                            for (int num18 = 0; num18 <= dataTable.Rows.Count; num18++)
+                            object[] aoSatzRow = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            aoSatzRow[0] = lOutputRowIndex + 1;
+                            aoSatzRow[1] = -1;
+                            aoSatzRow[2] = 0;
+                            aoSatzRow[3] = 0;
+                            aoSatzRow[4] = "Erreichter Std.-Satz";
+                            for (int lSatzPaar = 0; lSatzPaar <= dtGruppenBezeichnung.Rows.Count; lSatzPaar++)
                             {
-                                array10[5 + 2 * num18 + 1] = "€";
-                                int num19 = 5 + 2 * num18;
-                                if (array7[num19] != decimal.Zero)
+                                aoSatzRow[5 + 2 * lSatzPaar + 1] = "€";
+                                int lSatzCol = 5 + 2 * lSatzPaar;
+                                if (adRowValues[lSatzCol] != decimal.Zero)
                                 {
-                                    array10[num19] = msFormatColValue(array4[num19] / array7[num19],bInt: false, bMitNachkommaStellen);
+                                    aoSatzRow[lSatzCol] = msFormatColValue(adErloeseRow[lSatzCol] / adRowValues[lSatzCol],bInt: false, bMitNachkommaStellen);
                                 }
                                 else
                                 {
-                                    array10[num19] = msFormatColValue(decimal.Zero, bInt: false,bMitNachkommaStellen);
+                                    aoSatzRow[lSatzCol] = msFormatColValue(decimal.Zero, bInt: false,bMitNachkommaStellen);
                                 }
                             }
-                            dataTable4.LoadDataRow(array10, fAcceptChanges: false);
-                            num8++;
+                            dtOutput.LoadDataRow(aoSatzRow, fAcceptChanges: false);
+                            lOutputRowIndex++;
                         }
                     }
                     else
                     {
                         // Revenue/cost mode. Output rows: 0 revenue, 1 costs, 2 derived margin, 3
                         // derived margin in %.
-                        if (num8 == 0)
+                        if (lOutputRowIndex == 0)
                         {
-                            // array5 keeps the revenue row as formatted text. The "in %" row
+                            // aoErloeseText keeps the revenue row as formatted text. The "in %" row
                             // parses it back with mdConvertToDecimal.
-                            decimal num20 = 0m;
-                            array5 = new object[dataTable4.Columns.Count - 2 * num6];
-                            array5[0] = num8;
-                            array5[1] = -1;
-                            array5[2] = 0;
-                            array5[3] = 0;
-                            array5[4] = "";
-                            for (int num21 = 0; num21 < dataTable.Rows.Count; num21++)
+                            decimal dErloeseTextSumme = 0m;
+                            aoErloeseText = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            aoErloeseText[0] = lOutputRowIndex;
+                            aoErloeseText[1] = -1;
+                            aoErloeseText[2] = 0;
+                            aoErloeseText[3] = 0;
+                            aoErloeseText[4] = "";
+                            for (int lErloeseTextBereich = 0; lErloeseTextBereich < dtGruppenBezeichnung.Rows.Count; lErloeseTextBereich++)
                             {
-                                int num22 = mlGetSortedIndex(num21, list4);
-                                array5[7 + 2 * num21] = (msFormatColValue(mdConvertToDecimal2(childRows[num22][4].ToString(), oProvider), bInt: true, bMitNachkommaStellen));
-                                num20 += array7[7 + 2 * num21];
+                                int lErloeseTextChildIndex = mlGetSortedIndex(lErloeseTextBereich, aoWerte);
+                                aoErloeseText[7 + 2 * lErloeseTextBereich] = (msFormatColValue(mdConvertToDecimal2(childRows[lErloeseTextChildIndex][4].ToString(), oProvider), bInt: true, bMitNachkommaStellen));
+                                dErloeseTextSumme += adRowValues[7 + 2 * lErloeseTextBereich];
                             }
-                            array5[5] = msFormatColValue(num20, bInt: true,bMitNachkommaStellen);
+                            aoErloeseText[5] = msFormatColValue(dErloeseTextSumme, bInt: true,bMitNachkommaStellen);
                         }
                         // Margin = row 0 minus row 1 per area column. It is inserted as row 2 and
                         // its Id is returned in sDeckunsbeitragRowID.
-                        if (num8 == 1)
+                        if (lOutputRowIndex == 1)
                         {
-                            kaMonAbrDiff.gAdd(dataTable4.Rows[0], dataTable4.Columns.Count - 2 * num6);
-                            kaMonAbrDiff.gSub(dataTable4.Rows[1], dataTable4.Columns.Count - 2 * num6);
-                            num9 = decimal.Zero;
-                            array6 = new object[dataTable4.Columns.Count - 2 * num6];
-                            array6[0] = num8 + 1;
-                            array6[1] = -1;
-                            array6[2] = 0;
-                            array6[3] = 0;
-                            array6[4] = "Deckungsbeitrag";
-                            for (int num23 = 0; num23 < dataTable.Rows.Count; num23++)
+                            oAbrDiff.gAdd(dtOutput.Rows[0], dtOutput.Columns.Count - 2 * lSonstigesColPairs);
+                            oAbrDiff.gSub(dtOutput.Rows[1], dtOutput.Columns.Count - 2 * lSonstigesColPairs);
+                            dZeilenSumme = decimal.Zero;
+                            aoRowValues = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            aoRowValues[0] = lOutputRowIndex + 1;
+                            aoRowValues[1] = -1;
+                            aoRowValues[2] = 0;
+                            aoRowValues[3] = 0;
+                            aoRowValues[4] = "Deckungsbeitrag";
+                            for (int lDBBereich = 0; lDBBereich < dtGruppenBezeichnung.Rows.Count; lDBBereich++)
                             {
-                                decimal num24 = kaMonAbrDiff.gdGetDiffValue(7 + 2 * num23);
-                                array6[7 + 2 * num23] = (msFormatColValue(num24, bInt: true, bMitNachkommaStellen));
-                                array7[7 + 2 * num23] = num24;
-                                array6[7 + 2 * num23 + 1] = "€";
-                                num9 += num24;
+                                decimal dDBWert = oAbrDiff.gdGetDiffValue(7 + 2 * lDBBereich);
+                                aoRowValues[7 + 2 * lDBBereich] = (msFormatColValue(dDBWert, bInt: true, bMitNachkommaStellen));
+                                adRowValues[7 + 2 * lDBBereich] = dDBWert;
+                                aoRowValues[7 + 2 * lDBBereich + 1] = "€";
+                                dZeilenSumme += dDBWert;
                             }
                             // The total cell is taken from the returned revenue and cost totals
                             // rather than from the summed area cells.
-                            num9 = dSummeErloeseGesamt - dSummeKosten;
-                            array6[5] = msFormatColValue(num9, bInt: true, bMitNachkommaStellen);
-                            array7[5] = num9;
-                            array6[6] = "€";
-                            dataTable4.LoadDataRow(array6, fAcceptChanges: false);
-                            sDeckunsbeitragRowID = (num8 + 1).ToString();
-                            num8++;
-                            array6 = new object[dataTable4.Columns.Count - 2 * num6];
-                            array6[0] = num8 + 1;
-                            array6[1] = -1;
-                            array6[2] = 0;
-                            array6[3] = 0;
-                            array6[4] = "in %";
+                            dZeilenSumme = dSummeErloeseGesamt - dSummeKosten;
+                            aoRowValues[5] = msFormatColValue(dZeilenSumme, bInt: true, bMitNachkommaStellen);
+                            adRowValues[5] = dZeilenSumme;
+                            aoRowValues[6] = "€";
+                            dtOutput.LoadDataRow(aoRowValues, fAcceptChanges: false);
+                            sDeckunsbeitragRowID = (lOutputRowIndex + 1).ToString();
+                            lOutputRowIndex++;
+                            aoRowValues = new object[dtOutput.Columns.Count - 2 * lSonstigesColPairs];
+                            aoRowValues[0] = lOutputRowIndex + 1;
+                            aoRowValues[1] = -1;
+                            aoRowValues[2] = 0;
+                            aoRowValues[3] = 0;
+                            aoRowValues[4] = "in %";
                             // Margin percentage per column = margin * 100 / revenue. Example:
                             // 3,000 margin on 12,000 revenue gives 25.0 %. Zero revenue shows 0.0.
-                            for (int num25 = 0; num25 <= dataTable.Rows.Count; num25++)
+                            for (int lProzentPaar = 0; lProzentPaar <= dtGruppenBezeichnung.Rows.Count; lProzentPaar++)
                             {
-                                int num26 = 5 + 2 * num25;
-                                decimal num27 = mdConvertToDecimal(array5[num26].ToString(), oProvider);
-                                if (num27 != decimal.Zero)
+                                int lProzentCol = 5 + 2 * lProzentPaar;
+                                decimal dErloeseBasis = mdConvertToDecimal(aoErloeseText[lProzentCol].ToString(), oProvider);
+                                if (dErloeseBasis != decimal.Zero)
                                 {
-                                    array6[num26] = msFormatColValue3(array7[num26] * 100m / num27);
+                                    aoRowValues[lProzentCol] = msFormatColValue3(adRowValues[lProzentCol] * 100m / dErloeseBasis);
                                 }
                                 else
                                 {
-                                    array6[num26] = msFormatColValue3(decimal.Zero);
+                                    aoRowValues[lProzentCol] = msFormatColValue3(decimal.Zero);
                                 }
-                                array6[num26 + 1] = "%";
+                                aoRowValues[lProzentCol + 1] = "%";
                             }
-                            dataTable4.LoadDataRow(array6, fAcceptChanges: false);
-                            num8++;
+                            dtOutput.LoadDataRow(aoRowValues, fAcceptChanges: false);
+                            lOutputRowIndex++;
                         }
                     }
                     // Advances past the source line itself. The derived rows above have already
                     // added their own increment.
-                    num8++;
+                    lOutputRowIndex++;
                 }
             }
             // Removes the area columns marked as all-zero, each together with its unit column.
-            mDeleteColumns(dataTable4, asGroupNamesToHide);
-            // Merge only when there are more than num area pairs. Example: with num = 4, 6 + 2*4 +
-            // 1 = 15, so a 7th value column pair beyond that triggers the merge.
-            if (dataTable4.Columns.Count - 2 * num6 > 6 + 2 * num + 1 && bSetSonstiges)
+            mDeleteColumns(dtOutput, asGroupNamesToHide);
+            // Merge only when there are more than lMaxUmsatzbereiche area pairs. Example: with
+            // lMaxUmsatzbereiche = 4, 6 + 2*4 + 1 = 15, so a 7th value column pair beyond that
+            // triggers the merge.
+            if (dtOutput.Columns.Count - 2 * lSonstigesColPairs > 6 + 2 * lMaxUmsatzbereiche + 1 && bSetSonstiges)
             {
-                // num28 is the number of area pairs left, counted without the "other" pair.
-                int num28 = (dataTable4.Columns.Count - 2 * num6 - 6) / 2;
-                decimal[] array11 = new decimal[dataTable4.Rows.Count];
-                string[] array12 = new string[dataTable4.Rows.Count];
+                // lBereichAnzahl is the number of area pairs left, counted without the "other"
+                // pair.
+                int lBereichAnzahl = (dtOutput.Columns.Count - 2 * lSonstigesColPairs - 6) / 2;
+                decimal[] adSonstigesSumme = new decimal[dtOutput.Rows.Count];
+                string[] asSonstigesEinheit = new string[dtOutput.Rows.Count];
                 asGroupNamesToHide.Clear();
-                int num29 = 0;
-                foreach (DataRow row6 in dataTable4.Rows)
+                int lMergeRowIndex = 0;
+                foreach (DataRow drMergeSource in dtOutput.Rows)
                 {
-                    // Walks from the last area down to area num+1. The value column of area n
-                    // (1-based) is 6 + 2n - 1. Example: with num = 4 and 6 areas, the merged
-                    // columns are 15 and 17. Their names are collected only once, on the first
-                    // row.
-                    for (int num30 = num28; num30 > num; num30--)
+                    // Walks from the last area down to area lMaxUmsatzbereiche+1. The value column
+                    // of area n (1-based) is 6 + 2n - 1. Example: with lMaxUmsatzbereiche = 4 and 6
+                    // areas, the merged columns are 15 and 17. Their names are collected only once,
+                    // on the first row.
+                    for (int lMergeBereich = lBereichAnzahl; lMergeBereich > lMaxUmsatzbereiche; lMergeBereich--)
                     {
-                        if (num29 == 0)
+                        if (lMergeRowIndex == 0)
                         {
-                            asGroupNamesToHide.Add(dataTable4.Columns[6 + 2 * num30 - 1].ColumnName);
+                            asGroupNamesToHide.Add(dtOutput.Columns[6 + 2 * lMergeBereich - 1].ColumnName);
                         }
                         if (!bAuftraege_Abrechnung)
                         {
-                            array11[num29] += mdConvertToDecimal(row6.ItemArray[6 + 2 * num30 - 1].ToString(), oProvider);
+                            adSonstigesSumme[lMergeRowIndex] += mdConvertToDecimal(drMergeSource.ItemArray[6 + 2 * lMergeBereich - 1].ToString(), oProvider);
                         }
-                        else if (num29 == 0 || num29 == 4)
+                        else if (lMergeRowIndex == 0 || lMergeRowIndex == 4)
                         {
-                            if (num29 == 0)
+                            if (lMergeRowIndex == 0)
                             {
-                                array11[num29] += array[6 + 2 * num30 - 1];
+                                adSonstigesSumme[lMergeRowIndex] += adErloese[6 + 2 * lMergeBereich - 1];
                             }
-                            if (num29 == 4)
+                            if (lMergeRowIndex == 4)
                             {
-                                array11[num29] += array2[6 + 2 * num30 - 1];
+                                adSonstigesSumme[lMergeRowIndex] += adStunden[6 + 2 * lMergeBereich - 1];
                             }
                         }
                         else
                         {
-                            array11[num29] += mdConvertToDecimal(row6.ItemArray[6 + 2 * num30 - 1].ToString(), oProvider);
+                            adSonstigesSumme[lMergeRowIndex] += mdConvertToDecimal(drMergeSource.ItemArray[6 + 2 * lMergeBereich - 1].ToString(), oProvider);
                         }
                     }
                     // Takes the unit from the last area's unit column.
-                    array12[num29] += Convert.ToString(row6.ItemArray[6 + 2 * num28]);
-                    num29++;
+                    asSonstigesEinheit[lMergeRowIndex] += Convert.ToString(drMergeSource.ItemArray[6 + 2 * lBereichAnzahl]);
+                    lMergeRowIndex++;
                 }
-                mDeleteColumns(dataTable4, asGroupNamesToHide);
+                mDeleteColumns(dtOutput, asGroupNamesToHide);
                 // Ratio rows cannot be summed, so they are recomputed from the merged sums. In
                 // billing mode, row 5 = revenue / hours. Otherwise, row 3 = margin * 100 /
                 // revenue. A non-positive divisor-side value gives 0.
                 if (bAuftraege_Abrechnung)
                 {
-                    if (array11[4] > decimal.Zero)
+                    if (adSonstigesSumme[4] > decimal.Zero)
                     {
-                        array11[5] = array11[0] / array11[4];
+                        adSonstigesSumme[5] = adSonstigesSumme[0] / adSonstigesSumme[4];
                     }
                     else
                     {
-                        array11[5] = 0m;
+                        adSonstigesSumme[5] = 0m;
                     }
                 }
-                else if (array11[0] > decimal.Zero)
+                else if (adSonstigesSumme[0] > decimal.Zero)
                 {
-                    array11[3] = array11[2] / array11[0] * 100m;
+                    adSonstigesSumme[3] = adSonstigesSumme[2] / adSonstigesSumme[0] * 100m;
                 }
                 else
                 {
-                    array11[3] = 0m;
+                    adSonstigesSumme[3] = 0m;
                 }
-                num29 = 0;
-                foreach (DataRow row7 in dataTable4.Rows)
+                lMergeRowIndex = 0;
+                foreach (DataRow drMergeTarget in dtOutput.Rows)
                 {
                     // Every row except the last is formatted as a whole amount. The last row is
                     // the rate or percentage and keeps its decimals.
-                    if (num29 < dataTable4.Rows.Count - 1)
+                    if (lMergeRowIndex < dtOutput.Rows.Count - 1)
                     {
-                        row7[sErloesArtSonstiges] = (msFormatColValue(array11[num29], bInt: true, bMitNachkommaStellen));
+                        drMergeTarget[sErloesArtSonstiges] = (msFormatColValue(adSonstigesSumme[lMergeRowIndex], bInt: true, bMitNachkommaStellen));
                     }
                     else if (bAuftraege_Abrechnung)
                     {
-                        row7[sErloesArtSonstiges] = (msFormatColValue(array11[num29], bInt: false, bMitNachkommaStellen));
+                        drMergeTarget[sErloesArtSonstiges] = (msFormatColValue(adSonstigesSumme[lMergeRowIndex], bInt: false, bMitNachkommaStellen));
                     }
                     else
                     {
-                        row7[sErloesArtSonstiges] = (msFormatColValueProzent(array11[num29], bInt: false, bMitNachkommaStellen));
+                        drMergeTarget[sErloesArtSonstiges] = (msFormatColValueProzent(adSonstigesSumme[lMergeRowIndex], bInt: false, bMitNachkommaStellen));
                     }
-                    row7["Einheit_" + sErloesArtSonstiges] = array12[num29];
-                    num29++;
+                    drMergeTarget["Einheit_" + sErloesArtSonstiges] = asSonstigesEinheit[lMergeRowIndex];
+                    lMergeRowIndex++;
                 }
             }
             else
@@ -1208,112 +1211,112 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 // to empty so that office rows get no "other" value.
                 asGroupNamesToHide.Clear();
                 asGroupNamesToHide.Add(sErloesArtSonstiges);
-                mDeleteColumns(dataTable4, asGroupNamesToHide);
+                mDeleteColumns(dtOutput, asGroupNamesToHide);
                 sPartialName = "";
             }
-            // Inserts one row per consolidated office under each output row. num31 is fixed before
-            // any insertion so that the loop only visits the original rows.
+            // Inserts one row per consolidated office under each output row. lLastRowIndex is
+            // fixed before any insertion so that the loop only visits the original rows.
             if (!bNurSummenAusgeben)
             {
-                int num31 = dataTable4.Rows.Count - 1;
-                Dictionary<int, string> dictionary = masGetErloesArten(dataTable4);
-                Dictionary<int, Dictionary<int, string>> dictionary2 = new Dictionary<int, Dictionary<int, string>>();
-                int num32 = 0;
+                int lLastRowIndex = dtOutput.Rows.Count - 1;
+                Dictionary<int, string> asErloesartenMain = masGetErloesArten(dtOutput);
+                Dictionary<int, Dictionary<int, string>> asErloesartenKanzlei = new Dictionary<int, Dictionary<int, string>>();
+                int lSubtableIndex = 0;
                 foreach (DataTable adtKonsolidierungSubtable in adtKonsolidierungSubtables)
                 {
-                    Dictionary<int, string> value = masGetErloesArten(adtKonsolidierungSubtable);
-                    dictionary2.Add(num32, value);
-                    num32++;
+                    Dictionary<int, string> asSubtableErloesarten = masGetErloesArten(adtKonsolidierungSubtable);
+                    asErloesartenKanzlei.Add(lSubtableIndex, asSubtableErloesarten);
+                    lSubtableIndex++;
                 }
-                List<decimal> dSonstiges = null;
-                List<decimal> dSonstigesProzent = null;
-                List<decimal> dSonstiges2 = null;
-                List<decimal> dSonstigesProzent2 = null;
+                List<decimal> dSonstigesErloese = null;
+                List<decimal> dSonstigesErloeseAbr = null;
+                List<decimal> dSonstigesStunden = null;
+                List<decimal> dSonstigesDB = null;
                 // Ratio rows for offices are computed from the "other" sums of earlier rows. This
                 // requires the rows to be processed in ascending order: in revenue mode, rows 0
                 // and 2 before row 3; in billing mode, rows 0 and 4 before row 5.
-                for (int num33 = 0; num33 <= num31; num33++)
+                for (int lRowIndex = 0; lRowIndex <= lLastRowIndex; lRowIndex++)
                 {
-                    List<decimal> list5 = new List<decimal>();
-                    List<decimal> list6 = new List<decimal>();
+                    List<decimal> dKanzleiSonstiges = new List<decimal>();
+                    List<decimal> dKanzleiSonstigesProzent = new List<decimal>();
                     string sEinheitToShow = "";
                     bool bProzent = false;
-                    bool flag = true;
+                    bool bInt = true;
                     // The last row in billing mode is a rate, so it is formatted with decimals.
-                    if (bAuftraege_Abrechnung && num33 == num31)
+                    if (bAuftraege_Abrechnung && lRowIndex == lLastRowIndex)
                     {
-                        flag = false;
+                        bInt = false;
                     }
                     if (!bAuftraege_Abrechnung)
                     {
-                        if (num33 == 3)
+                        if (lRowIndex == 3)
                         {
                             // Office "other" margin percentage = margin (row 2) * 100 / revenue
                             // (row 0). Zero revenue gives 0.
-                            for (int num34 = 0; num34 < dSonstigesProzent2.Count; num34++)
+                            for (int lProzentKanzlei = 0; lProzentKanzlei < dSonstigesDB.Count; lProzentKanzlei++)
                             {
-                                if (dSonstiges[num34] != decimal.Zero)
+                                if (dSonstigesErloese[lProzentKanzlei] != decimal.Zero)
                                 {
-                                    list6.Add(dSonstigesProzent2[num34] / dSonstiges[num34] * 100m);
+                                    dKanzleiSonstigesProzent.Add(dSonstigesDB[lProzentKanzlei] / dSonstigesErloese[lProzentKanzlei] * 100m);
                                 }
                                 else
                                 {
-                                    list6.Add(decimal.Zero);
+                                    dKanzleiSonstigesProzent.Add(decimal.Zero);
                                 }
                             }
-                            flag = false;
+                            bInt = false;
                             bProzent = true;
                             sEinheitToShow = "%";
                         }
                     }
-                    else if (num33 == 5)
+                    else if (lRowIndex == 5)
                     {
                         // Office "other" hourly rate = revenue (row 0) / hours (row 4). Zero hours
                         // give 0.
-                        for (int num35 = 0; num35 < dSonstigesProzent.Count; num35++)
+                        for (int lSatzKanzlei = 0; lSatzKanzlei < dSonstigesErloeseAbr.Count; lSatzKanzlei++)
                         {
-                            if (dSonstiges2[num35] != decimal.Zero)
+                            if (dSonstigesStunden[lSatzKanzlei] != decimal.Zero)
                             {
-                                list6.Add(dSonstigesProzent[num35] / dSonstiges2[num35]);
+                                dKanzleiSonstigesProzent.Add(dSonstigesErloeseAbr[lSatzKanzlei] / dSonstigesStunden[lSatzKanzlei]);
                             }
                             else
                             {
-                                list6.Add(decimal.Zero);
+                                dKanzleiSonstigesProzent.Add(decimal.Zero);
                             }
                         }
-                        flag = false;
+                        bInt = false;
                         bProzent = true;
                         sEinheitToShow = "€";
                     }
                     // Insert position: the row count grows by one block of office rows per
-                    // processed row, so Rows.Count - num31 + num33 - 1 points at the current
-                    // parent row.
-                    mAddKanzleiRows(dataTable4, aoKonsolidierungSelected, adtKonsolidierungSubtables, num33, dataTable4.Rows.Count - num31 + num33 - 1, num33, oProvider, dictionary, dictionary2, sPartialName, flag, ref list5, list6, bProzent, sEinheitToShow, bMitNachkommaStellen);
+                    // processed row, so Rows.Count - lLastRowIndex + lRowIndex - 1 points at the
+                    // current parent row.
+                    mAddKanzleiRows(dtOutput, aoKonsolidierungSelected, adtKonsolidierungSubtables, lRowIndex, dtOutput.Rows.Count - lLastRowIndex + lRowIndex - 1, lRowIndex, oProvider, asErloesartenMain, asErloesartenKanzlei, sPartialName, bInt, ref dKanzleiSonstiges, dKanzleiSonstigesProzent, bProzent, sEinheitToShow, bMitNachkommaStellen);
                     if (!bAuftraege_Abrechnung)
                     {
-                        if (num33 == 0)
+                        if (lRowIndex == 0)
                         {
-                            dSonstiges = copyList(list5);
+                            dSonstigesErloese = copyList(dKanzleiSonstiges);
                         }
-                        if (num33 == 2)
+                        if (lRowIndex == 2)
                         {
-                            dSonstigesProzent2 = copyList(list5);
+                            dSonstigesDB = copyList(dKanzleiSonstiges);
                         }
                     }
                     else
                     {
-                        if (num33 == 0)
+                        if (lRowIndex == 0)
                         {
-                            dSonstigesProzent = copyList(list5);
+                            dSonstigesErloeseAbr = copyList(dKanzleiSonstiges);
                         }
-                        if (num33 == 4)
+                        if (lRowIndex == 4)
                         {
-                            dSonstiges2 = copyList(list5);
+                            dSonstigesStunden = copyList(dKanzleiSonstiges);
                         }
                     }
                 }
             }
-            return dataTable4;
+            return dtOutput;
         }
 
         /// <summary>
