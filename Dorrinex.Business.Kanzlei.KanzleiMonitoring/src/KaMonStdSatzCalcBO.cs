@@ -414,13 +414,13 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 dSummeSonstige_nv_Zeiten_Stunden = 0m;
                 foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(true))
                 {
-                    KaMonStdSatzCalcSTMManBO value = keyValuePair.Value;
-                    dSummeAnwesenheitsStd += value.pdKP13_206_Anwesenheit_Stunden;
-                    dSummeKostenGesamt_Jahr += value.pdKP14_208_KostenGesamt_Jahr;
-                    dSummeVerech_Anteil_Stunden += value.pdKP40_111_Verech_Anteil_Stunden;
-                    dSummeProduktive_PK += value.pdKP41_110_Produktive_PK;
-                    dSummeInternes_Verwaltung_Stunden += value.pdKP45_203_Internes_Verwaltung_Stunden;
-                    dSummeSonstige_nv_Zeiten_Stunden += value.pdKP45_204_Sonstige_nv_Zeiten_Stunden;
+                    KaMonStdSatzCalcSTMManBO oSTM = keyValuePair.Value;
+                    dSummeAnwesenheitsStd += oSTM.pdKP13_206_Anwesenheit_Stunden;
+                    dSummeKostenGesamt_Jahr += oSTM.pdKP14_208_KostenGesamt_Jahr;
+                    dSummeVerech_Anteil_Stunden += oSTM.pdKP40_111_Verech_Anteil_Stunden;
+                    dSummeProduktive_PK += oSTM.pdKP41_110_Produktive_PK;
+                    dSummeInternes_Verwaltung_Stunden += oSTM.pdKP45_203_Internes_Verwaltung_Stunden;
+                    dSummeSonstige_nv_Zeiten_Stunden += oSTM.pdKP45_204_Sonstige_nv_Zeiten_Stunden;
                 }
                 if (this.mbWerte_Puffern)
                 {
@@ -543,22 +543,22 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             dSummeAnwesenheitsTage = 0m;
             foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(!nurNichtPlanbar))
             {
-                KaMonStdSatzCalcSTMManBO value = keyValuePair.Value;
-                if (value.pbKP11_109_GF_Partner == bPartner)
+                KaMonStdSatzCalcSTMManBO oSTM = keyValuePair.Value;
+                if (oSTM.pbKP11_109_GF_Partner == bPartner)
                 {
                     bool bAddieren = true;
                     if (nurNichtPlanbar)
                     {
-                        bAddieren = !value.pbIstPlanbar;
+                        bAddieren = !oSTM.pbIstPlanbar;
                     }
                     if (bAddieren)
                     {
-                        dSummeArbeitsTage += value.pdKP12_104_Arbeitstage;
-                        dSummeUrlaub += value.pdKP13_102_Urlaub_Tage_Anteilig;
-                        dSummeKrankheit += value.pdKP13_103_Krankheit_Tage;
-                        dSummeFortBildung += value.pdKP13_104_Fortbildung_Tage;
-                        dSummeSonstiges += value.pdKP13_105_sonst_Abwesenheit_Tage;
-                        dSummeAnwesenheitsTage += value.pdKP13_106_Anwesenheit_Tage;
+                        dSummeArbeitsTage += oSTM.pdKP12_104_Arbeitstage;
+                        dSummeUrlaub += oSTM.pdKP13_102_Urlaub_Tage_Anteilig;
+                        dSummeKrankheit += oSTM.pdKP13_103_Krankheit_Tage;
+                        dSummeFortBildung += oSTM.pdKP13_104_Fortbildung_Tage;
+                        dSummeSonstiges += oSTM.pdKP13_105_sonst_Abwesenheit_Tage;
+                        dSummeAnwesenheitsTage += oSTM.pdKP13_106_Anwesenheit_Tage;
                     }
                 }
             }
@@ -1782,9 +1782,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         public void gFillBundesLandCboBox(ComboBoxEdit oCBoBox)
         {
             oCBoBox.Properties.Items.Clear();
-            foreach (string value in this.masBundeslaender)
+            foreach (string sBundesLand in this.masBundeslaender)
             {
-                oCBoBox.Properties.Items.Add(value);
+                oCBoBox.Properties.Items.Add(sBundesLand);
             }
         }
 
@@ -1806,9 +1806,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         public void gFillUnternVerguetCboBox(ComboBoxEdit oCBoBox)
         {
             oCBoBox.Properties.Items.Clear();
-            foreach (string value in this.masUntVerguetung)
+            foreach (string sVerguetungsArt in this.masUntVerguetung)
             {
-                oCBoBox.Properties.Items.Add(value);
+                oCBoBox.Properties.Items.Add(sVerguetungsArt);
             }
         }
 
@@ -1853,10 +1853,10 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             long result = 0L;
             for (int i = 0; i < this.maoSTMMA.Count; i++)
             {
-                long key = this.maoSTMMA.Keys.ElementAt<long>(i);
-                if (this.maoSTMMA[key].psKP11_104_Name == sName)
+                long lMANr = this.maoSTMMA.Keys.ElementAt<long>(i);
+                if (this.maoSTMMA[lMANr].psKP11_104_Name == sName)
                 {
-                    result = this.maoSTMMA[key].plKP11_101_Nummer;
+                    result = this.maoSTMMA[lMANr].plKP11_101_Nummer;
                     break;
                 }
             }
@@ -1892,15 +1892,15 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         {
             this.pbDemoData = false;
             KaMonDataSet.SettingsDataTable settingsDataTable = new KaMonDataSet.SettingsDataTable();
-            bool flag = true;
+            bool bSettingsGelesen = true;
             try
             {
                 settingsDataTable.Clear();
-                flag = XMLConnect.gbReadXMLDataTable(sDBFileName, settingsDataTable, "settings.xml", sDataName, lKP01_103_Planjahr, this.pb10it, this.plKanzID);
+                bSettingsGelesen = XMLConnect.gbReadXMLDataTable(sDBFileName, settingsDataTable, "settings.xml", sDataName, lKP01_103_Planjahr, this.pb10it, this.plKanzID);
             }
             catch
             {
-                flag = false;
+                bSettingsGelesen = false;
             }
             // When the plan year is 0, the current year is used.
             if (lKP01_103_Planjahr == 0)
@@ -1915,100 +1915,100 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             this.pdKP01_301_SV_Arbeitgeber_Inhaber = 0m;
             this.pdKP01_301_SV_Arbeitgeber_Mitarbeiter = 23m;
             this.pdKP01_302_LST_Aushilfen = 20m;
-            if (flag)
+            if (bSettingsGelesen)
             {
-                foreach (KaMonDataSet.SettingsRow row in settingsDataTable.Rows)
+                foreach (KaMonDataSet.SettingsRow drSettings in settingsDataTable.Rows)
                 {
                     try
                     {
-                        this.psKP01_102_KanzleiName = row.Kanzleiname;
-                        this.psKP01_109_Strasse = row.Strasse;
-                        this.psKP01_110_PLZ_Ort = row.PLZOrt;
-                        this.psKP01_101_KanzleiNummer = row.MNr;
-                        this.plKP01_103_Planjahr = row.Planjahr;
-                        this.plKP01_104_Status = row.Status;
-                        this.pdtKP01_105_Stand_Vom = row.StandVom;
-                        this.pbKP01_108_Planung_Nach_Teams = row.PlanungNachTeams;
-                        this.pbKP01_107_Planung_Nach_Partnern = row.PlanungNachPartnern;
-                        this.psKP01_106_Bemerkung = row.Bemerkung;
-                        this.psBundesLand = row.Bundesland;
-                        this.pdKP01_202_WochenStunden = row.Wochenstunden;
-                        this.pdKP01_301_SV_Arbeitgeber_Inhaber = row.SV_AG_Chef;
-                        this.pdKP01_301_SV_Arbeitgeber_Mitarbeiter = row.SV_AG_MA;
-                        this.pdKP01_302_LST_Aushilfen = row.LST_Aushilfen;
-                        this.plCalcType = row.CalcMethode_GMK;
-                        poSimSettings.plFibuAnzahlFaelle = row.SimulationFibuAnzahlFaelle;
-                        poSimSettings.plFibuAnzahlZugaenge = row.SimulationFibuAnzahlZugaenge;
-                        poSimSettings.pdFibuGebuehrenAnpassungProzent = row.SimulationFibuGebuehrenAnpassungProzent;
-                        poSimSettings.plLohnAnzahlFaelle = row.SimulationLohnAnzahlFaelle;
-                        poSimSettings.plLohnAnzahlZugaenge = row.SimulationLohnAnzahlZugaenge;
-                        poSimSettings.pdLohnGebuehrenAnpassungProzent = row.SimulationLohnGebuehrenAnpassungProzent;
-                        poSimSettings.plAbschluesseAnzahlFaelle = row.SimulationAbschluesseAnzahlFaelle;
-                        poSimSettings.plAbschluesseAnzahlZugaenge = row.SimulationAbschluesseAnzahlZugaenge;
-                        poSimSettings.pdAbschluesseGebuehrenAnpassungProzent = row.SimulationAbschluesseGebuehrenAnpassungProzent;
-                        poSimSettings.plESTAnzahlFaelle = row.SimulationESTAnzahlFaelle;
-                        poSimSettings.plESTAnzahlZugaenge = row.SimulationESTAnzahlZugaenge;
-                        poSimSettings.pdESTGebuehrenAnpassungProzent = row.SimulationESTGebuehrenAnpassungProzent;
-                        poSimSettings.plBeratungAnzahlFaelle = row.SimulationBeratungAnzahlFaelle;
-                        poSimSettings.plBeratungAnzahlZugaenge = row.SimulationBeratungAnzahlZugaenge;
-                        poSimSettings.pdBeratungGebuehrenAnpassungProzent = row.SimulationBeratungGebuehrenAnpassungProzent;
-                        poSimSettings.plWPAnzahlFaelle = row.SimulationWPAnzahlFaelle;
-                        poSimSettings.plWPAnzahlZugaenge = row.SimulationWPAnzahlZugaenge;
-                        poSimSettings.pdWPGebuehrenAnpassungProzent = row.SimulationWPGebuehrenAnpassungProzent;
-                        poSimSettings.pdAuslagenP16GebuehrenAnpassungProzent = row.SimulationAuslagenP16GebuehrenAnpassungProzent;
-                        poSimSettings.pdBVOffeneLstgGebuehrenAnpassungProzent = row.SimulationBVOffeneLstgGebuehrenAnpassungProzent;
-                        poSimSettings.pdSonstigeBelastgGebuehrenAnpassungProzent = row.SimulationSonstigeBelastgGebuehrenAnpassungProzent;
-                        poSimSettings.pdGesVerguetungKostenAnpassungProzent = row.SimulationGesVerguetungKostenAnpassungProzent;
-                        poSimSettings.pdPersonalKostenAnpassungProzent = row.SimulationPersonalKostenAnpassungProzent;
-                        poSimSettings.pdSachKostenAnpassungProzent = row.SimulationSachKostenAnpassungProzent;
-                        poSimSettings.pdAOErgebnisKostenAnpassungProzent = row.SimulationAOErgebnisKostenAnpassungProzent;
-                        this.pbPrintDeckblatt = row.PrintDeckblatt;
-                        this.pbPrintSTM = row.PrintSTM;
-                        this.pbPrintErgPlanung = row.PrintErgPlanung;
-                        this.pbPrintPersPlanung = row.PrintPersPlanung;
-                        this.pbPrintPersPlanungSchenllUebersicht = row.PrintPersPlanungSchnellUebersicht;
-                        this.pbPrintAuswertung = row.PrintAuswertung;
-                        this.pbPrintSimulation = row.PrintSimulation;
+                        this.psKP01_102_KanzleiName = drSettings.Kanzleiname;
+                        this.psKP01_109_Strasse = drSettings.Strasse;
+                        this.psKP01_110_PLZ_Ort = drSettings.PLZOrt;
+                        this.psKP01_101_KanzleiNummer = drSettings.MNr;
+                        this.plKP01_103_Planjahr = drSettings.Planjahr;
+                        this.plKP01_104_Status = drSettings.Status;
+                        this.pdtKP01_105_Stand_Vom = drSettings.StandVom;
+                        this.pbKP01_108_Planung_Nach_Teams = drSettings.PlanungNachTeams;
+                        this.pbKP01_107_Planung_Nach_Partnern = drSettings.PlanungNachPartnern;
+                        this.psKP01_106_Bemerkung = drSettings.Bemerkung;
+                        this.psBundesLand = drSettings.Bundesland;
+                        this.pdKP01_202_WochenStunden = drSettings.Wochenstunden;
+                        this.pdKP01_301_SV_Arbeitgeber_Inhaber = drSettings.SV_AG_Chef;
+                        this.pdKP01_301_SV_Arbeitgeber_Mitarbeiter = drSettings.SV_AG_MA;
+                        this.pdKP01_302_LST_Aushilfen = drSettings.LST_Aushilfen;
+                        this.plCalcType = drSettings.CalcMethode_GMK;
+                        poSimSettings.plFibuAnzahlFaelle = drSettings.SimulationFibuAnzahlFaelle;
+                        poSimSettings.plFibuAnzahlZugaenge = drSettings.SimulationFibuAnzahlZugaenge;
+                        poSimSettings.pdFibuGebuehrenAnpassungProzent = drSettings.SimulationFibuGebuehrenAnpassungProzent;
+                        poSimSettings.plLohnAnzahlFaelle = drSettings.SimulationLohnAnzahlFaelle;
+                        poSimSettings.plLohnAnzahlZugaenge = drSettings.SimulationLohnAnzahlZugaenge;
+                        poSimSettings.pdLohnGebuehrenAnpassungProzent = drSettings.SimulationLohnGebuehrenAnpassungProzent;
+                        poSimSettings.plAbschluesseAnzahlFaelle = drSettings.SimulationAbschluesseAnzahlFaelle;
+                        poSimSettings.plAbschluesseAnzahlZugaenge = drSettings.SimulationAbschluesseAnzahlZugaenge;
+                        poSimSettings.pdAbschluesseGebuehrenAnpassungProzent = drSettings.SimulationAbschluesseGebuehrenAnpassungProzent;
+                        poSimSettings.plESTAnzahlFaelle = drSettings.SimulationESTAnzahlFaelle;
+                        poSimSettings.plESTAnzahlZugaenge = drSettings.SimulationESTAnzahlZugaenge;
+                        poSimSettings.pdESTGebuehrenAnpassungProzent = drSettings.SimulationESTGebuehrenAnpassungProzent;
+                        poSimSettings.plBeratungAnzahlFaelle = drSettings.SimulationBeratungAnzahlFaelle;
+                        poSimSettings.plBeratungAnzahlZugaenge = drSettings.SimulationBeratungAnzahlZugaenge;
+                        poSimSettings.pdBeratungGebuehrenAnpassungProzent = drSettings.SimulationBeratungGebuehrenAnpassungProzent;
+                        poSimSettings.plWPAnzahlFaelle = drSettings.SimulationWPAnzahlFaelle;
+                        poSimSettings.plWPAnzahlZugaenge = drSettings.SimulationWPAnzahlZugaenge;
+                        poSimSettings.pdWPGebuehrenAnpassungProzent = drSettings.SimulationWPGebuehrenAnpassungProzent;
+                        poSimSettings.pdAuslagenP16GebuehrenAnpassungProzent = drSettings.SimulationAuslagenP16GebuehrenAnpassungProzent;
+                        poSimSettings.pdBVOffeneLstgGebuehrenAnpassungProzent = drSettings.SimulationBVOffeneLstgGebuehrenAnpassungProzent;
+                        poSimSettings.pdSonstigeBelastgGebuehrenAnpassungProzent = drSettings.SimulationSonstigeBelastgGebuehrenAnpassungProzent;
+                        poSimSettings.pdGesVerguetungKostenAnpassungProzent = drSettings.SimulationGesVerguetungKostenAnpassungProzent;
+                        poSimSettings.pdPersonalKostenAnpassungProzent = drSettings.SimulationPersonalKostenAnpassungProzent;
+                        poSimSettings.pdSachKostenAnpassungProzent = drSettings.SimulationSachKostenAnpassungProzent;
+                        poSimSettings.pdAOErgebnisKostenAnpassungProzent = drSettings.SimulationAOErgebnisKostenAnpassungProzent;
+                        this.pbPrintDeckblatt = drSettings.PrintDeckblatt;
+                        this.pbPrintSTM = drSettings.PrintSTM;
+                        this.pbPrintErgPlanung = drSettings.PrintErgPlanung;
+                        this.pbPrintPersPlanung = drSettings.PrintPersPlanung;
+                        this.pbPrintPersPlanungSchenllUebersicht = drSettings.PrintPersPlanungSchnellUebersicht;
+                        this.pbPrintAuswertung = drSettings.PrintAuswertung;
+                        this.pbPrintSimulation = drSettings.PrintSimulation;
                         // Each of these columns may be missing in older settings files, so a
                         // failure keeps the current value instead of aborting the load.
                         try
                         {
-                            this.pbPrintMtlAuswertungen = row.PrintMtlAuswertungen;
+                            this.pbPrintMtlAuswertungen = drSettings.PrintMtlAuswertungen;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            this.pbKonsolidiert = row.Konsolidiert;
+                            this.pbKonsolidiert = drSettings.Konsolidiert;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            this.pbZielumsatzDirektEingegeben = row.ZielumsatzDirektEingegeben;
+                            this.pbZielumsatzDirektEingegeben = drSettings.ZielumsatzDirektEingegeben;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            this.pbZeigeIstUmsatzVJ = row.ZeigeIstUmsatzVJ;
+                            this.pbZeigeIstUmsatzVJ = drSettings.ZeigeIstUmsatzVJ;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            this.pbZeigeIstKostenVJ = row.ZeigeIstKostenVJ;
+                            this.pbZeigeIstKostenVJ = drSettings.ZeigeIstKostenVJ;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            this.pbZeigeIstUmsatzFaktorVJ = row.ZeigeIstUmsatzFaktorVJ;
+                            this.pbZeigeIstUmsatzFaktorVJ = drSettings.ZeigeIstUmsatzFaktorVJ;
                         }
                         catch
                         {
@@ -2071,9 +2071,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 this.gReadAnzahlArbeitstage();
             }
             KaMonDataSet.Plan_UmsatzbereichDataTable plan_UmsatzbereichDataTable = new KaMonDataSet.Plan_UmsatzbereichDataTable();
-            bool flag2 = XMLConnect.gbReadXMLPlanUmsatzbereiche(this.psDBFileName, plan_UmsatzbereichDataTable, "plan_umsatzbereiche.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
+            bool bUmsatzbereicheGelesen = XMLConnect.gbReadXMLPlanUmsatzbereiche(this.psDBFileName, plan_UmsatzbereichDataTable, "plan_umsatzbereiche.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
             this.poVJVergleichValuesUmsatz.paoUmsatzBereiche.Clear();
-            if (flag2)
+            if (bUmsatzbereicheGelesen)
             {
                 foreach (KaMonDataSet.Plan_UmsatzbereichRow plan_UmsatzbereichRow in plan_UmsatzbereichDataTable.Rows)
                 {
@@ -2088,34 +2088,34 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         }
 
         /// <summary>
-        /// The factor is always 1, so the value is returned unchanged.
+        /// The factor lFaktor is always 1, so dUmsatzVJ is returned unchanged.
         /// </summary>
-        private decimal getDemoVJUmsatz(decimal value)
+        private decimal getDemoVJUmsatz(decimal dUmsatzVJ)
         {
-            int num = 1;
-            if (num != 0)
+            int lFaktor = 1;
+            if (lFaktor != 0)
             {
-                num = 1;
+                lFaktor = 1;
             }
-            return (decimal)num * value;
+            return (decimal)lFaktor * dUmsatzVJ;
         }
 
         /// <summary>
-        /// num is always 1, so the demo employees are added once. The employee with number 9 leaves
-        /// at the end of February and number 4 starts in April.
+        /// lAnzahlDurchlaeufe is always 1, so the demo employees are added once. The employee with
+        /// number 9 leaves at the end of February and number 4 starts in April.
         /// </summary>
         public void gLoadDemoData(int lPlanjahrParam, bool bTestMode)
         {
-            int num = 1;
+            int lAnzahlDurchlaeufe = 1;
             if (!bTestMode)
             {
-                num = 1;
+                lAnzahlDurchlaeufe = 1;
             }
             this.pbDemoData = true;
-            int num2 = DateTime.Now.Year;
+            int lPlanjahr = DateTime.Now.Year;
             if (lPlanjahrParam > 0)
             {
-                num2 = lPlanjahrParam;
+                lPlanjahr = lPlanjahrParam;
             }
             this.poVJVergleichValuesZusammenfassung.pbKP30_101_Detail_KanzleiUmsaetze = true;
             this.poVJVergleichValuesZusammenfassung.pbKP30_104_Detail_PersonalNK = true;
@@ -2125,7 +2125,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             this.psKP01_109_Strasse = "Teststrasse 12";
             this.psKP01_110_PLZ_Ort = "12345 Testhausen";
             this.psKP01_101_KanzleiNummer = "999";
-            this.plKP01_103_Planjahr = num2;
+            this.plKP01_103_Planjahr = lPlanjahr;
             this.plBundesLandIndex = 0;
             this.pdKP01_202_WochenStunden = 40m;
             this.pdKP01_301_SV_Arbeitgeber_Inhaber = 0m;
@@ -2218,22 +2218,22 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             this.poVJVergleichValuesAOErgebnis.pdKP34_307_ZinsAufwand_Praxis = 0m;
             this.poVJVergleichValuesAOErgebnis.pdKP34_308_sonstiger_ZinsAufwand = 2498m;
             this.gClearSTMMA();
-            long num3 = 0L;
-            for (int i = 0; i < num; i++)
+            long lMANr = 0L;
+            for (int i = 0; i < lAnzahlDurchlaeufe; i++)
             {
-                // With gClearSTMMA above and num3 starting at 0, the demo employees get numbers 1
+                // With gClearSTMMA above and lMANr starting at 0, the demo employees get numbers 1
                 // to 11. The employees numbered 2 to 11 reference partner number 1.
-                this.moAddSTMMADemoData(false, ref num3, "", "Chef", "Chef", 0L, "GF", true, "Inhaber/Partner", Convert.ToDecimal(40.0), 5m, 25m, 2m, 5m, 2m, 8400m, 0m, 0m, 0m, 0m, 30m, 30m, Convert.ToDecimal(0.8), true, 2, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(65521m), 20989m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Lohn", "Lohn", 1L, "Lohn-Team", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 25m, 5m, 2m, 2m, 1870m, 25m, 0m, 0m, 1870m, 5m, 20m, 4m, false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(69784m), 19720m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Sekretariat", "Sekretariat", 1L, "Verwaltung", false, "Sekretariat", Convert.ToDecimal(40.0), 5m, 25m, 5m, 2m, 2m, 1500m, 25m, 0m, 0m, 1500m, 80m, 0m, 1m, false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(4596m), 2603m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Aushilfe", "Aushilfe", 1L, "Lohn-Team", false, "Aushilfe", Convert.ToDecimal(8.0), 5m, 24m, 5m, 0m, 2m, 270m, 25m, 0m, 0m, 270m, 20m, 20m, 3m, false, 0, new DateTime(num2, 4, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(7660m), 2788m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Abschluss1", "Abschluss1", 1L, "Team 1", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 27m, 5m, 5m, 2m, 2400m, 100m, 0m, 0m, 3600m, 0m, 20m, 4m, false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(125263m), 33590m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Azubi", "Azubi", 1L, "Team 1", false, "Azubi", Convert.ToDecimal(40.0), 5m, 27m, 5m, 100m, 2m, 700m, 25m, 0m, 0m, 700m, 20m, 40m, 2m, false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(3399m), 2999m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Fibu1", "Fibu1", 1L, "Team 1", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 25m, 5m, 2m, 2m, 2000m, 100m, 0m, 0m, 2000m, 0m, 20m, Convert.ToDecimal(3.5), false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(87631m), 27958m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Fibu2", "Fibu2", 1L, "Team 1", false, "Fachkraft", Convert.ToDecimal(30.0), 5m, 25m, 5m, 2m, 2m, 1500m, 100m, 0m, 0m, 1500m, 0m, 20m, Convert.ToDecimal(3.5), false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(56001m), 24589m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Fibu3", "Fibu3", 1L, "Team 2", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 24m, 8m, 0m, 0m, 2000m, 100m, 0m, 0m, 0m, 13.5m, 0m, Convert.ToDecimal(3.5), false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 2, 28), true, this.getDemoVJUmsatz(90865m), 9941m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Abschluss2", "Abschluss2", 1L, "Team 2", false, "Fachkraft", Convert.ToDecimal(30.0), 5m, 25m, 5m, 5m, 2m, 2200m, 125m, 0m, 0m, 3300m, 0m, 20m, Convert.ToDecimal(3.5), false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(93521m), 29490m);
-                this.moAddSTMMADemoData(false, ref num3, "", "Reinigung", "Reinigung", 1L, "Verwaltung", false, "Aushilfe", Convert.ToDecimal(8.0), 5m, 25m, 5m, 5m, 2m, 280m, 25m, 0m, 0m, 280m, 100m, 0m, 0m, false, 0, new DateTime(num2, 1, 1), new DateTime(num2, 12, 31), true, this.getDemoVJUmsatz(0m), 0m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Chef", "Chef", 0L, "GF", true, "Inhaber/Partner", Convert.ToDecimal(40.0), 5m, 25m, 2m, 5m, 2m, 8400m, 0m, 0m, 0m, 0m, 30m, 30m, Convert.ToDecimal(0.8), true, 2, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(65521m), 20989m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Lohn", "Lohn", 1L, "Lohn-Team", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 25m, 5m, 2m, 2m, 1870m, 25m, 0m, 0m, 1870m, 5m, 20m, 4m, false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(69784m), 19720m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Sekretariat", "Sekretariat", 1L, "Verwaltung", false, "Sekretariat", Convert.ToDecimal(40.0), 5m, 25m, 5m, 2m, 2m, 1500m, 25m, 0m, 0m, 1500m, 80m, 0m, 1m, false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(4596m), 2603m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Aushilfe", "Aushilfe", 1L, "Lohn-Team", false, "Aushilfe", Convert.ToDecimal(8.0), 5m, 24m, 5m, 0m, 2m, 270m, 25m, 0m, 0m, 270m, 20m, 20m, 3m, false, 0, new DateTime(lPlanjahr, 4, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(7660m), 2788m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Abschluss1", "Abschluss1", 1L, "Team 1", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 27m, 5m, 5m, 2m, 2400m, 100m, 0m, 0m, 3600m, 0m, 20m, 4m, false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(125263m), 33590m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Azubi", "Azubi", 1L, "Team 1", false, "Azubi", Convert.ToDecimal(40.0), 5m, 27m, 5m, 100m, 2m, 700m, 25m, 0m, 0m, 700m, 20m, 40m, 2m, false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(3399m), 2999m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Fibu1", "Fibu1", 1L, "Team 1", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 25m, 5m, 2m, 2m, 2000m, 100m, 0m, 0m, 2000m, 0m, 20m, Convert.ToDecimal(3.5), false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(87631m), 27958m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Fibu2", "Fibu2", 1L, "Team 1", false, "Fachkraft", Convert.ToDecimal(30.0), 5m, 25m, 5m, 2m, 2m, 1500m, 100m, 0m, 0m, 1500m, 0m, 20m, Convert.ToDecimal(3.5), false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(56001m), 24589m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Fibu3", "Fibu3", 1L, "Team 2", false, "Fachkraft", Convert.ToDecimal(40.0), 5m, 24m, 8m, 0m, 0m, 2000m, 100m, 0m, 0m, 0m, 13.5m, 0m, Convert.ToDecimal(3.5), false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 2, 28), true, this.getDemoVJUmsatz(90865m), 9941m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Abschluss2", "Abschluss2", 1L, "Team 2", false, "Fachkraft", Convert.ToDecimal(30.0), 5m, 25m, 5m, 5m, 2m, 2200m, 125m, 0m, 0m, 3300m, 0m, 20m, Convert.ToDecimal(3.5), false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(93521m), 29490m);
+                this.moAddSTMMADemoData(false, ref lMANr, "", "Reinigung", "Reinigung", 1L, "Verwaltung", false, "Aushilfe", Convert.ToDecimal(8.0), 5m, 25m, 5m, 5m, 2m, 280m, 25m, 0m, 0m, 280m, 100m, 0m, 0m, false, 0, new DateTime(lPlanjahr, 1, 1), new DateTime(lPlanjahr, 12, 31), true, this.getDemoVJUmsatz(0m), 0m);
             }
         }
 
@@ -2246,12 +2246,12 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         {
             foreach (KaMonDataSet.plan_ma_stammdatenRow plan_ma_stammdatenRow in oMaData)
             {
-                KaMonDataSet.Plan_MA_STMRow plan_MA_STMRow = null;
-                foreach (KaMonDataSet.Plan_MA_STMRow plan_MA_STMRow2 in oData)
+                KaMonDataSet.Plan_MA_STMRow drPlanSTM = null;
+                foreach (KaMonDataSet.Plan_MA_STMRow drPlanSTMKandidat in oData)
                 {
-                    if (plan_MA_STMRow2.PersNr == plan_ma_stammdatenRow.Nummer)
+                    if (drPlanSTMKandidat.PersNr == plan_ma_stammdatenRow.Nummer)
                     {
-                        plan_MA_STMRow = plan_MA_STMRow2;
+                        drPlanSTM = drPlanSTMKandidat;
                         break;
                     }
                 }
@@ -2271,49 +2271,49 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 {
                     tageJeWoche = 5m;
                 }
-                if (plan_MA_STMRow != null)
+                if (drPlanSTM != null)
                 {
-                    if (plan_MA_STMRow.IsArtDerUnternehmerverguetungNull())
+                    if (drPlanSTM.IsArtDerUnternehmerverguetungNull())
                     {
-                        plan_MA_STMRow.ArtDerUnternehmerverguetung = 0;
+                        drPlanSTM.ArtDerUnternehmerverguetung = 0;
                     }
-                    if (plan_MA_STMRow.IsPartnerMANrNull())
+                    if (drPlanSTM.IsPartnerMANrNull())
                     {
-                        plan_MA_STMRow.PartnerMANr = 0L;
+                        drPlanSTM.PartnerMANr = 0L;
                     }
-                    if (plan_MA_STMRow.IsNameNull())
+                    if (drPlanSTM.IsNameNull())
                     {
-                        plan_MA_STMRow.Name = plan_ma_stammdatenRow.Bezeichnung;
+                        drPlanSTM.Name = plan_ma_stammdatenRow.Bezeichnung;
                     }
-                    else if (plan_MA_STMRow.Name.Length == 0)
+                    else if (drPlanSTM.Name.Length == 0)
                     {
-                        plan_MA_STMRow.Name = plan_ma_stammdatenRow.Bezeichnung;
+                        drPlanSTM.Name = plan_ma_stammdatenRow.Bezeichnung;
                     }
-                    if (plan_MA_STMRow.IsPlanbarNull())
+                    if (drPlanSTM.IsPlanbarNull())
                     {
-                        plan_MA_STMRow.Planbar = true;
+                        drPlanSTM.Planbar = true;
                     }
-                    if (plan_MA_STMRow.IsIstUmsatzVJNull())
+                    if (drPlanSTM.IsIstUmsatzVJNull())
                     {
-                        plan_MA_STMRow.IstUmsatzVJ = 0m;
+                        drPlanSTM.IstUmsatzVJ = 0m;
                     }
-                    if (plan_MA_STMRow.IsIstKostenVJNull())
+                    if (drPlanSTM.IsIstKostenVJNull())
                     {
-                        plan_MA_STMRow.IstKostenVJ = 0m;
+                        drPlanSTM.IstKostenVJ = 0m;
                     }
-                    if (plan_MA_STMRow.IsSVAnteilAbwVorhandenNull())
+                    if (drPlanSTM.IsSVAnteilAbwVorhandenNull())
                     {
-                        plan_MA_STMRow.SVAnteilAbwVorhanden = false;
+                        drPlanSTM.SVAnteilAbwVorhanden = false;
                     }
-                    if (plan_MA_STMRow.IsSVAnteilAbwNull())
+                    if (drPlanSTM.IsSVAnteilAbwNull())
                     {
-                        plan_MA_STMRow.SVAnteilAbw = 0m;
+                        drPlanSTM.SVAnteilAbw = 0m;
                     }
-                    if (plan_MA_STMRow.IsAnteilKonsolidierungNull())
+                    if (drPlanSTM.IsAnteilKonsolidierungNull())
                     {
-                        plan_MA_STMRow.AnteilKonsolidierung = 0m;
+                        drPlanSTM.AnteilKonsolidierung = 0m;
                     }
-                    bool teamLeiter = plan_MA_STMRow.TeamLeiter;
+                    bool teamLeiter = drPlanSTM.TeamLeiter;
                     // For 10it data loaded as read-only, the team-leader flag comes from the
                     // master data instead of the plan row.
                     if (b10it && !bEditable)
@@ -2328,7 +2328,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                             teamLeiter = false;
                         }
                     }
-                    this.moAddSTMMA(bEditable, plan_ma_stammdatenRow.Nummer, plan_MA_STMRow.AbwPersNr, plan_ma_stammdatenRow.Bezeichnung, plan_MA_STMRow.Name, plan_MA_STMRow.PartnerMANr, plan_ma_stammdatenRow.Team, teamLeiter, plan_MA_STMRow.AufgabenBereich, plan_ma_stammdatenRow.Wochenstunden, tageJeWoche, plan_ma_stammdatenRow.Urlaubstage, plan_MA_STMRow.Krankheit, plan_MA_STMRow.Fortbildung, plan_MA_STMRow.SonstigeAbwesenheit, plan_MA_STMRow.Gehalt_Monat, plan_MA_STMRow.VWL_Monat, plan_MA_STMRow.Sonderzahlung_Monat, plan_MA_STMRow.SonstigeNettoZahlung_Monat, plan_MA_STMRow.SonstigeZahlung_Jahr, plan_MA_STMRow.InternesVerwaltg, plan_MA_STMRow.Sonstiges, plan_MA_STMRow.Umsatzfaktor_Ziel, plan_MA_STMRow.GFPartner, plan_MA_STMRow.ArtDerUnternehmerverguetung, plan_ma_stammdatenRow.Eintritt, plan_ma_stammdatenRow.Austritt, plan_MA_STMRow.Planbar, plan_MA_STMRow.SVAnteilAbwVorhanden, plan_MA_STMRow.SVAnteilAbw, plan_MA_STMRow.AnteilKonsolidierung, plan_MA_STMRow.Zielumsatz, plan_MA_STMRow.IstUmsatzVJ, plan_MA_STMRow.IstKostenVJ);
+                    this.moAddSTMMA(bEditable, plan_ma_stammdatenRow.Nummer, drPlanSTM.AbwPersNr, plan_ma_stammdatenRow.Bezeichnung, drPlanSTM.Name, drPlanSTM.PartnerMANr, plan_ma_stammdatenRow.Team, teamLeiter, drPlanSTM.AufgabenBereich, plan_ma_stammdatenRow.Wochenstunden, tageJeWoche, plan_ma_stammdatenRow.Urlaubstage, drPlanSTM.Krankheit, drPlanSTM.Fortbildung, drPlanSTM.SonstigeAbwesenheit, drPlanSTM.Gehalt_Monat, drPlanSTM.VWL_Monat, drPlanSTM.Sonderzahlung_Monat, drPlanSTM.SonstigeNettoZahlung_Monat, drPlanSTM.SonstigeZahlung_Jahr, drPlanSTM.InternesVerwaltg, drPlanSTM.Sonstiges, drPlanSTM.Umsatzfaktor_Ziel, drPlanSTM.GFPartner, drPlanSTM.ArtDerUnternehmerverguetung, plan_ma_stammdatenRow.Eintritt, plan_ma_stammdatenRow.Austritt, drPlanSTM.Planbar, drPlanSTM.SVAnteilAbwVorhanden, drPlanSTM.SVAnteilAbw, drPlanSTM.AnteilKonsolidierung, drPlanSTM.Zielumsatz, drPlanSTM.IstUmsatzVJ, drPlanSTM.IstKostenVJ);
                 }
                 else
                 {
@@ -2361,8 +2361,8 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         {
             KaMonDataSet dataSet = new KaMonDataSet();
             KaMonDataSet.ErgebnisplanungDataTable erg = dataSet.Ergebnisplanung;
-            bool flag = XMLConnect.gbReadXMLPlanErgplanung(this.psDBFileName, erg, "ergebnisplanung.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
-            if (flag)
+            bool bGelesen = XMLConnect.gbReadXMLPlanErgplanung(this.psDBFileName, erg, "ergebnisplanung.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
+            if (bGelesen)
             {
                 this.poVJVergleichValuesUmsatz.gLoad(erg, 1);
                 this.poVJVergleichValuesPersKost.gLoad(erg, 1);
@@ -2370,7 +2370,7 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                 this.poVJVergleichValuesAOErgebnis.gLoad(erg, 1);
                 this.poVJVergleichValuesZusammenfassung.gLoad(erg, 1);
             }
-            return flag;
+            return bGelesen;
         }
 
         /// <summary>
@@ -2380,13 +2380,13 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         public bool gbLoadPersonalPlanung(string sDataName, bool bClearKurznamen)
         {
-            bool flag = false;
+            bool bGelesen = false;
             this.psNamePlanung = sDataName;
             KaMonDataSet.Plan_MA_STMDataTable plan_MA_STMDataTable = new KaMonDataSet.Plan_MA_STMDataTable();
-            KaMonDataSet.plan_ma_stammdatenDataTable plan_ma_stammdatenDataTable = new KaMonDataSet.plan_ma_stammdatenDataTable();
-            KaMonDataSet.plan_ma_stammdatenDataTable plan_ma_stammdatenDataTable2 = new KaMonDataSet.plan_ma_stammdatenDataTable();
+            KaMonDataSet.plan_ma_stammdatenDataTable dtStammdaten = new KaMonDataSet.plan_ma_stammdatenDataTable();
+            KaMonDataSet.plan_ma_stammdatenDataTable dtStammdatenEditierbar = new KaMonDataSet.plan_ma_stammdatenDataTable();
             this.gClearSTMMA();
-            flag = XMLConnect.gbReadXMLPlanSTMData(this.psDBFileName, plan_MA_STMDataTable, "plan_ma_stm.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
+            bGelesen = XMLConnect.gbReadXMLPlanSTMData(this.psDBFileName, plan_MA_STMDataTable, "plan_ma_stm.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
             if (bClearKurznamen)
             {
                 foreach (KaMonDataSet.Plan_MA_STMRow plan_MA_STMRow in plan_MA_STMDataTable.Rows)
@@ -2399,27 +2399,27 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             {
                 this.gRefreshSTMData();
             }
-            XMLConnect.gbReadXMLKM1DataTable(plan_ma_stammdatenDataTable, this.psDBFileName, "plan_ma_stammdaten.xml", this.pb10it, this.plKanzID, this.pdtKP01_103_AWZeitraumBeginn, this.pdtKP01_103_AWZeitraumEnde);
-            XMLConnect.gbReadXMLPlanSTMData_2(plan_ma_stammdatenDataTable2, this.psDBFileName, "plan_ma_stammdaten_2.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
-            this.mConnectDataSets(this.plKP01_103_Planjahr, plan_ma_stammdatenDataTable, plan_MA_STMDataTable, false, this.pb10it);
-            this.mConnectDataSets(this.plKP01_103_Planjahr, plan_ma_stammdatenDataTable2, plan_MA_STMDataTable, true, this.pb10it);
+            XMLConnect.gbReadXMLKM1DataTable(dtStammdaten, this.psDBFileName, "plan_ma_stammdaten.xml", this.pb10it, this.plKanzID, this.pdtKP01_103_AWZeitraumBeginn, this.pdtKP01_103_AWZeitraumEnde);
+            XMLConnect.gbReadXMLPlanSTMData_2(dtStammdatenEditierbar, this.psDBFileName, "plan_ma_stammdaten_2.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID);
+            this.mConnectDataSets(this.plKP01_103_Planjahr, dtStammdaten, plan_MA_STMDataTable, false, this.pb10it);
+            this.mConnectDataSets(this.plKP01_103_Planjahr, dtStammdatenEditierbar, plan_MA_STMDataTable, true, this.pb10it);
             KaMonDataSet.Plan_MA_STM_ZahlungenDataTable plan_MA_STM_ZahlungenDataTable = new KaMonDataSet.Plan_MA_STM_ZahlungenDataTable();
             if (XMLConnect.gbReadXMLPlanSTMZahlungen(plan_MA_STM_ZahlungenDataTable, "plan_ma_stm_zahlungen.xml", sDataName, this.plKP01_103_Planjahr, this.pb10it, this.plKanzID) && plan_MA_STM_ZahlungenDataTable != null)
             {
-                long num = 0L;
-                KaMonStdSatzCalcSTMManBO kaMonStdSatzCalcSTMManBO = null;
+                long lPersNr = 0L;
+                KaMonStdSatzCalcSTMManBO oSTMZahlung = null;
                 foreach (KaMonDataSet.Plan_MA_STM_ZahlungenRow plan_MA_STM_ZahlungenRow in plan_MA_STM_ZahlungenDataTable)
                 {
                     // The lookup is only repeated when the personnel number changes, which assumes
                     // payment rows are grouped by employee.
-                    if (plan_MA_STM_ZahlungenRow.PersNr != num || kaMonStdSatzCalcSTMManBO == null)
+                    if (plan_MA_STM_ZahlungenRow.PersNr != lPersNr || oSTMZahlung == null)
                     {
-                        num = plan_MA_STM_ZahlungenRow.PersNr;
-                        kaMonStdSatzCalcSTMManBO = this.poGetSTM_MAByMANr(num);
+                        lPersNr = plan_MA_STM_ZahlungenRow.PersNr;
+                        oSTMZahlung = this.poGetSTM_MAByMANr(lPersNr);
                     }
-                    if (kaMonStdSatzCalcSTMManBO != null)
+                    if (oSTMZahlung != null)
                     {
-                        kaMonStdSatzCalcSTMManBO.gAddZahlungDetail(plan_MA_STM_ZahlungenRow.Typ, plan_MA_STM_ZahlungenRow.Datum, plan_MA_STM_ZahlungenRow.Wert);
+                        oSTMZahlung.gAddZahlungDetail(plan_MA_STM_ZahlungenRow.Typ, plan_MA_STM_ZahlungenRow.Datum, plan_MA_STM_ZahlungenRow.Wert);
                     }
                 }
                 foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(false))
@@ -2427,32 +2427,32 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     keyValuePair.Value.gSortZahlungen();
                 }
             }
-            List<KaMonDataSet.plan_ma_mtlAuswertungenDataTable> list = new List<KaMonDataSet.plan_ma_mtlAuswertungenDataTable>();
-            List<KaMonDataSet.plan_ma_wochenstunden2DataTable> list2 = new List<KaMonDataSet.plan_ma_wochenstunden2DataTable>();
-            List<long> list3 = new List<long>();
-            Dictionary<long, KaMonStdSatzCalcSTMManBO> dictionary = this.paoGetMAs(true);
-            for (int i = 0; i < dictionary.Count; i++)
+            List<KaMonDataSet.plan_ma_mtlAuswertungenDataTable> aoMtlAuswertungen = new List<KaMonDataSet.plan_ma_mtlAuswertungenDataTable>();
+            List<KaMonDataSet.plan_ma_wochenstunden2DataTable> aoWochenstunden = new List<KaMonDataSet.plan_ma_wochenstunden2DataTable>();
+            List<long> alMANummern = new List<long>();
+            Dictionary<long, KaMonStdSatzCalcSTMManBO> aoMAsPlanbar = this.paoGetMAs(true);
+            for (int i = 0; i < aoMAsPlanbar.Count; i++)
             {
-                KaMonStdSatzCalcSTMManBO kaMonStdSatzCalcSTMManBO2 = dictionary[dictionary.Keys.ElementAt<long>(i)];
-                kaMonStdSatzCalcSTMManBO2.gClearMtlAuswertungen(true, true, true);
-                list3.Add(kaMonStdSatzCalcSTMManBO2.plKP11_101_Nummer);
-                list.Add(kaMonStdSatzCalcSTMManBO2.poMonatlicheAuswertungen);
-                list2.Add(kaMonStdSatzCalcSTMManBO2.poMonatlicheWochenstunden);
+                KaMonStdSatzCalcSTMManBO oSTM = aoMAsPlanbar[aoMAsPlanbar.Keys.ElementAt<long>(i)];
+                oSTM.gClearMtlAuswertungen(true, true, true);
+                alMANummern.Add(oSTM.plKP11_101_Nummer);
+                aoMtlAuswertungen.Add(oSTM.poMonatlicheAuswertungen);
+                aoWochenstunden.Add(oSTM.poMonatlicheWochenstunden);
                 // Reads are done in batches: one read after every 100 employees and one for the
                 // final employee. Index 0 never triggers a read on its own unless it is also the
                 // last employee.
-                if ((i > 0 && i % 100 == 0) || i == dictionary.Count - 1)
+                if ((i > 0 && i % 100 == 0) || i == aoMAsPlanbar.Count - 1)
                 {
-                    XMLConnect.gbReadSTMMtlAuswertungenFast("", this.mb10it, this.mlKanzID, this.plID, new DateTime(this.plKP01_103_Planjahr, 1, 1), new DateTime(this.plKP01_103_Planjahr, 12, 31), list3, list);
+                    XMLConnect.gbReadSTMMtlAuswertungenFast("", this.mb10it, this.mlKanzID, this.plID, new DateTime(this.plKP01_103_Planjahr, 1, 1), new DateTime(this.plKP01_103_Planjahr, 12, 31), alMANummern, aoMtlAuswertungen);
                     // Uses the mlID field rather than plID. It is filled by the plID read on the
                     // line before.
-                    XMLConnect.gbReadSTMWochenstunden2Fast("", this.mb10it, this.mlKanzID, this.mlID, new DateTime(this.plKP01_103_Planjahr, 1, 1), new DateTime(this.plKP01_103_Planjahr, 12, 31), list3, list2);
-                    list3.Clear();
-                    list.Clear();
-                    list2.Clear();
+                    XMLConnect.gbReadSTMWochenstunden2Fast("", this.mb10it, this.mlKanzID, this.mlID, new DateTime(this.plKP01_103_Planjahr, 1, 1), new DateTime(this.plKP01_103_Planjahr, 12, 31), alMANummern, aoWochenstunden);
+                    alMANummern.Clear();
+                    aoMtlAuswertungen.Clear();
+                    aoWochenstunden.Clear();
                 }
             }
-            return flag;
+            return bGelesen;
         }
 
         public void gRefreshSTMData()
@@ -2520,14 +2520,14 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         public void gSortMAList()
         {
-            Dictionary<long, KaMonStdSatzCalcSTMManBO> dictionary = new Dictionary<long, KaMonStdSatzCalcSTMManBO>();
+            Dictionary<long, KaMonStdSatzCalcSTMManBO> aoMAsSortiert = new Dictionary<long, KaMonStdSatzCalcSTMManBO>();
             foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in from key in this.maoSTMMA
                                                                                   orderby key.Value.plKP11_102_Pers_Nummer_Fuer_Ausgabe
                                                                                   select key)
             {
-                dictionary.Add(keyValuePair.Key, keyValuePair.Value);
+                aoMAsSortiert.Add(keyValuePair.Key, keyValuePair.Value);
             }
-            this.maoSTMMA = dictionary;
+            this.maoSTMMA = aoMAsSortiert;
         }
 
         /// <summary>
@@ -2540,66 +2540,66 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             decimal result = 0m;
             if (this.poVJVergleichValuesUmsatz.pbUmsatzItemsUseDefault)
             {
-                string b = sName.ToLower();
-                bool flag = false;
-                if (b == "Fibu".ToLower())
+                string sNameKlein = sName.ToLower();
+                bool bStandardGefunden = false;
+                if (sNameKlein == "Fibu".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_201_Fibu;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (b == "Lohn".ToLower())
+                if (sNameKlein == "Lohn".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_202_Lohn;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (b == "Abschlüsse".ToLower())
+                if (sNameKlein == "Abschlüsse".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_203_JahresAbschluesse;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (b == "Steuern".ToLower())
+                if (sNameKlein == "Steuern".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_204_Steuern;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (b == "Beratung".ToLower())
+                if (sNameKlein == "Beratung".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_205_Beratung;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (b == "WP-Tätigkeit".ToLower())
+                if (sNameKlein == "WP-Tätigkeit".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_206_WPTaetigkeit;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (b == "Sonstiges".ToLower())
+                if (sNameKlein == "Sonstiges".ToLower())
                 {
                     result = this.poVJVergleichValuesUmsatz.pdKP31_213_UmsaetzeSonstiges;
-                    flag = true;
+                    bStandardGefunden = true;
                 }
-                if (!flag)
+                if (!bStandardGefunden)
                 {
                     bShowPlanRowsComplete = false;
                 }
             }
             else if (sName != "Sonstiges")
             {
-                bool flag2 = false;
+                bool bBereichGefunden = false;
                 if (this.poVJVergleichValuesUmsatz.plUmsatzItemsCount > 0)
                 {
-                    int num = 0;
-                    while (num < this.poVJVergleichValuesUmsatz.plUmsatzItemsCount)
+                    int lIndex = 0;
+                    while (lIndex < this.poVJVergleichValuesUmsatz.plUmsatzItemsCount)
                     {
-                        CUmsatzBereich cUmsatzBereich = this.poVJVergleichValuesUmsatz.paoUmsatzBereiche[num];
+                        CUmsatzBereich cUmsatzBereich = this.poVJVergleichValuesUmsatz.paoUmsatzBereiche[lIndex];
                         if (!(cUmsatzBereich.psName != sName))
                         {
                             result = cUmsatzBereich.pdValuePlanJahr;
-                            flag2 = true;
+                            bBereichGefunden = true;
                         }
-                        num++;
+                        lIndex++;
                     }
                 }
-                if (!flag2)
+                if (!bBereichGefunden)
                 {
                     bShowPlanRowsComplete = false;
                 }
@@ -2609,43 +2609,43 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
 
         public List<string> gasListPartner()
         {
-            List<string> list = new List<string>();
+            List<string> asPartner = new List<string>();
             foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(false))
             {
                 if (keyValuePair.Value.pbKP11_109_GF_Partner)
                 {
-                    list.Add(keyValuePair.Value.psKP11_103_KurzName);
+                    asPartner.Add(keyValuePair.Value.psKP11_103_KurzName);
                 }
             }
-            list.Sort();
-            return list;
+            asPartner.Sort();
+            return asPartner;
         }
 
         public List<string> gasListTeams()
         {
-            List<string> list = new List<string>();
+            List<string> asTeams = new List<string>();
             foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(false))
             {
                 string psKP11_106_Team = keyValuePair.Value.psKP11_106_Team;
-                bool flag = false;
+                bool bVorhanden = false;
                 if (psKP11_106_Team.Length > 0)
                 {
-                    foreach (string text in list)
+                    foreach (string sVorhandenesTeam in asTeams)
                     {
-                        if (text == psKP11_106_Team)
+                        if (sVorhandenesTeam == psKP11_106_Team)
                         {
-                            flag = true;
+                            bVorhanden = true;
                             break;
                         }
                     }
-                    if (!flag)
+                    if (!bVorhanden)
                     {
-                        list.Add(psKP11_106_Team);
+                        asTeams.Add(psKP11_106_Team);
                     }
                 }
             }
-            list.Sort();
-            return list;
+            asTeams.Sort();
+            return asTeams;
         }
 
         /// <summary>
@@ -2655,20 +2655,20 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         public decimal gdGetDurchschnittsWochenstunden(KaMonDataSet.plan_ma_wochenstunden2DataTable oData)
         {
             decimal result = 0m;
-            decimal num = 0m;
-            decimal num2 = 0m;
+            decimal dSummeBezahlteStunden = 0m;
+            decimal dSummeArbeitstage = 0m;
             foreach (KaMonDataSet.plan_ma_wochenstunden2Row plan_ma_wochenstunden2Row in oData.Rows)
             {
-                num += plan_ma_wochenstunden2Row.BezahlteStunden;
-                num2 += plan_ma_wochenstunden2Row.Arbeitstage;
+                dSummeBezahlteStunden += plan_ma_wochenstunden2Row.BezahlteStunden;
+                dSummeArbeitstage += plan_ma_wochenstunden2Row.Arbeitstage;
             }
-            if (num2 > 0m)
+            if (dSummeArbeitstage > 0m)
             {
-                result = num / num2 * 5m;
+                result = dSummeBezahlteStunden / dSummeArbeitstage * 5m;
             }
             else
             {
-                result = num;
+                result = dSummeBezahlteStunden;
             }
             return result;
         }
@@ -2684,27 +2684,27 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             aoAnwesenheitsStunden.Clear();
             foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(true))
             {
-                KaMonStdSatzCalcSTMManBO value = keyValuePair.Value;
-                decimal[] array = new decimal[12];
-                decimal[] array2 = new decimal[12];
-                KaMonDataSet.plan_ma_wochenstunden2DataTable plan_ma_wochenstunden2DataTable = value.goGetWochenstundenDetails(bCheckMonatsAuswertungen);
-                foreach (DataRow dataRow in plan_ma_wochenstunden2DataTable.Rows)
+                KaMonStdSatzCalcSTMManBO oSTM = keyValuePair.Value;
+                decimal[] adAnwesenheitsStunden = new decimal[12];
+                decimal[] adBezahlteStunden = new decimal[12];
+                KaMonDataSet.plan_ma_wochenstunden2DataTable plan_ma_wochenstunden2DataTable = oSTM.goGetWochenstundenDetails(bCheckMonatsAuswertungen);
+                foreach (DataRow drWochenstunden in plan_ma_wochenstunden2DataTable.Rows)
                 {
-                    KaMonDataSet.plan_ma_wochenstunden2Row plan_ma_wochenstunden2Row = (KaMonDataSet.plan_ma_wochenstunden2Row)dataRow;
+                    KaMonDataSet.plan_ma_wochenstunden2Row plan_ma_wochenstunden2Row = (KaMonDataSet.plan_ma_wochenstunden2Row)drWochenstunden;
                     if (plan_ma_wochenstunden2Row.Monat >= 1 && plan_ma_wochenstunden2Row.Monat <= 12)
                     {
-                        array2[plan_ma_wochenstunden2Row.Monat - 1] += plan_ma_wochenstunden2Row.BezahlteStunden;
-                        array[plan_ma_wochenstunden2Row.Monat - 1] += plan_ma_wochenstunden2Row.AnwesenheitsStunden;
+                        adBezahlteStunden[plan_ma_wochenstunden2Row.Monat - 1] += plan_ma_wochenstunden2Row.BezahlteStunden;
+                        adAnwesenheitsStunden[plan_ma_wochenstunden2Row.Monat - 1] += plan_ma_wochenstunden2Row.AnwesenheitsStunden;
                     }
                 }
-                decimal num = 0m;
-                foreach (decimal num2 in array)
+                decimal dSummeAnwesenheit = 0m;
+                foreach (decimal dMonatsStunden in adAnwesenheitsStunden)
                 {
-                    num += num2;
+                    dSummeAnwesenheit += dMonatsStunden;
                 }
-                long plKP11_102_Pers_Nummer_Fuer_Ausgabe = value.plKP11_102_Pers_Nummer_Fuer_Ausgabe;
-                aoBezahlteStunden.Add(plKP11_102_Pers_Nummer_Fuer_Ausgabe, new CMtlAuswertungenStunden(plKP11_102_Pers_Nummer_Fuer_Ausgabe, value.psKP11_104_Name, array2[0], array2[1], array2[2], array2[3], array2[4], array2[5], array2[6], array2[7], array2[8], array2[9], array2[10], array2[11], num));
-                aoAnwesenheitsStunden.Add(plKP11_102_Pers_Nummer_Fuer_Ausgabe, new CMtlAuswertungenStunden(plKP11_102_Pers_Nummer_Fuer_Ausgabe, value.psKP11_104_Name, array[0], array[1], array[2], array[3], array[4], array[5], array[6], array[7], array[8], array[9], array[10], array[11], 0m));
+                long plKP11_102_Pers_Nummer_Fuer_Ausgabe = oSTM.plKP11_102_Pers_Nummer_Fuer_Ausgabe;
+                aoBezahlteStunden.Add(plKP11_102_Pers_Nummer_Fuer_Ausgabe, new CMtlAuswertungenStunden(plKP11_102_Pers_Nummer_Fuer_Ausgabe, oSTM.psKP11_104_Name, adBezahlteStunden[0], adBezahlteStunden[1], adBezahlteStunden[2], adBezahlteStunden[3], adBezahlteStunden[4], adBezahlteStunden[5], adBezahlteStunden[6], adBezahlteStunden[7], adBezahlteStunden[8], adBezahlteStunden[9], adBezahlteStunden[10], adBezahlteStunden[11], dSummeAnwesenheit));
+                aoAnwesenheitsStunden.Add(plKP11_102_Pers_Nummer_Fuer_Ausgabe, new CMtlAuswertungenStunden(plKP11_102_Pers_Nummer_Fuer_Ausgabe, oSTM.psKP11_104_Name, adAnwesenheitsStunden[0], adAnwesenheitsStunden[1], adAnwesenheitsStunden[2], adAnwesenheitsStunden[3], adAnwesenheitsStunden[4], adAnwesenheitsStunden[5], adAnwesenheitsStunden[6], adAnwesenheitsStunden[7], adAnwesenheitsStunden[8], adAnwesenheitsStunden[9], adAnwesenheitsStunden[10], adAnwesenheitsStunden[11], 0m));
             }
         }
 
@@ -2725,118 +2725,118 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private DataTable mCreateDataTable(Dictionary<long, CMtlAuswertungenStunden> oStunden, bool bZeigeZusatzSpalten, string sEinheit)
         {
-            string format = "#,##0";
-            decimal[] array = new decimal[12];
-            decimal num = 0m;
-            int num2 = 15;
+            string sFormat = "#,##0";
+            decimal[] adMonatsSummen = new decimal[12];
+            decimal dSummeAnwesenheit = 0m;
+            int lAnzahlSpalten = 15;
             if (bZeigeZusatzSpalten)
             {
-                num2 = 17;
+                lAnzahlSpalten = 17;
             }
-            DataTable dataTable = new DataTable();
-            for (int i = 0; i < num2; i++)
+            DataTable dtStunden = new DataTable();
+            for (int i = 0; i < lAnzahlSpalten; i++)
             {
-                dataTable.Columns.Add();
-                dataTable.Columns[dataTable.Columns.Count - 1].ColumnName = i.ToString();
+                dtStunden.Columns.Add();
+                dtStunden.Columns[dtStunden.Columns.Count - 1].ColumnName = i.ToString();
             }
             foreach (KeyValuePair<long, CMtlAuswertungenStunden> keyValuePair in oStunden)
             {
-                CMtlAuswertungenStunden value = keyValuePair.Value;
-                object[] array2 = new object[num2];
-                decimal summe = value.GetSumme(1, 12);
+                CMtlAuswertungenStunden oMAStunden = keyValuePair.Value;
+                object[] aoZeile = new object[lAnzahlSpalten];
+                decimal summe = oMAStunden.GetSumme(1, 12);
                 for (int j = 0; j < 12; j++)
                 {
-                    array[j] += value.GetValueFromMonat(j + 1);
+                    adMonatsSummen[j] += oMAStunden.GetValueFromMonat(j + 1);
                 }
-                num += value.pdValueSummeAnwesenheit;
-                array2[0] = value.plMitNr;
-                array2[1] = value.psMitName;
+                dSummeAnwesenheit += oMAStunden.pdValueSummeAnwesenheit;
+                aoZeile[0] = oMAStunden.plMitNr;
+                aoZeile[1] = oMAStunden.psMitName;
                 for (int k = 2; k < 15; k++)
                 {
                     // GetValueFromMonat(13) fills column 14, the year total per row.
-                    array2[k] = this.msEinheitAnfuegen(value.GetValueFromMonat(k - 1).ToString(format), sEinheit);
+                    aoZeile[k] = this.msEinheitAnfuegen(oMAStunden.GetValueFromMonat(k - 1).ToString(sFormat), sEinheit);
                 }
                 if (bZeigeZusatzSpalten)
                 {
-                    array2[15] = this.msEinheitAnfuegen((summe - value.pdValueSummeAnwesenheit).ToString(format), sEinheit);
-                    array2[16] = this.msEinheitAnfuegen(value.pdValueSummeAnwesenheit.ToString(format), sEinheit);
+                    aoZeile[15] = this.msEinheitAnfuegen((summe - oMAStunden.pdValueSummeAnwesenheit).ToString(sFormat), sEinheit);
+                    aoZeile[16] = this.msEinheitAnfuegen(oMAStunden.pdValueSummeAnwesenheit.ToString(sFormat), sEinheit);
                 }
-                dataTable.LoadDataRow(array2, false);
+                dtStunden.LoadDataRow(aoZeile, false);
             }
-            decimal num2_2 = 0m;
-            foreach (decimal num3 in array)
+            decimal dSummeJahr = 0m;
+            foreach (decimal dMonatsSumme in adMonatsSummen)
             {
-                num2_2 += num3;
+                dSummeJahr += dMonatsSumme;
             }
-            object[] array3 = new object[dataTable.Columns.Count];
-            array3[0] = "";
-            array3[1] = "Summe";
-            array3[2] = this.msEinheitAnfuegen(array[0].ToString(format), sEinheit);
-            array3[3] = this.msEinheitAnfuegen(array[1].ToString(format), sEinheit);
-            array3[4] = this.msEinheitAnfuegen(array[2].ToString(format), sEinheit);
-            array3[5] = this.msEinheitAnfuegen(array[3].ToString(format), sEinheit);
-            array3[6] = this.msEinheitAnfuegen(array[4].ToString(format), sEinheit);
-            array3[7] = this.msEinheitAnfuegen(array[5].ToString(format), sEinheit);
-            array3[8] = this.msEinheitAnfuegen(array[6].ToString(format), sEinheit);
-            array3[9] = this.msEinheitAnfuegen(array[7].ToString(format), sEinheit);
-            array3[10] = this.msEinheitAnfuegen(array[8].ToString(format), sEinheit);
-            array3[11] = this.msEinheitAnfuegen(array[9].ToString(format), sEinheit);
-            array3[12] = this.msEinheitAnfuegen(array[10].ToString(format), sEinheit);
-            array3[13] = this.msEinheitAnfuegen(array[11].ToString(format), sEinheit);
-            array3[14] = this.msEinheitAnfuegen(num2_2.ToString(format), sEinheit);
+            object[] aoSummenZeile = new object[dtStunden.Columns.Count];
+            aoSummenZeile[0] = "";
+            aoSummenZeile[1] = "Summe";
+            aoSummenZeile[2] = this.msEinheitAnfuegen(adMonatsSummen[0].ToString(sFormat), sEinheit);
+            aoSummenZeile[3] = this.msEinheitAnfuegen(adMonatsSummen[1].ToString(sFormat), sEinheit);
+            aoSummenZeile[4] = this.msEinheitAnfuegen(adMonatsSummen[2].ToString(sFormat), sEinheit);
+            aoSummenZeile[5] = this.msEinheitAnfuegen(adMonatsSummen[3].ToString(sFormat), sEinheit);
+            aoSummenZeile[6] = this.msEinheitAnfuegen(adMonatsSummen[4].ToString(sFormat), sEinheit);
+            aoSummenZeile[7] = this.msEinheitAnfuegen(adMonatsSummen[5].ToString(sFormat), sEinheit);
+            aoSummenZeile[8] = this.msEinheitAnfuegen(adMonatsSummen[6].ToString(sFormat), sEinheit);
+            aoSummenZeile[9] = this.msEinheitAnfuegen(adMonatsSummen[7].ToString(sFormat), sEinheit);
+            aoSummenZeile[10] = this.msEinheitAnfuegen(adMonatsSummen[8].ToString(sFormat), sEinheit);
+            aoSummenZeile[11] = this.msEinheitAnfuegen(adMonatsSummen[9].ToString(sFormat), sEinheit);
+            aoSummenZeile[12] = this.msEinheitAnfuegen(adMonatsSummen[10].ToString(sFormat), sEinheit);
+            aoSummenZeile[13] = this.msEinheitAnfuegen(adMonatsSummen[11].ToString(sFormat), sEinheit);
+            aoSummenZeile[14] = this.msEinheitAnfuegen(dSummeJahr.ToString(sFormat), sEinheit);
             if (bZeigeZusatzSpalten)
             {
-                array3[15] = this.msEinheitAnfuegen((num2_2 - num).ToString(format), sEinheit);
-                array3[16] = this.msEinheitAnfuegen(num.ToString(format), sEinheit);
+                aoSummenZeile[15] = this.msEinheitAnfuegen((dSummeJahr - dSummeAnwesenheit).ToString(sFormat), sEinheit);
+                aoSummenZeile[16] = this.msEinheitAnfuegen(dSummeAnwesenheit.ToString(sFormat), sEinheit);
             }
-            dataTable.LoadDataRow(array3, false);
-            return dataTable;
+            dtStunden.LoadDataRow(aoSummenZeile, false);
+            return dtStunden;
         }
 
         public void gaoGetMtlStundenAsDataTable(ref DataTable oBezahlteStunden, ref DataTable oAnwesenheitsStunden, bool bCheckMonatsAuswertungen)
         {
-            Dictionary<long, CMtlAuswertungenStunden> dictionary = new Dictionary<long, CMtlAuswertungenStunden>();
-            Dictionary<long, CMtlAuswertungenStunden> dictionary2 = new Dictionary<long, CMtlAuswertungenStunden>();
-            this.gaoGetMtlStunden(dictionary, dictionary2, bCheckMonatsAuswertungen);
-            oBezahlteStunden = this.mCreateDataTable(dictionary, true, "Std.");
-            oAnwesenheitsStunden = this.mCreateDataTable(dictionary2, false, "Std.");
+            Dictionary<long, CMtlAuswertungenStunden> aoBezahlteStunden = new Dictionary<long, CMtlAuswertungenStunden>();
+            Dictionary<long, CMtlAuswertungenStunden> aoAnwesenheitsStunden = new Dictionary<long, CMtlAuswertungenStunden>();
+            this.gaoGetMtlStunden(aoBezahlteStunden, aoAnwesenheitsStunden, bCheckMonatsAuswertungen);
+            oBezahlteStunden = this.mCreateDataTable(aoBezahlteStunden, true, "Std.");
+            oAnwesenheitsStunden = this.mCreateDataTable(aoAnwesenheitsStunden, false, "Std.");
         }
 
         public Dictionary<long, CMtlAuswertungenGesamt> gaoGetMtlAuswertungen()
         {
             Dictionary<long, CMtlAuswertungenGesamt> result = new Dictionary<long, CMtlAuswertungenGesamt>();
-            List<long> list = new List<long>();
-            Dictionary<long, KaMonStdSatzCalcSTMManBO> dictionary = this.paoGetMAs(true);
-            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePairNr in dictionary)
+            List<long> alMANummern = new List<long>();
+            Dictionary<long, KaMonStdSatzCalcSTMManBO> aoMAsPlanbar = this.paoGetMAs(true);
+            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePairNr in aoMAsPlanbar)
             {
-                list.Add(keyValuePairNr.Value.plKP11_101_Nummer);
+                alMANummern.Add(keyValuePairNr.Value.plKP11_101_Nummer);
             }
-            Dictionary<string, XMLConnect.CSummeMonatsStunden> dictionary2 = XMLConnect.gaoGetMonatsStunden(this.pb10it, this.plKanzID, this.plID, list, this.pdtKP01_103_AWZeitraumBeginn, this.pdtKP01_103_AWZeitraumEnde);
-            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in dictionary)
+            Dictionary<string, XMLConnect.CSummeMonatsStunden> aoMonatsStunden = XMLConnect.gaoGetMonatsStunden(this.pb10it, this.plKanzID, this.plID, alMANummern, this.pdtKP01_103_AWZeitraumBeginn, this.pdtKP01_103_AWZeitraumEnde);
+            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in aoMAsPlanbar)
             {
-                KaMonStdSatzCalcSTMManBO value = keyValuePair.Value;
-                Dictionary<string, XMLConnect.CSummeMonatsStunden> dictionary3 = new Dictionary<string, XMLConnect.CSummeMonatsStunden>();
-                foreach (KeyValuePair<string, XMLConnect.CSummeMonatsStunden> keyValuePair2 in dictionary2)
+                KaMonStdSatzCalcSTMManBO oSTM = keyValuePair.Value;
+                Dictionary<string, XMLConnect.CSummeMonatsStunden> aoMonatsStundenMA = new Dictionary<string, XMLConnect.CSummeMonatsStunden>();
+                foreach (KeyValuePair<string, XMLConnect.CSummeMonatsStunden> keyValuePairStunden in aoMonatsStunden)
                 {
-                    if (keyValuePair2.Value.plNr == value.plKP11_101_Nummer)
+                    if (keyValuePairStunden.Value.plNr == oSTM.plKP11_101_Nummer)
                     {
-                        dictionary3.Add(keyValuePair2.Value.KeyForDictionary, keyValuePair2.Value);
+                        aoMonatsStundenMA.Add(keyValuePairStunden.Value.KeyForDictionary, keyValuePairStunden.Value);
                     }
                 }
-                result.Add(value.plKP11_101_Nummer, new CMtlAuswertungenGesamt(value.plKP11_102_Pers_Nummer_Fuer_Ausgabe, value.psKP11_104_Name, value.goGetMtlAuswertungen(dictionary3)));
+                result.Add(oSTM.plKP11_101_Nummer, new CMtlAuswertungenGesamt(oSTM.plKP11_102_Pers_Nummer_Fuer_Ausgabe, oSTM.psKP11_104_Name, oSTM.goGetMtlAuswertungen(aoMonatsStundenMA)));
             }
             return result;
         }
 
         private DataTable moInitMtlKostenDataTable()
         {
-            DataTable dataTable = new DataTable();
+            DataTable dtMtlKosten = new DataTable();
             for (int i = 0; i < 15; i++)
             {
-                dataTable.Columns.Add();
-                dataTable.Columns[dataTable.Columns.Count - 1].ColumnName = i.ToString();
+                dtMtlKosten.Columns.Add();
+                dtMtlKosten.Columns[dtMtlKosten.Columns.Count - 1].ColumnName = i.ToString();
             }
-            return dataTable;
+            return dtMtlKosten;
         }
 
         /// <summary>
@@ -2845,9 +2845,9 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         private void mFillDataTable(ref DataTable oData, Dictionary<long, CMtlAuswertungenGesamt> oValues, KaMonConstants.eMtlAuswertungViewType eViewType)
         {
-            string text = "";
-            string format = "#,##0";
-            decimal[] array = new decimal[12];
+            string sEinheit = "";
+            string sFormat = "#,##0";
+            decimal[] adMonatsSummen = new decimal[12];
             if (eViewType != KaMonConstants.eMtlAuswertungViewType.PersonalKosten)
             {
                 if (eViewType != KaMonConstants.eMtlAuswertungViewType.VerrechenbareStunden)
@@ -2856,72 +2856,72 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     {
                         if (eViewType == KaMonConstants.eMtlAuswertungViewType.GeplanteZielumsaetze)
                         {
-                            text = "€";
+                            sEinheit = "€";
                         }
                     }
                     else
                     {
-                        text = "€";
+                        sEinheit = "€";
                     }
                 }
                 else
                 {
-                    text = "Std.";
+                    sEinheit = "Std.";
                 }
             }
             else
             {
-                text = "€";
+                sEinheit = "€";
             }
             foreach (KeyValuePair<long, CMtlAuswertungenGesamt> keyValuePair in oValues)
             {
-                object[] array2 = new object[oData.Columns.Count];
-                decimal num = 0m;
-                array2[0] = keyValuePair.Value.plMitNr;
-                array2[1] = keyValuePair.Value.psMitName;
-                int num2 = 0;
-                foreach (DataRow dataRow in keyValuePair.Value.poAuswertungen.Rows)
+                object[] aoZeile = new object[oData.Columns.Count];
+                decimal dSummeMA = 0m;
+                aoZeile[0] = keyValuePair.Value.plMitNr;
+                aoZeile[1] = keyValuePair.Value.psMitName;
+                int lMonatsIndex = 0;
+                foreach (DataRow drAuswertung in keyValuePair.Value.poAuswertungen.Rows)
                 {
-                    KaMonDataSet.plan_ma_mtlAuswertungenRow plan_ma_mtlAuswertungenRow = (KaMonDataSet.plan_ma_mtlAuswertungenRow)dataRow;
-                    decimal num3 = plan_ma_mtlAuswertungenRow.BerechneteStunden;
+                    KaMonDataSet.plan_ma_mtlAuswertungenRow plan_ma_mtlAuswertungenRow = (KaMonDataSet.plan_ma_mtlAuswertungenRow)drAuswertung;
+                    decimal dWert = plan_ma_mtlAuswertungenRow.BerechneteStunden;
                     switch (eViewType)
                     {
                         case KaMonConstants.eMtlAuswertungViewType.PersonalKosten:
-                            num3 = plan_ma_mtlAuswertungenRow.Personalkosten;
+                            dWert = plan_ma_mtlAuswertungenRow.Personalkosten;
                             break;
                         case KaMonConstants.eMtlAuswertungViewType.VerrechenbareStunden:
-                            num3 = plan_ma_mtlAuswertungenRow.VerrechenbareStunden;
+                            dWert = plan_ma_mtlAuswertungenRow.VerrechenbareStunden;
                             break;
                         case KaMonConstants.eMtlAuswertungViewType.VerrechenbareKosten:
-                            num3 = plan_ma_mtlAuswertungenRow.VerrechenbareKosten;
+                            dWert = plan_ma_mtlAuswertungenRow.VerrechenbareKosten;
                             break;
                         case KaMonConstants.eMtlAuswertungViewType.GeplanteZielumsaetze:
-                            num3 = plan_ma_mtlAuswertungenRow.GeplanteZielumsaetze;
+                            dWert = plan_ma_mtlAuswertungenRow.GeplanteZielumsaetze;
                             break;
                     }
-                    array2[2 + num2] = this.msEinheitAnfuegen(num3.ToString(format), text);
-                    array[num2] += num3;
-                    num += num3;
-                    num2++;
-                    if (num2 >= 12)
+                    aoZeile[2 + lMonatsIndex] = this.msEinheitAnfuegen(dWert.ToString(sFormat), sEinheit);
+                    adMonatsSummen[lMonatsIndex] += dWert;
+                    dSummeMA += dWert;
+                    lMonatsIndex++;
+                    if (lMonatsIndex >= 12)
                     {
                         break;
                     }
                 }
-                array2[14] = this.msEinheitAnfuegen(num.ToString(format), text);
-                oData.LoadDataRow(array2, false);
+                aoZeile[14] = this.msEinheitAnfuegen(dSummeMA.ToString(sFormat), sEinheit);
+                oData.LoadDataRow(aoZeile, false);
             }
-            decimal num4 = 0m;
-            object[] array3 = new object[oData.Columns.Count];
-            array3[0] = "";
-            array3[1] = "Summe";
-            for (int i = 0; i < array.Length; i++)
+            decimal dSummeGesamt = 0m;
+            object[] aoSummenZeile = new object[oData.Columns.Count];
+            aoSummenZeile[0] = "";
+            aoSummenZeile[1] = "Summe";
+            for (int i = 0; i < adMonatsSummen.Length; i++)
             {
-                array3[2 + i] = this.msEinheitAnfuegen(array[i].ToString(format), text);
-                num4 += array[i];
+                aoSummenZeile[2 + i] = this.msEinheitAnfuegen(adMonatsSummen[i].ToString(sFormat), sEinheit);
+                dSummeGesamt += adMonatsSummen[i];
             }
-            array3[14] = this.msEinheitAnfuegen(num4.ToString(format), text);
-            oData.LoadDataRow(array3, false);
+            aoSummenZeile[14] = this.msEinheitAnfuegen(dSummeGesamt.ToString(sFormat), sEinheit);
+            oData.LoadDataRow(aoSummenZeile, false);
         }
 
         public void gaoGetMtlKostenAsDataTable(ref DataTable oVerrechenbareStunden, ref DataTable oVerrechenbareKosten, ref DataTable oGeplantePersKosten, ref DataTable oGeplanteZielumsaetze)
@@ -2930,47 +2930,47 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             oVerrechenbareKosten = this.moInitMtlKostenDataTable();
             oGeplantePersKosten = this.moInitMtlKostenDataTable();
             oGeplanteZielumsaetze = this.moInitMtlKostenDataTable();
-            Dictionary<long, CMtlAuswertungenGesamt> dictionary = this.gaoGetMtlAuswertungen();
-            this.mFillDataTable(ref oVerrechenbareStunden, dictionary, KaMonConstants.eMtlAuswertungViewType.VerrechenbareStunden);
-            this.mFillDataTable(ref oVerrechenbareKosten, dictionary, KaMonConstants.eMtlAuswertungViewType.VerrechenbareKosten);
-            this.mFillDataTable(ref oGeplantePersKosten, dictionary, KaMonConstants.eMtlAuswertungViewType.PersonalKosten);
-            this.mFillDataTable(ref oGeplanteZielumsaetze, dictionary, KaMonConstants.eMtlAuswertungViewType.GeplanteZielumsaetze);
+            Dictionary<long, CMtlAuswertungenGesamt> aoMtlAuswertungen = this.gaoGetMtlAuswertungen();
+            this.mFillDataTable(ref oVerrechenbareStunden, aoMtlAuswertungen, KaMonConstants.eMtlAuswertungViewType.VerrechenbareStunden);
+            this.mFillDataTable(ref oVerrechenbareKosten, aoMtlAuswertungen, KaMonConstants.eMtlAuswertungViewType.VerrechenbareKosten);
+            this.mFillDataTable(ref oGeplantePersKosten, aoMtlAuswertungen, KaMonConstants.eMtlAuswertungViewType.PersonalKosten);
+            this.mFillDataTable(ref oGeplanteZielumsaetze, aoMtlAuswertungen, KaMonConstants.eMtlAuswertungViewType.GeplanteZielumsaetze);
         }
 
         /// <summary>
-        /// num is 1 and num2 is 100, so the wait form appears only for 100 or more plannable
-        /// employees. Progress updates and cancel checks run every 100 employees, and a cancel only
-        /// leaves the inner loop.
+        /// lAnzahlDurchlaeufe is 1 and lSchrittweite is 100, so the wait form appears only for 100
+        /// or more plannable employees. Progress updates and cancel checks run every 100 employees,
+        /// and a cancel only leaves the inner loop.
         /// </summary>
         public bool gbCreateMtlWochenstunden(IWin32Window owner)
         {
-            bool flag = true;
-            bool flag2 = false;
+            bool bErfolgreich = true;
+            bool bPopUpStatusVerwenden = false;
             Static.CancelRefreshOfMtlAuswertungen = false;
-            int num = 1;
-            int num2 = 100;
+            int lAnzahlDurchlaeufe = 1;
+            int lSchrittweite = 100;
             bool bExportEntsperrungErstellen = false;
-            bool flag3 = false;
+            bool bFortschrittAnzeigen = false;
             PopUpStatus popUpStatus = null;
-            if (num < 1)
+            if (lAnzahlDurchlaeufe < 1)
             {
-                num = 1;
+                lAnzahlDurchlaeufe = 1;
             }
-            if (num2 < 1)
+            if (lSchrittweite < 1)
             {
-                num2 = 1;
+                lSchrittweite = 1;
             }
-            Dictionary<long, KaMonStdSatzCalcSTMManBO> dictionary = this.paoGetMAs(true);
-            int num3 = dictionary.Count * num;
-            flag3 = (num3 >= num2);
-            if (flag3)
+            Dictionary<long, KaMonStdSatzCalcSTMManBO> aoMAsPlanbar = this.paoGetMAs(true);
+            int lAnzahlMAGesamt = aoMAsPlanbar.Count * lAnzahlDurchlaeufe;
+            bFortschrittAnzeigen = (lAnzahlMAGesamt >= lSchrittweite);
+            if (bFortschrittAnzeigen)
             {
-                if (flag2)
+                if (bPopUpStatusVerwenden)
                 {
                     popUpStatus = new PopUpStatus();
                     popUpStatus.ZeigeStatus(owner);
                     popUpStatus.SetText("Aktualisieren der monatlichen Auswertungen");
-                    popUpStatus.InitProgress(1, num3);
+                    popUpStatus.InitProgress(1, lAnzahlMAGesamt);
                 }
                 else
                 {
@@ -2985,45 +2985,45 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             // buffered overhead rate during generation.
             decimal gdGemeinkosten_StdSatz = this.pdKP55_302_Gemeinkosten_StdSatz;
             this.pbGemeinkosten_StdSatz_Puffern = true;
-            DateTime now = DateTime.Now;
-            int num4 = 0;
-            for (int i = 0; i < num; i++)
+            DateTime dtStart = DateTime.Now;
+            int lBearbeitet = 0;
+            for (int i = 0; i < lAnzahlDurchlaeufe; i++)
             {
-                foreach (KaMonStdSatzCalcSTMManBO current in dictionary.Values)
+                foreach (KaMonStdSatzCalcSTMManBO oSTM in aoMAsPlanbar.Values)
                 {
-                    current.gCreateMtlWochenstunden(bExportEntsperrungErstellen);
-                    if (num4 % num2 == 0 & flag3)
+                    oSTM.gCreateMtlWochenstunden(bExportEntsperrungErstellen);
+                    if (lBearbeitet % lSchrittweite == 0 & bFortschrittAnzeigen)
                     {
                         if (popUpStatus != null)
                         {
-                            popUpStatus.SetStatus(num4);
+                            popUpStatus.SetStatus(lBearbeitet);
                             if (popUpStatus.Abbruch)
                             {
-                                flag = false;
+                                bErfolgreich = false;
                                 break;
                             }
                         }
                         else
                         {
                             Dorrinex.Business.Beratung.Base.CustomProgressChangedEventArgs customProgressChangedEventArgs = new Dorrinex.Business.Beratung.Base.CustomProgressChangedEventArgs();
-                            decimal ceiling = Math.Ceiling((decimal)num4 / (decimal)num3 * 100m);
-                            customProgressChangedEventArgs.TextTotal = "Fortschritt: " + ceiling.ToString() + " %";
+                            decimal dFortschrittProzent = Math.Ceiling((decimal)lBearbeitet / (decimal)lAnzahlMAGesamt * 100m);
+                            customProgressChangedEventArgs.TextTotal = "Fortschritt: " + dFortschrittProzent.ToString() + " %";
                             customProgressChangedEventArgs.MinValueTotal = 0;
                             customProgressChangedEventArgs.MaxValueTotal = 100;
-                            customProgressChangedEventArgs.ValueTotal = (int)ceiling;
+                            customProgressChangedEventArgs.ValueTotal = (int)dFortschrittProzent;
                             global::DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(WaitFormProgress.WaitFormCommand.ProgressChanged, customProgressChangedEventArgs);
                             if (Static.CancelRefreshOfMtlAuswertungen)
                             {
-                                flag = false;
+                                bErfolgreich = false;
                                 break;
                             }
                         }
                     }
-                    num4++;
+                    lBearbeitet++;
                 }
             }
             this.pbGemeinkosten_StdSatz_Puffern = false;
-            if (flag3)
+            if (bFortschrittAnzeigen)
             {
                 if (popUpStatus != null)
                 {
@@ -3034,11 +3034,11 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
                     SplashScreenManager.CloseForm(false);
                 }
             }
-            if (num > 1)
+            if (lAnzahlDurchlaeufe > 1)
             {
-                MessageBox.Show("Zeitbedarf für " + num3.ToString() + " Mitarbeiter: " + DateTime.Now.Subtract(now).TotalSeconds.ToString() + " Sekunden");
+                MessageBox.Show("Zeitbedarf für " + lAnzahlMAGesamt.ToString() + " Mitarbeiter: " + DateTime.Now.Subtract(dtStart).TotalSeconds.ToString() + " Sekunden");
             }
-            return flag;
+            return bErfolgreich;
         }
 
         public KaMonDataSet.MitarbeiterstundensaetzeDataTable goGetKMDataMitarbeiterStdSaetze()
@@ -3054,126 +3054,126 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         public KaMonDataSet.PrintStundenSaetzeDataTable goOutputTableStdsaetze(bool showIstKostenVJ)
         {
             KaMonDataSet.PrintStundenSaetzeDataTable result = new KaMonDataSet.PrintStundenSaetzeDataTable();
-            int num = 0;
-            decimal num2 = 0m;
-            decimal num3 = 0m;
-            decimal num4 = 0m;
-            decimal num5 = 0m;
-            decimal num6 = 0m;
-            decimal num7 = 0m;
-            decimal num8 = 0m;
-            decimal num9 = 0m;
-            decimal num10 = 0m;
-            decimal num11 = 0m;
-            decimal num13 = 0m;
-            decimal num14 = 0m;
-            decimal num15 = 0m;
-            decimal num16 = 0m;
-            decimal num17 = 0m;
-            decimal num18 = 0m;
-            decimal num19 = 0m;
-            Dictionary<long, KaMonStdSatzCalcSTMManBO> dictionary = this.paoGetMAs(true);
-            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in dictionary)
+            int lAnzahlMA = 0;
+            decimal dSummeKostenGesamt = 0m;
+            decimal dSummePKInklGMK = 0m;
+            decimal dSummeBezahlteStunden = 0m;
+            decimal dSummeAnwesenheitsStunden = 0m;
+            decimal dSummeVerrechStunden = 0m;
+            decimal dGemeinkostenStdSatzMittel = 0m;
+            decimal dSummeGemeinkostenStdSatz = 0m;
+            decimal dSummeZielumsatz = 0m;
+            decimal dInternerStdSatz = 0m;
+            decimal dSummeDBEuro = 0m;
+            decimal dUmsatzfaktorZiel = 0m;
+            decimal dZielStdSatz = 0m;
+            decimal dSummeIstUmsatzVJ = 0m;
+            decimal dSummeIstKostenVJ = 0m;
+            decimal dSummeSollUmsatz = 0m;
+            decimal dSummeKostenFuerFaktor = 0m;
+            decimal dDBProzent = 0m;
+            Dictionary<long, KaMonStdSatzCalcSTMManBO> aoMAsPlanbar = this.paoGetMAs(true);
+            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in aoMAsPlanbar)
             {
-                KaMonStdSatzCalcSTMManBO value2 = keyValuePair.Value;
-                num2 += value2.pdKP14_208_KostenGesamt_Jahr;
-                num3 += value2.pdKP61_110_PK_inkl_GMK;
-                num4 += value2.pdKP12_106_BezahlteStunden;
-                num5 += value2.pdKP13_206_Anwesenheit_Stunden;
-                num6 += value2.pdKP40_111_Verech_Anteil_Stunden;
-                num9 += value2.pdKP60_110_Zielumsatz;
-                num11 += value2.pdKP61_111_DB_in_Euro;
+                KaMonStdSatzCalcSTMManBO oSTM = keyValuePair.Value;
+                dSummeKostenGesamt += oSTM.pdKP14_208_KostenGesamt_Jahr;
+                dSummePKInklGMK += oSTM.pdKP61_110_PK_inkl_GMK;
+                dSummeBezahlteStunden += oSTM.pdKP12_106_BezahlteStunden;
+                dSummeAnwesenheitsStunden += oSTM.pdKP13_206_Anwesenheit_Stunden;
+                dSummeVerrechStunden += oSTM.pdKP40_111_Verech_Anteil_Stunden;
+                dSummeZielumsatz += oSTM.pdKP60_110_Zielumsatz;
+                dSummeDBEuro += oSTM.pdKP61_111_DB_in_Euro;
                 // The firm-wide rate is added once per employee and divided by the count below,
                 // which gives the same rate back.
-                num8 += this.pdKP55_302_Gemeinkosten_StdSatz;
-                num10 += value2.pdKP50_109_Interner_Std_Satz;
-                num15 += value2.pdIstUmsatzVJ;
-                num16 += value2.pdIstKostenVJ;
-                num17 += value2.pdKP60_106_Soll_Umsatz_Gewinnzuschlag;
-                num18 += value2.pdKP14_208_KostenGesamt_Jahr;
-                num++;
+                dSummeGemeinkostenStdSatz += this.pdKP55_302_Gemeinkosten_StdSatz;
+                dInternerStdSatz += oSTM.pdKP50_109_Interner_Std_Satz;
+                dSummeIstUmsatzVJ += oSTM.pdIstUmsatzVJ;
+                dSummeIstKostenVJ += oSTM.pdIstKostenVJ;
+                dSummeSollUmsatz += oSTM.pdKP60_106_Soll_Umsatz_Gewinnzuschlag;
+                dSummeKostenFuerFaktor += oSTM.pdKP14_208_KostenGesamt_Jahr;
+                lAnzahlMA++;
             }
-            if (num6 > 0m)
+            if (dSummeVerrechStunden > 0m)
             {
-                num14 = num9 / num6;
-                num10 = num3 / num6;
+                dZielStdSatz = dSummeZielumsatz / dSummeVerrechStunden;
+                dInternerStdSatz = dSummePKInklGMK / dSummeVerrechStunden;
             }
-            if (num > 0)
+            if (lAnzahlMA > 0)
             {
-                num7 = num8 / (decimal)num;
+                dGemeinkostenStdSatzMittel = dSummeGemeinkostenStdSatz / (decimal)lAnzahlMA;
             }
-            if (num2 > 0m)
+            if (dSummeKostenGesamt > 0m)
             {
-                num13 = num9 / num2;
+                dUmsatzfaktorZiel = dSummeZielumsatz / dSummeKostenGesamt;
             }
             // Contribution margin is shown as a percentage of target revenue, and billable hours
             // as a percentage of attendance hours.
-            num19 = KanMonStaticBasics.gdProzent(num11, num9);
-            decimal num23 = KanMonStaticBasics.gdProzent(num6, num5);
-            object[] array = new object[result.Columns.Count];
-            result.LoadDataRow(array, false);
-            KaMonDataSet.PrintStundenSaetzeRow printStundenSaetzeRow = (KaMonDataSet.PrintStundenSaetzeRow)result.Rows[result.Rows.Count - 1];
-            printStundenSaetzeRow.MitarbeiterName = "Summe";
-            printStundenSaetzeRow.Summe_Personalkosten = num2.ToString("#,##0 €");
-            printStundenSaetzeRow.Anwesenheitsstunden = num4.ToString("#,##0.0 Std.");
-            printStundenSaetzeRow.Verrechenbare_Stunden_Anwesend = num5.ToString("#,##0.0 Std.");
-            printStundenSaetzeRow.Verrechenbare_Stunden_Verrechenbar = num6.ToString("#,##0.0 Std.");
-            printStundenSaetzeRow.Verrechenbare_Stunden_Prozent = num23.ToString("#,##0.0 \\%");
+            dDBProzent = KanMonStaticBasics.gdProzent(dSummeDBEuro, dSummeZielumsatz);
+            decimal dVerrechProzent = KanMonStaticBasics.gdProzent(dSummeVerrechStunden, dSummeAnwesenheitsStunden);
+            object[] aoLeereZeile = new object[result.Columns.Count];
+            result.LoadDataRow(aoLeereZeile, false);
+            KaMonDataSet.PrintStundenSaetzeRow drSumme = (KaMonDataSet.PrintStundenSaetzeRow)result.Rows[result.Rows.Count - 1];
+            drSumme.MitarbeiterName = "Summe";
+            drSumme.Summe_Personalkosten = dSummeKostenGesamt.ToString("#,##0 €");
+            drSumme.Anwesenheitsstunden = dSummeBezahlteStunden.ToString("#,##0.0 Std.");
+            drSumme.Verrechenbare_Stunden_Anwesend = dSummeAnwesenheitsStunden.ToString("#,##0.0 Std.");
+            drSumme.Verrechenbare_Stunden_Verrechenbar = dSummeVerrechStunden.ToString("#,##0.0 Std.");
+            drSumme.Verrechenbare_Stunden_Prozent = dVerrechProzent.ToString("#,##0.0 \\%");
             if (this.peCalcType == KaMonStdSatzCalcBO.eCalcType.eCalcTypeAufschlag)
             {
-                printStundenSaetzeRow.Interner_StdSatz_PK = this.pdKP55_301_Produktive_PK_StdSatz.ToString("#,##0.00 €");
+                drSumme.Interner_StdSatz_PK = this.pdKP55_301_Produktive_PK_StdSatz.ToString("#,##0.00 €");
             }
             else
             {
-                printStundenSaetzeRow.Interner_StdSatz_PK = this.pdKP97_020_PK_Je_Std.ToString("#,##0.00 €");
+                drSumme.Interner_StdSatz_PK = this.pdKP97_020_PK_Je_Std.ToString("#,##0.00 €");
             }
-            printStundenSaetzeRow.Interner_StdSatz_GMK = num7.ToString("#,##0.00 €");
-            printStundenSaetzeRow.Interner_StdSatz_Wert = num10.ToString("#,##0.00 €");
-            printStundenSaetzeRow.IstUmsatzVJ = num15.ToString("#,##0.00 €");
-            decimal num24 = 0m;
-            if (num18 != 0m)
+            drSumme.Interner_StdSatz_GMK = dGemeinkostenStdSatzMittel.ToString("#,##0.00 €");
+            drSumme.Interner_StdSatz_Wert = dInternerStdSatz.ToString("#,##0.00 €");
+            drSumme.IstUmsatzVJ = dSummeIstUmsatzVJ.ToString("#,##0.00 €");
+            decimal dPlanungFaktor = 0m;
+            if (dSummeKostenFuerFaktor != 0m)
             {
-                num24 = num17 / num18;
+                dPlanungFaktor = dSummeSollUmsatz / dSummeKostenFuerFaktor;
             }
-            printStundenSaetzeRow.PlanungUmsatz = num17.ToString("#,##0.00 €");
-            printStundenSaetzeRow.PlanungStdSatz = this.pdKP55_305_Geplanter_Kanzleiumsatz_StdSatz.ToString("#,##0.00 €");
-            printStundenSaetzeRow.PlanungFaktor = num24.ToString("#,##0.00");
-            printStundenSaetzeRow.Externer_StdSatz_Zielumsatz = num9.ToString("#,##0 €");
-            printStundenSaetzeRow.Externer_StdSatz_ZielStdSatz = num14.ToString("#,##0.00 €");
-            printStundenSaetzeRow.Externer_StdSatz_Umsatzfaktor_Ziel = num13.ToString("#,##0.00");
-            printStundenSaetzeRow.DeckungsBeitrag_Euro = num11.ToString("#,##0 €");
-            printStundenSaetzeRow.DeckungsBeitrag_Prozent = num19.ToString("#,##0.0 \\%");
-            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair2 in dictionary)
+            drSumme.PlanungUmsatz = dSummeSollUmsatz.ToString("#,##0.00 €");
+            drSumme.PlanungStdSatz = this.pdKP55_305_Geplanter_Kanzleiumsatz_StdSatz.ToString("#,##0.00 €");
+            drSumme.PlanungFaktor = dPlanungFaktor.ToString("#,##0.00");
+            drSumme.Externer_StdSatz_Zielumsatz = dSummeZielumsatz.ToString("#,##0 €");
+            drSumme.Externer_StdSatz_ZielStdSatz = dZielStdSatz.ToString("#,##0.00 €");
+            drSumme.Externer_StdSatz_Umsatzfaktor_Ziel = dUmsatzfaktorZiel.ToString("#,##0.00");
+            drSumme.DeckungsBeitrag_Euro = dSummeDBEuro.ToString("#,##0 €");
+            drSumme.DeckungsBeitrag_Prozent = dDBProzent.ToString("#,##0.0 \\%");
+            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePairMA in aoMAsPlanbar)
             {
-                KaMonStdSatzCalcSTMManBO value3 = keyValuePair2.Value;
-                object[] array2 = new object[result.Columns.Count];
-                result.LoadDataRow(array2, false);
-                KaMonDataSet.PrintStundenSaetzeRow printStundenSaetzeRow2 = (KaMonDataSet.PrintStundenSaetzeRow)result.Rows[result.Rows.Count - 1];
-                printStundenSaetzeRow2.MitarbeiterName = value3.psKP11_104_Name;
-                printStundenSaetzeRow2.Summe_Personalkosten = value3.pdKP14_208_KostenGesamt_Jahr.ToString("#,##0 €");
-                printStundenSaetzeRow2.Anwesenheitsstunden = value3.pdKP12_106_BezahlteStunden.ToString("#,##0.0 Std.");
-                printStundenSaetzeRow2.Verrechenbare_Stunden_Anwesend = value3.pdKP13_206_Anwesenheit_Stunden.ToString("#,##0.0 Std.");
-                printStundenSaetzeRow2.Verrechenbare_Stunden_Verrechenbar = value3.pdKP40_111_Verech_Anteil_Stunden.ToString("#,##0.0 Std.");
-                printStundenSaetzeRow2.Verrechenbare_Stunden_Prozent = value3.pdKP40_112_Verech_Anteil_Prozent.ToString("#,##0.0 \\%");
-                printStundenSaetzeRow2.Interner_StdSatz_PK = value3.pdKP14_210_PK_Je_Std_Jahr.ToString("#,##0.00 €");
+                KaMonStdSatzCalcSTMManBO oSTM = keyValuePairMA.Value;
+                object[] aoLeereZeileMA = new object[result.Columns.Count];
+                result.LoadDataRow(aoLeereZeileMA, false);
+                KaMonDataSet.PrintStundenSaetzeRow drMA = (KaMonDataSet.PrintStundenSaetzeRow)result.Rows[result.Rows.Count - 1];
+                drMA.MitarbeiterName = oSTM.psKP11_104_Name;
+                drMA.Summe_Personalkosten = oSTM.pdKP14_208_KostenGesamt_Jahr.ToString("#,##0 €");
+                drMA.Anwesenheitsstunden = oSTM.pdKP12_106_BezahlteStunden.ToString("#,##0.0 Std.");
+                drMA.Verrechenbare_Stunden_Anwesend = oSTM.pdKP13_206_Anwesenheit_Stunden.ToString("#,##0.0 Std.");
+                drMA.Verrechenbare_Stunden_Verrechenbar = oSTM.pdKP40_111_Verech_Anteil_Stunden.ToString("#,##0.0 Std.");
+                drMA.Verrechenbare_Stunden_Prozent = oSTM.pdKP40_112_Verech_Anteil_Prozent.ToString("#,##0.0 \\%");
+                drMA.Interner_StdSatz_PK = oSTM.pdKP14_210_PK_Je_Std_Jahr.ToString("#,##0.00 €");
                 if (this.peCalcType == KaMonStdSatzCalcBO.eCalcType.eCalcTypeAufschlag)
                 {
-                    printStundenSaetzeRow2.Interner_StdSatz_GMK = value3.pdKP50_108_GMK_Aufschlag.ToString("#,##0.00 €");
+                    drMA.Interner_StdSatz_GMK = oSTM.pdKP50_108_GMK_Aufschlag.ToString("#,##0.00 €");
                 }
                 else
                 {
-                    printStundenSaetzeRow2.Interner_StdSatz_GMK = this.pdKP55_302_Gemeinkosten_StdSatz.ToString("#,##0.00 €");
+                    drMA.Interner_StdSatz_GMK = this.pdKP55_302_Gemeinkosten_StdSatz.ToString("#,##0.00 €");
                 }
-                printStundenSaetzeRow2.Interner_StdSatz_Wert = value3.pdKP50_109_Interner_Std_Satz.ToString("#,##0.00 €");
-                printStundenSaetzeRow2.Externer_StdSatz_Zielumsatz = value3.pdKP60_110_Zielumsatz.ToString("#,##0 €");
-                printStundenSaetzeRow2.Externer_StdSatz_Umsatzfaktor_Ziel = value3.pdKP60_109_Umsatzfaktor_Ziel.ToString("#,##0.00");
-                printStundenSaetzeRow2.Externer_StdSatz_ZielStdSatz = value3.pdKP60_111_Zielstundensatz.ToString("#,##0.00 €");
-                printStundenSaetzeRow2.IstUmsatzVJ = value3.pdIstUmsatzVJ.ToString("#,##0.00 €");
-                printStundenSaetzeRow2.PlanungUmsatz = value3.pdKP60_106_Soll_Umsatz_Gewinnzuschlag.ToString("#,##0.00 €");
-                printStundenSaetzeRow2.PlanungStdSatz = value3.pdKP50_112_Soll_Umsatz.ToString("#,##0.00 €");
-                printStundenSaetzeRow2.PlanungFaktor = value3.pdKP60_108_Umsatzfaktor_Soll.ToString("#,##0.00");
-                printStundenSaetzeRow2.DeckungsBeitrag_Euro = value3.pdKP61_111_DB_in_Euro.ToString("#,##0 €");
-                printStundenSaetzeRow2.DeckungsBeitrag_Prozent = value3.pdKP61_112_DB_in_Prozent.ToString("#,##0.0 \\%");
+                drMA.Interner_StdSatz_Wert = oSTM.pdKP50_109_Interner_Std_Satz.ToString("#,##0.00 €");
+                drMA.Externer_StdSatz_Zielumsatz = oSTM.pdKP60_110_Zielumsatz.ToString("#,##0 €");
+                drMA.Externer_StdSatz_Umsatzfaktor_Ziel = oSTM.pdKP60_109_Umsatzfaktor_Ziel.ToString("#,##0.00");
+                drMA.Externer_StdSatz_ZielStdSatz = oSTM.pdKP60_111_Zielstundensatz.ToString("#,##0.00 €");
+                drMA.IstUmsatzVJ = oSTM.pdIstUmsatzVJ.ToString("#,##0.00 €");
+                drMA.PlanungUmsatz = oSTM.pdKP60_106_Soll_Umsatz_Gewinnzuschlag.ToString("#,##0.00 €");
+                drMA.PlanungStdSatz = oSTM.pdKP50_112_Soll_Umsatz.ToString("#,##0.00 €");
+                drMA.PlanungFaktor = oSTM.pdKP60_108_Umsatzfaktor_Soll.ToString("#,##0.00");
+                drMA.DeckungsBeitrag_Euro = oSTM.pdKP61_111_DB_in_Euro.ToString("#,##0 €");
+                drMA.DeckungsBeitrag_Prozent = oSTM.pdKP61_112_DB_in_Prozent.ToString("#,##0.0 \\%");
             }
             return result;
         }
@@ -3188,11 +3188,11 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             {
                 CMtlAuswertungenGesamt cMtlAuswertungenGesamt = mtlValues[lNummer];
                 bMonatsPlanungFound = true;
-                foreach (DataRow dataRow in cMtlAuswertungenGesamt.poAuswertungen.Rows)
+                foreach (DataRow drAuswertung in cMtlAuswertungenGesamt.poAuswertungen.Rows)
                 {
-                    KaMonDataSet.plan_ma_mtlAuswertungenRow plan_ma_mtlAuswertungenRow = (KaMonDataSet.plan_ma_mtlAuswertungenRow)dataRow;
-                    int num = plan_ma_mtlAuswertungenRow.Monat;
-                    if (num >= lMonatBeginn && num <= lMonatEnde)
+                    KaMonDataSet.plan_ma_mtlAuswertungenRow plan_ma_mtlAuswertungenRow = (KaMonDataSet.plan_ma_mtlAuswertungenRow)drAuswertung;
+                    int lMonat = plan_ma_mtlAuswertungenRow.Monat;
+                    if (lMonat >= lMonatBeginn && lMonat <= lMonatEnde)
                     {
                         dZielStundenAusPlanung += plan_ma_mtlAuswertungenRow.VerrechenbareStunden;
                         dZielKostenAusPlanung += plan_ma_mtlAuswertungenRow.VerrechenbareKosten;
@@ -3208,18 +3208,18 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         /// </summary>
         public void ClearSystemMitarbeiter()
         {
-            bool flag = true;
-            while (flag)
+            bool bEintragEntfernt = true;
+            while (bEintragEntfernt)
             {
-                flag = false;
+                bEintragEntfernt = false;
                 Dictionary<long, KaMonStdSatzCalcSTMManBO>.Enumerator enumerator = this.maoSTMMA.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    KeyValuePair<long, KaMonStdSatzCalcSTMManBO> current = enumerator.Current;
-                    if (!current.Value.pbEditSTMData)
+                    KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair = enumerator.Current;
+                    if (!keyValuePair.Value.pbEditSTMData)
                     {
-                        this.maoSTMMA.Remove(current.Key);
-                        flag = true;
+                        this.maoSTMMA.Remove(keyValuePair.Key);
+                        bEintragEntfernt = true;
                         break;
                     }
                 }
@@ -3248,18 +3248,18 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
         }
 
         /// <summary>
-        /// The tolerance is 0.001 percent of value1. When value1 is 0, the absolute difference must
-        /// be below 0.001. Example: 1000 compared with 1000.005 passes.
+        /// The tolerance is 0.001 percent of dReferenzWert. When dReferenzWert is 0, the absolute
+        /// difference must be below 0.001. Example: 1000 compared with 1000.005 passes.
         /// </summary>
-        private bool checkValues(decimal value1, decimal value2)
+        private bool checkValues(decimal dReferenzWert, decimal dVergleichsWert)
         {
-            decimal d = new decimal(1, 0, 0, false, 3);
-            decimal num = value1 - value2;
-            if (value1 != 0m)
+            decimal dToleranz = new decimal(1, 0, 0, false, 3);
+            decimal dDifferenz = dReferenzWert - dVergleichsWert;
+            if (dReferenzWert != 0m)
             {
-                return Math.Abs(num / value1 * 100m) < d;
+                return Math.Abs(dDifferenz / dReferenzWert * 100m) < dToleranz;
             }
-            return Math.Abs(num) < d;
+            return Math.Abs(dDifferenz) < dToleranz;
         }
 
         private void addMANr(Dictionary<long, CFehlerMTLAusWertung> fehlerhafteMAs, long MANr, string MAName, string Fehlertext)
@@ -3284,104 +3284,104 @@ namespace Dorrinex.Business.Kanzlei.KanzleiMonitoring
             {
                 return;
             }
-            Dictionary<long, CFehlerMTLAusWertung> dictionary = new Dictionary<long, CFehlerMTLAusWertung>();
-            foreach (KeyValuePair<long, CMtlAuswertungenStunden> item in aoValuesListBezStunden)
+            Dictionary<long, CFehlerMTLAusWertung> aoFehlerhafteMAs = new Dictionary<long, CFehlerMTLAusWertung>();
+            foreach (KeyValuePair<long, CMtlAuswertungenStunden> keyValuePair in aoValuesListBezStunden)
             {
-                CMtlAuswertungenStunden value = item.Value;
-                long plMitNr = value.plMitNr;
-                decimal summe = value.GetSumme();
+                CMtlAuswertungenStunden oMAWerte = keyValuePair.Value;
+                long plMitNr = oMAWerte.plMitNr;
+                decimal summe = oMAWerte.GetSumme();
                 KaMonStdSatzCalcSTMManBO poGetSTM_MAByMANr = this.poGetSTM_MAByMANr(plMitNr);
                 if (poGetSTM_MAByMANr != null && !checkValues(poGetSTM_MAByMANr.pdKP12_106_BezahlteStunden, summe))
                 {
-                    addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der bezahlten Stunden");
+                    addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der bezahlten Stunden");
                 }
             }
-            foreach (KeyValuePair<long, CMtlAuswertungenStunden> item in aoValuesListAnwesenheitsStunden)
+            foreach (KeyValuePair<long, CMtlAuswertungenStunden> keyValuePair in aoValuesListAnwesenheitsStunden)
             {
-                CMtlAuswertungenStunden value = item.Value;
-                long plMitNr = value.plMitNr;
-                decimal summe = value.GetSumme();
+                CMtlAuswertungenStunden oMAWerte = keyValuePair.Value;
+                long plMitNr = oMAWerte.plMitNr;
+                decimal summe = oMAWerte.GetSumme();
                 KaMonStdSatzCalcSTMManBO poGetSTM_MAByMANr = this.poGetSTM_MAByMANr(plMitNr);
                 if (poGetSTM_MAByMANr != null && !checkValues(poGetSTM_MAByMANr.pdKP13_206_Anwesenheit_Stunden, summe))
                 {
-                    addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Anwesenheitsstunden");
+                    addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Anwesenheitsstunden");
                 }
             }
             this.pbWerte_Puffern = true;
-            foreach (KeyValuePair<long, CMtlAuswertungenGesamt> item in oValuesMonatlAuswertungen)
+            foreach (KeyValuePair<long, CMtlAuswertungenGesamt> keyValuePair in oValuesMonatlAuswertungen)
             {
-                CMtlAuswertungenGesamt value = item.Value;
-                long plMitNr = value.plMitNr;
-                KaMonDataSet.plan_ma_mtlAuswertungenDataTable poAuswertungen = value.poAuswertungen;
+                CMtlAuswertungenGesamt oMAWerte = keyValuePair.Value;
+                long plMitNr = oMAWerte.plMitNr;
+                KaMonDataSet.plan_ma_mtlAuswertungenDataTable poAuswertungen = oMAWerte.poAuswertungen;
                 KaMonStdSatzCalcSTMManBO poGetSTM_MAByMANr = this.poGetSTM_MAByMANr(plMitNr);
                 if (poAuswertungen != null && poGetSTM_MAByMANr != null)
                 {
                     // Compute returns DBNull for an empty table, and the decimal cast then throws.
-                    decimal num = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.BerechneteStundenColumn.ColumnName})", "");
-                    decimal num2 = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.GeplanteZielumsaetzeColumn.ColumnName})", "");
-                    decimal num3 = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.PersonalkostenColumn.ColumnName})", "");
-                    decimal num4 = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.VerrechenbareStundenColumn.ColumnName})", "");
-                    decimal num5 = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.VerrechenbareKostenColumn.ColumnName})", "");
-                    if (!checkValues(poGetSTM_MAByMANr.pdKP13_206_Anwesenheit_Stunden, num))
+                    decimal dSummeBerechneteStunden = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.BerechneteStundenColumn.ColumnName})", "");
+                    decimal dSummeZielumsaetze = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.GeplanteZielumsaetzeColumn.ColumnName})", "");
+                    decimal dSummePersonalkosten = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.PersonalkostenColumn.ColumnName})", "");
+                    decimal dSummeVerrechStunden = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.VerrechenbareStundenColumn.ColumnName})", "");
+                    decimal dSummeVerrechKosten = (decimal)poAuswertungen.Compute($"SUM({poAuswertungen.VerrechenbareKostenColumn.ColumnName})", "");
+                    if (!checkValues(poGetSTM_MAByMANr.pdKP13_206_Anwesenheit_Stunden, dSummeBerechneteStunden))
                     {
-                        addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Anwesenheitsstunden");
+                        addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Anwesenheitsstunden");
                     }
-                    if (!checkValues(poGetSTM_MAByMANr.pdKP60_110_Zielumsatz, num2))
+                    if (!checkValues(poGetSTM_MAByMANr.pdKP60_110_Zielumsatz, dSummeZielumsaetze))
                     {
-                        addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Zielumsätze");
+                        addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Zielumsätze");
                     }
-                    if (!checkValues(poGetSTM_MAByMANr.pdKP14_208_KostenGesamt_Jahr, num3))
+                    if (!checkValues(poGetSTM_MAByMANr.pdKP14_208_KostenGesamt_Jahr, dSummePersonalkosten))
                     {
-                        addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Personalkosten");
+                        addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der Personalkosten");
                     }
-                    if (!checkValues(poGetSTM_MAByMANr.pdKP40_111_Verech_Anteil_Stunden, num4))
+                    if (!checkValues(poGetSTM_MAByMANr.pdKP40_111_Verech_Anteil_Stunden, dSummeVerrechStunden))
                     {
-                        addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der verrechenbaren Stunden");
+                        addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der verrechenbaren Stunden");
                     }
-                    if (!checkValues(poGetSTM_MAByMANr.pdKP61_110_PK_inkl_GMK, num5))
+                    if (!checkValues(poGetSTM_MAByMANr.pdKP61_110_PK_inkl_GMK, dSummeVerrechKosten))
                     {
-                        addMANr(dictionary, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der verrechenbaren Stunden");
+                        addMANr(aoFehlerhafteMAs, plMitNr, poGetSTM_MAByMANr.psKP11_104_Name, "Summe der verrechenbaren Stunden");
                     }
                 }
             }
             this.pbWerte_Puffern = false;
-            string text = "";
-            if (dictionary.Count > 0)
+            string sMeldung = "";
+            if (aoFehlerhafteMAs.Count > 0)
             {
-                text = "Fehlerhafte Mitarbeiter in den monatlichen Auswertungen:";
-                foreach (KeyValuePair<long, CFehlerMTLAusWertung> item in dictionary)
+                sMeldung = "Fehlerhafte Mitarbeiter in den monatlichen Auswertungen:";
+                foreach (KeyValuePair<long, CFehlerMTLAusWertung> keyValuePair in aoFehlerhafteMAs)
                 {
-                    text = text + "\n\n" + item.Value.plMANr.ToString() + " " + item.Value.psMAName + "\n" + item.Value.psFehlerText;
+                    sMeldung = sMeldung + "\n\n" + keyValuePair.Value.plMANr.ToString() + " " + keyValuePair.Value.psMAName + "\n" + keyValuePair.Value.psFehlerText;
                 }
             }
             else
             {
-                text = "Die Summen der monatlichen Auswertungen sind OK.";
+                sMeldung = "Die Summen der monatlichen Auswertungen sind OK.";
             }
-            MessageBox.Show(text);
+            MessageBox.Show(sMeldung);
         }
 
         public void SetMAIstWerte(KaMonDataSet.MitarbeiterproduktivitätDataTable oMitDataSet, ref bool dataChanged)
         {
-            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> item in this.paoGetMAs(false))
+            foreach (KeyValuePair<long, KaMonStdSatzCalcSTMManBO> keyValuePair in this.paoGetMAs(false))
             {
-                KaMonStdSatzCalcSTMManBO value = item.Value;
+                KaMonStdSatzCalcSTMManBO oSTM = keyValuePair.Value;
                 if (oMitDataSet != null)
                 {
                     // The filter is built by string concatenation on a numeric column. Employees
                     // without a matching row keep their previous values.
-                    KaMonDataSet.MitarbeiterproduktivitätRow[] array = (KaMonDataSet.MitarbeiterproduktivitätRow[])oMitDataSet.Select("Mitarbeiternummer=" + value.plKP11_101_Nummer.ToString());
-                    if (array != null && array.Count<KaMonDataSet.MitarbeiterproduktivitätRow>() > 0)
+                    KaMonDataSet.MitarbeiterproduktivitätRow[] adrProduktivitaet = (KaMonDataSet.MitarbeiterproduktivitätRow[])oMitDataSet.Select("Mitarbeiternummer=" + oSTM.plKP11_101_Nummer.ToString());
+                    if (adrProduktivitaet != null && adrProduktivitaet.Count<KaMonDataSet.MitarbeiterproduktivitätRow>() > 0)
                     {
-                        value.pdIstUmsatzVJ = array[0].Erloese;
-                        value.pdIstKostenVJ = array[0].Kosten;
+                        oSTM.pdIstUmsatzVJ = adrProduktivitaet[0].Erloese;
+                        oSTM.pdIstKostenVJ = adrProduktivitaet[0].Kosten;
                         dataChanged = true;
                     }
                 }
                 else
                 {
-                    value.pdIstUmsatzVJ = 0m;
-                    value.pdIstKostenVJ = 0m;
+                    oSTM.pdIstUmsatzVJ = 0m;
+                    oSTM.pdIstKostenVJ = 0m;
                     dataChanged = true;
                 }
             }
