@@ -88,7 +88,8 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
 
             ProcessInstance pi = p.processInstances[0];
             // The latest period prefers the instance flagged lastChangedPeriod and falls back to
-            // the one flagged activePeriod.
+            // the one flagged activePeriod. With neither, it stays empty and the delivery dates
+            // keep "<ohne>".
             ProcessInstance piActive = p.processInstances.FirstOrDefault(p1 => p1.lastChangedPeriod == true);
 
             if (piActive == null)
@@ -107,7 +108,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                 newVorgangShow.Startperiode = temp.ToShortDateString();
               }
 
-              if (DateTime.TryParse(piActive.validTo.ToString(), out temp))
+              if (DateTime.TryParse(piActive?.validTo?.ToString(), out temp))
               {
                 newVorgangShow.LastActivePeriod = temp.ToShortDateString();
               }
@@ -115,19 +116,19 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
             else //Alle anderen Vorgänge können weiterhin pi.periodName verwenden, da sie nur ein technisches Datum pro BPT haben 
             {
               newVorgangShow.Startperiode = pi.periodName;
-              newVorgangShow.LastActivePeriod = piActive.periodName;
+              newVorgangShow.LastActivePeriod = piActive?.periodName;
             }
 
             DateTime dtDate;
 
             // Delivery dates that don't parse keep "<ohne>"; parsed ones always use dd.MM.yyyy,
             // whatever the culture.
-            if(DateTime.TryParse(piActive.clientDeliveryDate, out dtDate))
+            if(DateTime.TryParse(piActive?.clientDeliveryDate, out dtDate))
             {
               newVorgangShow.LieferterminMandant = dtDate.ToString("dd.MM.yyyy");
             }
 
-            if (DateTime.TryParse(piActive.firmDeliveryDate, out dtDate))
+            if (DateTime.TryParse(piActive?.firmDeliveryDate, out dtDate))
             {
               newVorgangShow.LieferterminKanzlei = dtDate.ToString("dd.MM.yyyy");
             }

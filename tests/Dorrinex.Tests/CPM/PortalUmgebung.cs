@@ -54,7 +54,7 @@ namespace Dorrinex.Tests.CPM
                 "{'name':'2025','periods':[{'periodId':'3','periodName':'Jan 2025','periodStart':'2025-01-01','periodEnd':'2025-01-31','periodicity':'Monthly'}]}]}]}," +
                 "{'processMasterId':'p4','status':500}]," +
                 "'serviceAgreements':[{'id':'" + Vereinbarung + "','clientId':'" + Mandant + "','processes':[{'id':'p1','state':'NOT_STARTED','processInstances':[]}," +
-                "{'id':'p2','state':'NOT_STARTED'},{'id':'p3','state':'OPEN'},{'id':'p4','state':'NOT_STARTED'}]}]}").Replace('\'', '"'), port);
+                "{'id':'p2','state':'NOT_STARTED'},{'id':'p3','state':'OPEN','processInstances':[{'periodName':'Dez 2023','validFrom':'2023-12-01'}]},{'id':'p4','state':'NOT_STARTED'}]}]}").Replace('\'', '"'), port);
             _portal.Start();
 
             File.WriteAllText(_rconnect, "<Daten><Mandant Nr=\"4711\" Kurzname=\"Muster GmbH\" Portal=\"" + Mandant + "\">" +

@@ -194,6 +194,8 @@ namespace Dorrinex.Tests.CPM
             Druecke(_plugin, "Vorgänge anzeigen");
 
             Assert.Equal(new[] { ("p1", false), ("p2", false), ("p3", true), ("p4", false) }, angezeigt.Select(v => (v.Id, v.Gestartet)));
+            VorgangShow offen = angezeigt[2];
+            Assert.Equal(("Dez 2023", null, "<ohne>"), (offen.Startperiode, offen.LastActivePeriod, offen.LieferterminMandant));
         }
 
         [Fact]
