@@ -223,10 +223,12 @@ namespace Dorrinex.EnterpriseManager.Host
                 if (itemToSelect != null)
                 {
                     // Delete means the plugin has dropped its widget control in response to a
-                    // Close. The entry is removed from the selection and its control is released.
+                    // Close. The entry is removed from the selection, its control is released and
+                    // its document leaves the view.
                     if (e.Result == PluginResultEventArgs.PluginResult.Delete)
                     {
                         DeleteItem(e.PluginTypeName);
+                        RemoveDocument(itemToSelect);
                     }
                     else
                     {
@@ -779,6 +781,12 @@ namespace Dorrinex.EnterpriseManager.Host
                             return;
                         }
                     }
+
+                    // Without plugin widgets to answer, the dashboard closes at once.
+                    if (Close())
+                    {
+                        DashboardClosed.Invoke(this, new DashboardClosedEventArgs(_pluginTypeToOpen, _pluginPathToOpen));
+                    }
                 }
                 else if (dlg == DialogResult.OK)
                 {
@@ -990,6 +998,13 @@ namespace Dorrinex.EnterpriseManager.Host
                     _deactivate = true;
                     SetActionStart(DashboardUpdateEventArgs.UpdateType.Close, true, names);
                     PluginEventProvider.Instance.OnRaiseDashboardUpdateEvent(_currentAction.EventArgs);
+
+                    // The MRU list sends no result, so with no plugin widget to wait for the
+                    // dashboard closes here.
+                    if (_currentAction.ItemsToUpdateCount == 0 && Close())
+                    {
+                        DashboardClosed.Invoke(this, new DashboardClosedEventArgs(_pluginTypeToOpen, _pluginPathToOpen));
+                    }
                 }
                 else
                 {

@@ -9,6 +9,8 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using Dorrinex.EnterpriseManager.Foundation.Framework;
@@ -300,6 +302,38 @@ namespace Dorrinex.Tests.EMT
             Assert.True(widget.IsDisposed);
             Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen" }, Widgets(dashboard));
             Assert.Equal(new[] { "MRUList" }, App.GlobalConfig.SelectedDashboardItems.Select(x => x.Name));
+        }
+
+        [Fact]
+        public void AbgewaehltesWidgetVerlaesstDasDashboardAuchWennSeinPluginEsNurFreigibt()
+        {
+            DashboardUserControl dashboard = StarteMitDashboard(out Timer timer);
+            UserControl widget = WidgetPlugin.Ansicht;
+            // The plug-in lets go of its widget without disposing it.
+            WidgetPlugin.Ansicht = new UserControl();
+            WaehleWidgets(dashboard, true, false);
+            Warte(() => timer.Enabled);
+            Assert.False(widget.IsDisposed);
+            Assert.Equal(new[] { "Zuletzt aufgerufene Funktionen" }, Widgets(dashboard));
+        }
+
+        [Fact]
+        public void DashboardSchaltetSichAbWennDieZuletztAufgerufenenAlsLetztesWidgetGehen()
+        {
+            DashboardUserControl dashboard = StarteMitDashboard(out Timer timer);
+            WaehleWidgets(dashboard, true, false);
+            Warte(() => timer.Enabled);
+            var widgets = (WidgetView)typeof(DashboardUserControl).GetField("widgetViewDashboard", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dashboard);
+            Antworte("EMT: Dashboard deaktiviert", form => form.DialogResult = DialogResult.Yes);
+            ((Button)typeof(BaseDocument).GetField("CloseButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(widgets.Documents.Single())).PerformClick();
+            Warte(() => !ImClientPanel.Any());
+            Assert.False(App.GlobalConfig.ShowDashboard);
+
+            App.GlobalConfig.ShowDashboard = true;
+            Starte();
+            WaehleWidgets((DashboardUserControl)ImClientPanel.Single(), false);
+            Warte(() => !ImClientPanel.Any());
+            Assert.False(App.GlobalConfig.ShowDashboard);
         }
 
         [Fact]
