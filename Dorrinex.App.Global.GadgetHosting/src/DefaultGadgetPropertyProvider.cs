@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using DevExpress.XtraLayout;
 using Dorrinex.Framework.Base;
 using System.Reflection;
@@ -318,33 +319,43 @@ namespace Dorrinex.App.Global.GadgetHosting
         {
             if ( attribute != null )
             {
-                foreach ( PropertyCallData data in _gadgetProperties[attribute.Name] )
+                try
                 {
-                    // Numeric properties are converted from the editor's string. A non-numeric or
-                    // out-of-range entry makes Convert throw inside the event handler. Any other
-                    // type receives the raw value.
-                    string typeName = data.Property.PropertyType.ToString();
-
-                    switch ( typeName )
+                    foreach ( PropertyCallData data in _gadgetProperties[attribute.Name] )
                     {
-                        case "System.Int16":
-                            data.Property.SetValue( data.ObjectInstance, Convert.ToInt16( editValue ), null );
-                            break;
+                        // Numeric properties are converted from the editor's string. Any other
+                        // type takes the string through its type converter where that reads
+                        // strings, else the raw value.
+                        string typeName = data.Property.PropertyType.ToString();
 
-                        case "System.Int64":
-                            data.Property.SetValue( data.ObjectInstance, Convert.ToInt64( editValue ), null );
-                            break;
+                        switch ( typeName )
+                        {
+                            case "System.Int16":
+                                data.Property.SetValue( data.ObjectInstance, Convert.ToInt16( editValue ), null );
+                                break;
 
-                        case "System.Int32":
-                            data.Property.SetValue( data.ObjectInstance, Convert.ToInt32( editValue ), null );
-                            break;
+                            case "System.Int64":
+                                data.Property.SetValue( data.ObjectInstance, Convert.ToInt64( editValue ), null );
+                                break;
 
-                        case "System.String":
-                        default:
-                            data.Property.SetValue( data.ObjectInstance, editValue, null );
-                            break;
+                            case "System.Int32":
+                                data.Property.SetValue( data.ObjectInstance, Convert.ToInt32( editValue ), null );
+                                break;
+
+                            case "System.String":
+                            default:
+                                TypeConverter converter = TypeDescriptor.GetConverter( data.Property.PropertyType );
+                                data.Property.SetValue( data.ObjectInstance, editValue is string && converter.CanConvertFrom( typeof( string ) ) ? converter.ConvertFrom( editValue ) : editValue, null );
+                                break;
+                        }
+
                     }
-
+                }
+                catch ( Exception ex )
+                {
+                    // A non-numeric or out-of-range entry, or one the property's type can't read,
+                    // is reported; the gadgets not yet reached keep their value.
+                    ApplicationFactory.Application.ShowException( ex, "Der eingegebene Wert ist für diese Eigenschaft nicht gültig." );
                 }
             }
         }

@@ -109,6 +109,11 @@ namespace Dorrinex.Tests.Gadgets
                 Assert.Equal(1, erstes.BuildUps);
                 brett.Tippe("Titel", "Frühdienst");
                 Assert.Equal("Frühdienst", erstes.Titel);
+                brett.Tippe("Sichtbar", "True");
+                brett.Tippe("Anzahl", "drei");
+                Assert.Equal(new[] { "Fehler" }, brett.Beantwortet);
+                brett.Tippe("Anzahl", "3");
+                Assert.Equal((true, 3), (erstes.Sichtbar, erstes.Anzahl));
 
                 // Dropped on the upper half of the first gadget, the second one goes before it.
                 var drag = (IDragManager)brett.Container;
@@ -122,7 +127,7 @@ namespace Dorrinex.Tests.Gadgets
                 TestGadget zweites = brett.Gadgets.Single(g => g != erstes);
                 Assert.Equal(1, zweites.BuildUps);
                 Assert.Equal(new Control[] { zweites, erstes }, brett.Layout.Root.Items.Cast<LayoutControlItem>().Select(i => i.Control));
-                Assert.Equal("Frühdienst", zweites.Titel);
+                Assert.Equal(("Frühdienst", true, 3), (zweites.Titel, zweites.Sichtbar, zweites.Anzahl));
                 Assert.Null(drag.DragItem);
             }
         }

@@ -24,6 +24,12 @@ namespace Dorrinex.Tests.Gadgets
         [GadgetProperty(Name = "gadget-property://Dorrinex.App.Test.Gadgets/titel", Caption = "Titel")]
         public string Titel { get; set; }
 
+        [GadgetProperty(Name = "gadget-property://Dorrinex.App.Test.Gadgets/anzahl", Caption = "Anzahl")]
+        public int Anzahl { get; set; }
+
+        [GadgetProperty(Name = "gadget-property://Dorrinex.App.Test.Gadgets/sichtbar", Caption = "Sichtbar")]
+        public bool Sichtbar { get; set; }
+
         public void BuildUp() => BuildUps++;
         public void TearDown() => TearDowns++;
         public bool CanClose(SaveMode parentSaveMode) => true;
@@ -78,6 +84,7 @@ namespace Dorrinex.App.Test.Gadgets
         public readonly GadgetContainerPlugin Plugin = new GadgetContainerPlugin();
         public readonly Form Fenster = new Form { Size = new System.Drawing.Size(900, 600) };
         public readonly GadgetContainer Container;
+        public readonly List<string> Beantwortet = new List<string>();
         private readonly Timer _antworten = new Timer { Interval = 50 };
 
         public Brett()
@@ -87,9 +94,10 @@ namespace Dorrinex.App.Test.Gadgets
             Fenster.Controls.Add(Container);
             Fenster.Show();
             Plugin.Initialize(new PluginInitData("", false));
-            // Answers the question before the standard is restored with Yes.
+            // Answers the question before the standard is restored with Yes, and closes error messages, noting them.
             _antworten.Tick += (s, e) => {
-                foreach (Form frage in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "Hinweis").ToList()) {
+                foreach (Form frage in Application.OpenForms.Cast<Form>().Where(f => f.Modal && (f.Text == "Hinweis" || f.Text == "Fehler")).ToList()) {
+                    Beantwortet.Add(frage.Text);
                     frage.DialogResult = DialogResult.Yes;
                 }
             };
